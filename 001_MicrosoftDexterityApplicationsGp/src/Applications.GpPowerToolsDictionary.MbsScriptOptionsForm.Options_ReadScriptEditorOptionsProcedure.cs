@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
+{
+    public partial class MbsScriptOptionsForm
+    {
+            /// <summary>
+            /// Wraps "Options_ReadScriptEditorOptions", a parameterless procedure; the same
+            /// before/after hooks and Invoke are offered.
+            /// </summary>
+            public class OptionsReadScriptEditorOptionsProcedure : ProcedureBase
+            {
+                private static OptionsReadScriptEditorOptionsProcedure instance;
+                private Dictionary<String, String> userProperties;
+                private String documentation;
+
+                /// <summary>
+                /// Before handlers run ahead of the wrapped procedure; removal is shared with the
+                /// after event.
+                /// </summary>
+                public event InvokeEventHandler InvokeBeforeOriginal
+                {
+                    add { AddEventHandler(value, AttachType.Before); }
+                    remove { RemoveEventHandler(value); }
+                }
+                public event InvokeEventHandler InvokeAfterOriginal
+                {
+                    add { AddEventHandler(value, AttachType.After); }
+                    remove { RemoveEventHandler(value); }
+                }
+
+                /// <summary>
+                /// Private so _Instance is the only way to get the wrapper.
+                /// </summary>
+                private OptionsReadScriptEditorOptionsProcedure() { }
+
+                protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+                {
+                    get { return root.Dictionary.Forms["MBS_Script_Options"].Procedures["Options_ReadScriptEditorOptions"]; }
+                }
+
+                [CLSCompliant(false)]
+                public static OptionsReadScriptEditorOptionsProcedure _Instance
+                {
+                    get
+                    {
+                        if (instance == null)
+                        {
+                            instance = new OptionsReadScriptEditorOptionsProcedure();
+                        }
+
+                        return instance;
+                    }
+                }
+
+                public Dictionary<String, String> UserProperties
+                {
+                    get
+                    {
+                        if (userProperties == null)
+                        {
+                            Dictionary<String, String> temp = new Dictionary<String, String>();
+                            userProperties = temp;
+                        }
+
+                        return userProperties;
+                    }
+                }
+
+                public String Documentation
+                {
+                    get
+                    {
+                        if (documentation == null)
+                        {
+                            documentation = @"";
+                        }
+
+                        return documentation;
+                    }
+                }
+
+                /// <summary>
+                /// Casts the stored delegate back to this type's handler; a handler of another type
+                /// would throw here.
+                /// </summary>
+                protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
+                {
+                    InvokeEventHandler h = (InvokeEventHandler)(Object)handler;
+                    h(this, new InvokeEventArgs(args));
+                }
+                
+                
+                
+                /// <summary>
+                /// No parameters, so the argument array is empty.
+                /// </summary>
+                public void Invoke()
+                {
+                    Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[0] {};
+                    WrappedScript.Invoke(_args, 0);
+                }
+                
+                
+                public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+                public class InvokeEventArgs : ProcedureEventArgs
+                {
+
+                     internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : base(args) { }
+                }
+
+             }
+        }
+}

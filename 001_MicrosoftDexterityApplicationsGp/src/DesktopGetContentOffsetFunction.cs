@@ -1,0 +1,231 @@
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
+{
+    using System;
+    using System.Collections.Generic;
+    using Microsoft.Dexterity.Bridge;
+
+    /// <summary>
+    /// Wraps "Desktop_GetContentOffset", with the same argument layout as Desktop_GetOffset: the
+    /// success flag, then the horizontal and vertical positions.
+    /// </summary>
+    public class DesktopGetContentOffsetFunction : Microsoft.Dexterity.Bridge.FunctionBase
+    {
+        
+        /// <summary>
+        /// Lazily created single instance; two threads calling at once can both create one.
+        /// </summary>
+        private static DesktopGetContentOffsetFunction instance;
+        
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        
+        private string documentation;
+
+        /// <summary>
+        /// Before handlers run ahead of the function, and InvokeAfterOriginal handlers run after
+        /// it.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove
+            {
+                base.RemoveEventHandler(value);
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove
+            {
+                base.RemoveEventHandler(value);
+            }
+        }
+        
+        private DesktopGetContentOffsetFunction()
+        {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+        {
+            get
+            {
+                // Looked up by name each time, so a missing function shows only on Invoke.
+                return root.Dictionary.Functions["Desktop_GetContentOffset"];
+            }
+        }
+        
+        [System.CLSCompliant(false)]
+        public static DesktopGetContentOffsetFunction _Instance
+        {
+            get
+            {
+                if ((object)(instance) == null)
+                {
+                    instance = new DesktopGetContentOffsetFunction();
+                }
+                return instance;
+            }
+        }
+        
+        /// <summary>
+        /// Keys and values that user declared in the properties box for the function.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, string> UserProperties
+        {
+            get
+            {
+                // Created on first read, so callers never get null.
+                if ((this.userProperties == null))
+                {
+                    System.Collections.Generic.Dictionary<string, string> tempDictionary = new System.Collections.Generic.Dictionary<string, string>();
+                    
+                    this.userProperties = tempDictionary;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        /// <summary>
+        /// User defined 'Documentation' property on the 'Other' tab in the function's property window.
+        /// </summary>
+        public string Documentation
+        {
+            get
+            {
+                if ((this.documentation == null))
+                {
+                    // Never assigned in this class, so always an empty string.
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        /// <summary>
+        /// Intended for internal use only.
+        /// </summary>
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, Delegate handler)
+        {
+            // Registered handlers must be InvokeEventHandler, or this cast throws.
+            var h = ((InvokeEventHandler)(handler));
+            h.Invoke(this, new InvokeEventArgs(args, returnValue));
+        }
+        
+        /// <summary>
+        /// Output comes back through the fields passed by ref; anchored fields keep their bound
+        /// value.
+        /// </summary>
+        public bool Invoke(ref Microsoft.Dexterity.Bridge.Field<short> OutHPos, ref Microsoft.Dexterity.Bridge.Field<short> OutVPos)
+        {
+            Argument[] tempVar_Arguments = new Microsoft.Dexterity.Bridge.Argument[3];
+            Microsoft.Dexterity.Bridge.Field<bool> __OutSuccessField = false;
+            tempVar_Arguments[0] = PrimitiveToArgument<bool>(__OutSuccessField);
+            tempVar_Arguments[1] = PrimitiveToArgument<short>(OutHPos);
+            tempVar_Arguments[2] = PrimitiveToArgument<short>(OutVPos);
+            this.WrappedScript.Invoke(tempVar_Arguments, InvokeOptions.None);
+            // Copy back in reverse argument order, skipping any anchored field.
+            if ((OutVPos.IsAnchored == false))
+            {
+                OutVPos.Value = ((short)(tempVar_Arguments[2].Value));
+            }
+            
+            if ((OutHPos.IsAnchored == false))
+            {
+                OutHPos.Value = ((short)(tempVar_Arguments[1].Value));
+            }
+            
+            if ((__OutSuccessField.IsAnchored == false))
+            {
+                __OutSuccessField.Value = ((bool)(tempVar_Arguments[0].Value));
+            }
+            
+            return __OutSuccessField;
+        }
+        
+        /// <summary>
+        /// Both positions start at 0, so they remain 0 if the function writes nothing.
+        /// </summary>
+        public bool Invoke(out short OutHPos, out short OutVPos)
+        {
+            Microsoft.Dexterity.Bridge.Field<short> tempVar_OutHPos = ((short)(0));
+            Microsoft.Dexterity.Bridge.Field<short> tempVar_OutVPos = ((short)(0));
+            bool inv_result = Invoke(ref tempVar_OutHPos, ref tempVar_OutVPos);
+            OutHPos = tempVar_OutHPos;
+            OutVPos = tempVar_OutVPos;
+            return inv_result;
+        }
+        
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.FunctionEventArgs
+        {
+            
+            private bool _OutSuccess;
+            
+            private short _OutHPos;
+            
+            private short _OutVPos;
+            
+            /// <summary>
+            /// args[0] here corresponds to argument 1 in Invoke, because the success flag is
+            /// carried separately as returnValue.
+            /// </summary>
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue) : 
+                    base(args, returnValue)
+            {
+                _OutSuccess = ((bool)(System.Convert.ChangeType(returnValue.Value, typeof(bool))));
+                _OutHPos = ((short)(System.Convert.ChangeType(args[0].Value, typeof(short))));
+                // ChangeType throws if a value cannot be held in a short.
+                _OutVPos = ((short)(System.Convert.ChangeType(args[1].Value, typeof(short))));
+            }
+            
+            public virtual bool result
+            {
+                get
+                {
+                    return _OutSuccess;
+                }
+                set
+                {
+                    _OutSuccess = value;
+                    _returnValue.Value = value;
+                }
+            }
+            
+            public virtual short outParam1
+            {
+                get
+                {
+                    return _OutHPos;
+                }
+                // Writes through to the shared argument so that a handler's override reaches the
+                // caller.
+                set
+                {
+                    _OutHPos = value;
+                    _arguments[0].Value = value;
+                }
+            }
+            
+            public virtual short outParam2
+            {
+                get
+                {
+                    return _OutVPos;
+                }
+                set
+                {
+                    _OutVPos = value;
+                    _arguments[1].Value = value;
+                }
+            }
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
+{
+	public class DexIniSampledatemsgProcedure : ProcedureBase
+	{
+		private static DexIniSampledatemsgProcedure instance;
+		private Dictionary<string, string> userProperties;
+		private string documentation;
+
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add { AddEventHandler(value, AttachType.Before); }
+			remove { RemoveEventHandler(value); }
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add { AddEventHandler(value, AttachType.After); }
+			remove { RemoveEventHandler(value); }
+		}
+
+		private DexIniSampledatemsgProcedure()
+		{
+		}
+
+		protected override Script WrappedScript
+		{
+			get { return root.Dictionary.Procedures["Dex_ini_SAMPLEDATEMSG"]; }
+		}
+
+		[System.CLSCompliant(false)]
+		public static DexIniSampledatemsgProcedure _Instance
+		{
+			get
+			{
+				if (instance == null)
+					instance = new DexIniSampledatemsgProcedure();
+				return instance;
+			}
+		}
+
+		public Dictionary<string, string> UserProperties
+		{
+			get
+			{
+				if (userProperties == null)
+				{
+					var properties = new Dictionary<string, string>();
+					userProperties = properties;
+				}
+				return userProperties;
+			}
+		}
+
+		public string Documentation
+		{
+			get
+			{
+				if (documentation == null)
+				{
+					documentation = @"";
+				}
+				return documentation;
+			}
+		}
+
+		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
+		{
+			var cast = (InvokeEventHandler) handler;
+			cast(this, new InvokeEventArgs(args));
+		}
+
+
+		public void Invoke(FieldReadOnly<bool> InActive)
+		{
+			var args = new Argument[1];
+			args[0] = PrimitiveToArgument(InActive);
+			WrappedScript.Invoke(args, 0);
+		}
+
+
+
+
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			private bool _InActive;
+
+			internal InvokeEventArgs(Argument[] args) : base(args)
+			{
+				_InActive = (bool) System.Convert.ChangeType(args[0].Value, typeof (bool));
+	
+
+			}
+
+			public virtual bool inParam1
+			{
+				get { return _InActive; }
+			}
+		}
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+	}
+}

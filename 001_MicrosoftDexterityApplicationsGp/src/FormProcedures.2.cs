@@ -1,0 +1,24 @@
+using Microsoft.Dexterity.Bridge;
+#pragma warning disable 612
+#pragma warning disable 618
+#pragma warning disable 219
+
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
+{
+	public partial class MbsBuffer02Form
+	{
+		public partial class FormProcedures
+		{
+			/// <summary>
+			/// Empty holder; this form exposes no procedures, but the property still returns a
+			/// non-null object.
+			/// </summary>
+			protected internal FormProcedures()
+			{
+			}
+		}	// FormProcedures
+	}	// MbsBuffer02Form
+}	// Microsoft.Dexterity.Applications
+#pragma warning restore 612
+#pragma warning restore 618
+#pragma warning restore 219

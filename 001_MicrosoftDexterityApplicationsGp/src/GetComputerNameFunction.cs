@@ -1,0 +1,154 @@
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    /// <summary>
+    /// Typed wrapper over the host function GetComputerName, which takes no inputs and returns the
+    /// name as a string.
+    /// </summary>
+    public class GetComputerNameFunction : FunctionBase
+    {
+        
+        private static GetComputerNameFunction instance;
+        
+        private Dictionary<string, string> userProperties;
+
+        private string documentation;
+        
+        /// <summary>
+        /// Occurs when an invoke script invokes the function before original handlers are invoked.
+        /// </summary>
+        public event GetComputerNameFunction.InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                this.AddEventHandler(value, AttachType.Before);
+            }
+            remove
+            {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// Occurs when an invoke script invokes the function after original handlers are invoked.
+        /// </summary>
+        public event GetComputerNameFunction.InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                this.AddEventHandler(value, AttachType.After);
+            }
+            remove
+            {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private GetComputerNameFunction()
+        {
+        }
+        
+        protected override Script WrappedScript
+        {
+            get
+            {
+                return root.Dictionary.Functions["GetComputerName"];
+            }
+        }
+
+        [CLSCompliant(false)]
+        public static GetComputerNameFunction _Instance
+        {
+            get
+            {
+                // Lazy creation is unsynchronized, so two threads reaching this first can each
+                // build an instance and one is replaced.
+                if ((instance == null))
+                {
+                    instance = new GetComputerNameFunction();
+                }
+                return instance;
+            }
+        }
+
+        public Dictionary<string, string> UserProperties
+        {
+            get
+            {
+                if ((this.userProperties == null))
+                {
+                    Dictionary<string, string> properties = new Dictionary<string, string>();
+                    this.userProperties = properties;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        public string Documentation
+        {
+            get
+            {
+                if ((documentation == null))
+                {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+        {
+            InvokeEventHandler invokeHandler = ((InvokeEventHandler)(handler));
+            invokeHandler(this, new InvokeEventArgs(args, returnValue));
+        }
+        
+        public string Invoke()
+        {
+            Argument[] args = new Argument[1];
+            // The output starts as null, and the host writes the name into slot 0, which is the
+            // only argument.
+            Field<string> outputReturnValue = ((string)(null));
+            args[0] = this.PrimitiveToArgument(outputReturnValue);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
+            // When the field is anchored it already tracks the host value, so copying from the
+            // argument would be redundant.
+            if ((outputReturnValue.IsAnchored == false))
+            {
+                outputReturnValue.Value = ((string)(args[0].Value));
+            }
+            return outputReturnValue;
+        }
+        
+        public class InvokeEventArgs : FunctionEventArgs
+        {
+			private string _OutName;
+			internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
+                    base(args, returnValue)
+            {
+                // There are no input parameters, so only the return value is read.
+                this._OutName = ((string)(Convert.ChangeType(returnValue.Value, typeof(string))));
+            }
+			public virtual string result
+			{
+				get
+				{
+					return this._OutName;
+				}
+				set
+				{
+					this._OutName = ((string)(value));
+					// Writing through to the host return argument lets a handler substitute the
+					// name the caller receives.
+					this._returnValue.Value = ((string)(value));
+				}
+			}
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

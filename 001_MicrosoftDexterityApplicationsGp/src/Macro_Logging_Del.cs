@@ -1,0 +1,53 @@
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
+	using System;
+	using Microsoft.Dexterity.Bridge;
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// Wraps the dictionary procedure Macro_Logging_Delete, which takes no parameters, as a single
+	/// shared instance.
+	/// </summary>
+	public class MacroLoggingDeleteProcedure : ProcedureBase {
+
+    #region Singleton stuff
+    private static MacroLoggingDeleteProcedure instance;
+    private MacroLoggingDeleteProcedure() { }
+    #endregion
+
+    protected override Script WrappedScript { get { return root.Dictionary.Procedures["Macro_Logging_Delete"]; } }
+    /// <summary>
+    /// Lazily created on first access with no locking, so two threads racing here could each build
+    /// an instance.
+    /// </summary>
+    [CLSCompliant(false)] public static MacroLoggingDeleteProcedure _Instance { get { if (instance == null) { instance = new MacroLoggingDeleteProcedure(); } return instance; } }
+
+    public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Invoke); } remove { RemoveEventHandler(value); } }
+    /// <summary>
+    /// Handlers added here run after the original procedure, while InvokeBeforeOriginal handlers
+    /// run before it.
+    /// </summary>
+    public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.OriginalInvoke); } remove { RemoveEventHandler(value); } }
+
+    private Dictionary<string, string> userProperties;
+    public Dictionary<string, string> UserProperties { get { if (userProperties == null) { Dictionary<string, string> t = new Dictionary<string, string>(); userProperties = t; } return userProperties; } }
+    
+    private string documentation;
+    public string Documentation { get { if (documentation == null) { documentation = ""; } return documentation; } }
+
+    public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    public class InvokeEventArgs : ProcedureEventArgs {
+      internal InvokeEventArgs(Argument[] args)  : base(args) { }
+    }
+    
+    protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+      InvokeEventHandler strongHandler = (InvokeEventHandler) handler;
+      strongHandler(this, new InvokeEventArgs(args));
+    }
+    
+    public void Invoke() {
+      // An empty array is passed because the procedure takes no parameters.
+      Argument[] args = new Argument[0];
+      WrappedScript.Invoke(args, InvokeOptions.None);
+    }
+  }
+}

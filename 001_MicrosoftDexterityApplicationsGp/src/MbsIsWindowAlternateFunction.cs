@@ -1,0 +1,222 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+using DexScript = Microsoft.Dexterity.Bridge.Script;
+
+
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
+{
+
+    /// <summary>
+    /// Wraps the dictionary function MBS_Is_Window_Alternate, reporting whether a window is
+    /// customised; it takes no field name, so the results string is the fourth parameter.
+    /// </summary>
+    public class MbsIsWindowAlternateFunction: FunctionBase
+    {
+        // Singleton implentation
+        private static MbsIsWindowAlternateFunction instance = null;
+        // Singleton implementation
+        private MbsIsWindowAlternateFunction():base()
+        {
+            
+        }
+
+        
+        protected override DexScript WrappedScript
+        {
+            get
+            {
+                // The function is looked up by name on every access, so a renamed dictionary
+                // function fails only at call time.
+                return (DexScript)(root.Dictionary.Functions["MBS_Is_Window_Alternate"]);
+            }
+        }
+        [System.CLSCompliant (false)]
+        public static MbsIsWindowAlternateFunction _Instance
+        {
+            // Singleton within the dictionary.
+            // can also return non-singleton reference from static context.
+            get {
+                // Lazy creation without locking; concurrent first access could build two
+                // instances.
+                if (instance == null)
+                    instance = new MbsIsWindowAlternateFunction();
+                return instance;
+            }
+        }
+        
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        public System.Collections.Generic.Dictionary<string, string> UserProperties
+        {
+            // Created on first read, so callers never see null.
+            get { if(userProperties == null){
+                System.Collections.Generic.Dictionary<string, string> retValue = new System.Collections.Generic.Dictionary<string, string>();
+                       
+                userProperties = retValue;
+                       }
+                       return userProperties; 
+            }
+        }
+
+        private string documentation;
+        public string Documentation
+        {
+            get {
+                if (documentation == null)
+                {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+          
+                
+                
+        // Events
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            // Handlers added here run before the dictionary function.
+            add { AddEventHandler(value, AttachType.Before); }
+            remove { RemoveEventHandler(value); }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add { AddEventHandler(value, AttachType.After); }
+            remove { RemoveEventHandler(value); }
+        }
+
+        // Event Args
+        public class InvokeEventArgs : FunctionEventArgs
+        {
+            private short  _OutStatus;
+            private short  _InProdId;
+            private String _InFormName;
+            private String _InWindowName;
+            private String _OutResults;
+            internal InvokeEventArgs(Argument[] args, Argument returnValue): base (args, returnValue)
+            {
+                // args[3] is the results string here, one lower than its arguments[4] slot in
+                // Invoke, because handler arguments exclude the return value.
+                _OutStatus = (short)Convert.ChangeType(returnValue.Value, typeof(short));
+                _InProdId = (short)Convert.ChangeType(args[0].Value, typeof(short));
+                _InFormName = (String)Convert.ChangeType(args[1].Value, typeof(String));
+                _InWindowName = (String)Convert.ChangeType(args[2].Value, typeof(String));
+                _OutResults = (String)Convert.ChangeType(args[3].Value, typeof(String));
+            }
+
+            
+
+            
+            
+            public virtual short result
+            {
+                get { return _OutStatus; }
+                set 
+                {
+                    _OutStatus = value; 
+                    _returnValue.Value = value; }
+            }
+
+                
+            
+            public virtual short inParam1
+            {
+                get { return _InProdId; }
+            }
+                
+            public virtual String inParam2
+            {
+                get { return _InFormName; }
+            }
+                
+            public virtual String inParam3
+            {
+                get { return _InWindowName; }
+            }
+                
+            public virtual String inoutParam4
+            {
+                get {return _OutResults;}
+                set
+                {
+                    _OutResults = value;
+                    // Writing the underlying argument passes a handler's change on to the caller.
+                    _arguments[3].Value = value;
+                }
+            }
+            
+                
+        }
+
+        // delegateevent
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        
+        // raise delegate event
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, Delegate handler)
+        {
+            InvokeEventHandler eventHandler = (InvokeEventHandler) handler;
+            eventHandler(this, new InvokeEventArgs (args, returnValue));	            
+        }
+                
+        
+        
+        // Method invoke
+        public short Invoke( FieldReadOnly<short> InProdId,
+                              FieldReadOnly<string> InFormName,
+                              FieldReadOnly<string> InWindowName,
+                              ref Field<string> OutResults)
+        {
+            
+            // Slot 0 holds the return value and slots 1 to 4 the four parameters.
+            Argument[] arguments = new Argument[5];;
+            // Set return value
+            Field<short> returnValue = (short)0;
+            arguments[0] = PrimitiveToArgument<short>(returnValue);
+            // Set in args
+            arguments[1] = PrimitiveToArgument<short>(InProdId);
+
+            arguments[2] = PrimitiveToArgument<string>(InFormName);
+
+            arguments[3] = PrimitiveToArgument<string>(InWindowName);
+
+            arguments[4] = PrimitiveToArgument<string>(OutResults);
+
+            
+            // Invoke the wrapped script
+            WrappedScript.Invoke(arguments, default(InvokeOptions));
+
+            // Read back only when the field is not anchored to a live host field.
+            if (!OutResults.IsAnchored)
+            {
+                OutResults.Value = (string)arguments[4].Value;
+                              
+            }
+	        
+            if (!returnValue.IsAnchored)
+            {
+                returnValue.Value = (short)arguments[0].Value;
+                              
+            }
+	        
+            return (short)returnValue;
+        }
+
+        public short Invoke(short InProdId,
+                              string InFormName,
+                              string InWindowName,
+                              ref string OutResults)
+        {
+            
+            // The results string is copied back out after the call to give ref semantics.
+            FieldReadOnly<short> arg1 = InProdId;
+            FieldReadOnly<string> arg2 = InFormName;
+            FieldReadOnly<string> arg3 = InWindowName;
+            Field<string> arg4 = OutResults;
+            short returnValue = Invoke(arg1, arg2, arg3, ref arg4);
+            OutResults = (string)arg4;
+            return returnValue;
+        }
+
+            }
+}

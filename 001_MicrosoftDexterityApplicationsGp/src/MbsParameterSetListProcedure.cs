@@ -1,0 +1,155 @@
+using Microsoft.Dexterity.Bridge;
+using System;
+using System.Collections.Generic;
+using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
+
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
+	/// <summary>
+	/// Represents the Dexterity MBS_Parameter_Set_List procedure interface.
+	/// </summary>
+	public class MbsParameterSetListProcedure : ProcedureBase {
+		/// <summary>
+		/// Created on first use through _Instance; the private constructor means this is the only
+		/// instance, so every handler attaches to the same object.
+		/// </summary>
+		private static MbsParameterSetListProcedure instance = null;
+
+		#region Procedures accessor
+
+		protected override Script WrappedScript {
+			// Looked up by name on each access, so a missing procedure fails only when the script
+			// is first used.
+			get { return root.Dictionary.Procedures["MBS_Parameter_Set_List"]; }
+		}
+
+		#endregion
+
+		/// <summary>
+		/// Gets the singleton instance of the MBS_Parameter_Set_List class.
+		/// </summary>
+		[System.CLSCompliant(false)]
+		public static MbsParameterSetListProcedure _Instance {
+			get {
+				// The null check has no lock; two threads racing here can each build an instance,
+				// and handlers on the discarded one would never fire.
+				if (instance == null) {
+					instance = new MbsParameterSetListProcedure();
+				}
+				return instance;
+			}
+		}
+
+		private MbsParameterSetListProcedure() {
+		}
+
+		#region MetaData accessors
+
+		public event InvokeEventHandler InvokeBeforeOriginal {
+			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			remove { RemoveEventHandler(value); }
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal {
+			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			remove { RemoveEventHandler(value); }
+		}
+
+		private Dictionary<String, String> userProperties = null;
+
+		public Dictionary<String, String> UserProperties {
+			get {
+				if (userProperties == null) {
+					var properties = new Dictionary<String, String>();
+					userProperties = properties;
+				}
+				return userProperties;
+			}
+		}
+
+		private string documentation = null;
+
+		public string Documentation {
+			get {
+				if (documentation == null) documentation = "";
+				return documentation;
+			}
+		}
+
+		#endregion
+
+		#region FireEvent method
+
+		protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+			// The cast holds only because the add accessors register InvokeEventHandler values
+			// alone.
+			var typedHandler = (InvokeEventHandler)handler;
+			typedHandler(this, new InvokeEventArgs(args));
+		}
+
+		#endregion
+
+		#region Invoke methods
+
+		/// <summary>
+		/// Invokes Dexterity MBS_Parameter_Set_List procedure.
+		/// </summary>
+		/// <param name="InPosition" />
+		/// <param name="InFrom" />
+		/// <param name="InValue" />
+		public void Invoke(FieldReadOnly<Int16> InPosition, FieldReadOnly<Int16> InFrom, FieldReadOnly<Int32> InValue) {
+			// The slot order must match the procedure: position, from, then value; all three are
+			// input only, so nothing is copied back.
+			var localArgs = new Argument[3];
+
+			// Convert required arguments to primitive values.
+			localArgs[0] = PrimitiveToArgument(InPosition);
+			localArgs[1] = PrimitiveToArgument(InFrom);
+			localArgs[2] = PrimitiveToArgument(InValue);
+
+			// Run the base invocation.
+			WrappedScript.Invoke(localArgs, InvokeOptions.None);
+		}
+
+		#endregion
+
+		#region InvokeEvent definitions
+
+		/// <summary>
+		/// Represents the event-handling method for the MBS_Parameter_Set_List procedure.
+		/// </summary>
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		/// <summary>
+		/// Contains the event information for the MBS_Parameter_Set_List procedure.
+		/// </summary>
+		public class InvokeEventArgs : ProcedureEventArgs {
+			private Int16 _InPosition;
+			private Int16 _InFrom;
+			private Int32 _InValue;
+
+
+			internal InvokeEventArgs(Argument[] args)
+				: base(args) {
+				_InPosition = (Int16)Convert.ChangeType(args[0].Value, typeof(Int16));
+				_InFrom = (Int16)Convert.ChangeType(args[1].Value, typeof(Int16));
+				// Converted with ChangeType, so a value that does not fit in Int32 throws here
+				// when the event is raised.
+				_InValue = (Int32)Convert.ChangeType(args[2].Value, typeof(Int32));
+			}
+			public virtual Int16 inParam1 {
+				get { return _InPosition; }
+			}
+			public virtual Int16 inParam2 {
+				get { return _InFrom; }
+			}
+			/// <summary>
+			/// Only reading is offered, so handlers cannot change the value the procedure stores.
+			/// </summary>
+			public virtual Int32 inParam3 {
+				get { return _InValue; }
+			}
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,118 @@
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
+{
+	using System;
+	using Microsoft.Dexterity.Bridge;
+
+	/// <summary>
+	/// Wraps the parameterless MBS_SQL_Maintenance_GetTablesList_POST_Background procedure, so its
+	/// handlers get event args with no fields.
+	/// </summary>
+	public class MbsSqlMaintenanceGetTablesListPostBackgroundProcedure : ProcedureBase
+	{
+		static MbsSqlMaintenanceGetTablesListPostBackgroundProcedure instance;
+
+		private MbsSqlMaintenanceGetTablesListPostBackgroundProcedure()
+		{
+		}
+
+		protected override Script WrappedScript
+		{
+			get
+			{
+				// The lookup is by name on each access, so an error in this string appears only at
+				// run time.
+				return root.Dictionary.Procedures[@"MBS_SQL_Maintenance_GetTablesList_POST_Background"];
+			}
+		}
+
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add
+			{
+				AddEventHandler(value, AttachType.Before);
+			}
+			remove
+			{
+				RemoveEventHandler(value);
+			}
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add
+			{
+				AddEventHandler(value, AttachType.After);
+			}
+			remove
+			{
+				RemoveEventHandler(value);
+			}
+		}
+
+		[CLSCompliant(false)]
+		public static MbsSqlMaintenanceGetTablesListPostBackgroundProcedure _Instance
+		{
+			get
+			{
+				// There is no lock here, so the single instance holds only when first use is on
+				// one thread.
+				if (instance == null)
+					instance = new MbsSqlMaintenanceGetTablesListPostBackgroundProcedure();
+				return instance;
+			}
+		}
+
+		System.Collections.Generic.Dictionary<string, string> userProperties;
+
+		public System.Collections.Generic.Dictionary<string, string> UserProperties
+		{
+			get
+			{
+				if (userProperties == null)
+				{
+					var o = new System.Collections.Generic.Dictionary<string, string>();
+					userProperties = o;
+				}
+				return userProperties;
+			}
+		}
+
+		string documentation;
+
+		public string Documentation
+		{
+			get
+			{
+				if (documentation == null)
+				{
+					documentation = @"";
+				}
+				return documentation;
+			}
+		}
+
+		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+		{
+			InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
+			// The cast ties this class to handlers registered through its own events.
+			eventHandler(this, new InvokeEventArgs(args));
+		}
+
+		public void Invoke()
+		{
+			var arguments = new Argument[] { };
+
+			// An empty argument list, since the procedure has no in or out parameters.
+			WrappedScript.Invoke(arguments);
+		}
+
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Argument[] args) : base(args)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,137 @@
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
+    using Microsoft.Dexterity.Bridge;
+    using System;
+    using System.Collections.Generic;
+    
+    
+    /// <summary>
+    ///  originally defined in MBS_SwitchCompany.cs Line : 206
+    /// </summary>
+    public class MbsSwitchCompanyBackgroundProcedure : ProcedureBase {
+        
+        /// <summary>
+        ///  originally defined in MBS_SwitchCompany.cs Line : 206
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        
+        /// <summary>
+        /// The single shared wrapper, created on first read of _Instance; the constructor is
+        /// private so no other copy exists.
+        /// </summary>
+        private  static MbsSwitchCompanyBackgroundProcedure instance;
+        
+        private  Dictionary<string, string> userProperties;
+        
+        private  string documentation;
+        
+        /// <summary>
+        ///  originally defined in MBS_SwitchCompany.cs Line : 206
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                // PreFix runs the handler before the script; with no parameters the event args
+                // carry no values.
+                this.AddEventHandler(value, AttachType.PreFix);
+            }
+            remove {
+                // One remove serves both events, so removing a handler detaches it from before and
+                // after alike.
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        ///  originally defined in MBS_SwitchCompany.cs Line : 206
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, AttachType.PostFix);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private MbsSwitchCompanyBackgroundProcedure() {
+        }
+        
+        /// <summary>
+        ///  originally defined in MBS_SwitchCompany.cs Line : 206
+        /// </summary>
+        protected override Script WrappedScript {
+            get {
+                // Looked up by name on every read; the name must match the dictionary procedure
+                // exactly.
+                return root.Dictionary.Procedures[@"MBS_Switch_Company_Background"];
+            }
+        }
+        
+        /// <summary>
+        ///  originally defined in MBS_SwitchCompany.cs Line : 206
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static MbsSwitchCompanyBackgroundProcedure _Instance {
+            get {
+                // The lazy check has no lock, so two threads reading at once could each build an
+                // instance.
+                if ((object)instance == null) {
+                    instance = new MbsSwitchCompanyBackgroundProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        /// <summary>
+        ///  originally defined in MBS_SwitchCompany.cs Line : 206
+        /// </summary>
+        public Dictionary<string, string> UserProperties {
+            get {
+                if ((this.userProperties == null)) {
+                    Dictionary<string, string> newUserProp = new Dictionary<string, string>();
+                    this.userProperties = newUserProp;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        /// <summary>
+        ///  originally defined in MBS_SwitchCompany.cs Line : 206
+        /// </summary>
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        /// <summary>
+        ///  originally defined in MBS_SwitchCompany.cs Line : 206
+        /// </summary>
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+            InvokeEventHandler callback = ((InvokeEventHandler)(handler));
+            callback(this, new InvokeEventArgs(args));
+        }
+        
+        /// <summary>
+        ///  originally defined in MBS_SwitchCompany.cs Line : 206
+        /// </summary>
+        public void Invoke() {
+            // An empty array, not null, because the script takes no parameters but Invoke still
+            // expects an array.
+            Argument[] args = new Argument[0];
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
+        }
+        
+        /// <summary>
+        ///  originally defined in MBS_SwitchCompany.cs Line : 206
+        /// </summary>
+        public class InvokeEventArgs : ProcedureEventArgs {
+            
+            internal InvokeEventArgs(Argument[] args) : 
+                    base(args) {
+            }
+        }
+    }
+}

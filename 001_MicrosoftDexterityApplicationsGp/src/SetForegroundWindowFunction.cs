@@ -1,0 +1,183 @@
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
+{
+    using System;
+    using System.Collections.Generic;
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    // Wrap the Dexterity SetForegroundWindow function//
+    public class SetForegroundWindowFunction : FunctionBase
+    {
+        
+        /// <summary>
+        /// One shared wrapper per process, created on first use of _Instance and reused after.
+        /// </summary>
+        private static SetForegroundWindowFunction instance;
+        
+        private Dictionary<string, string> userProperties;
+        
+        private string documentation;
+        
+        /// <summary>
+        /// Handlers added here run before the dictionary's own SetForegroundWindow script. Removal
+        /// does not care which hook the handler was added to.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                this.AddEventHandler(value, AttachType.Before);
+            }
+            remove
+            {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// Handlers added here run after the dictionary script, so they see the result it produced.
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                this.AddEventHandler(value, AttachType.After);
+            }
+            remove
+            {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// Private so that _Instance is the only way to get this wrapper.
+        /// </summary>
+        private SetForegroundWindowFunction()
+        {
+        }
+        
+        protected override Script WrappedScript
+        {
+            get
+            {
+                // Looked up by name on each access. The name must match the function in the
+                // dictionary exactly.
+                return this.root.Dictionary.Functions["SetForegroundWindow"];
+            }
+        }
+        
+        [CLSCompliant(false)]
+        public static SetForegroundWindowFunction _Instance
+        {
+            get
+            {
+                // Created on first access only. Later calls return the same object, so
+                // UserProperties and hooks are shared.
+                if ((instance == null))
+                {
+                    instance = new SetForegroundWindowFunction();
+                }
+                return instance;
+            }
+        }
+        
+        public Dictionary<string, string> UserProperties
+        {
+            get
+            {
+                // Created empty on first read, so callers never get null.
+                if ((this.userProperties == null))
+                {
+                    this.userProperties = new Dictionary<string, string>();
+                }
+                return this.userProperties;
+            }
+        }
+        
+        public string Documentation
+        {
+            get
+            {
+                // Falls back to an empty string, so callers never get null.
+                if ((this.documentation == null))
+                {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+        {
+            // The base class passes a plain Delegate. This cast holds because the events above
+            // only accept this class's handler type.
+            SetForegroundWindowFunction.InvokeEventHandler convertedHandler = ((SetForegroundWindowFunction.InvokeEventHandler)(handler));
+            convertedHandler(this, new InvokeEventArgs(args, returnValue));
+        }
+        
+        // The invoke method matching the Dexterity function//
+        public bool Invoke(FieldReadOnly<int> InHandle)
+        {
+            // Slot 0 holds the function's return value and the inputs follow. Two slots cover one
+            // result and one handle.
+            Argument[] arguments = new Argument[2];
+            // Starts false, so false comes back if the script leaves the slot unset.
+            Field<bool> OutSuccess = false;
+            arguments[0] = this.PrimitiveToArgument(OutSuccess);
+            arguments[1] = this.PrimitiveToArgument(InHandle);
+            this.WrappedScript.Invoke(arguments, 0);
+            // An anchored field is already bound to the script's storage, so it is copied back
+            // only when unanchored.
+            if ((OutSuccess.IsAnchored == false))
+            {
+                OutSuccess.Value = ((bool)(arguments[0].Value));
+            }
+            return ((bool)(OutSuccess));
+        }
+        
+        // The event handler delegate to use with FunctionEventHandler//
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        
+        /// <summary>
+        /// Snapshot of the call given to hooks. Inputs are read from args starting at index 0,
+        /// apart from returnValue.
+        /// </summary>
+        public class InvokeEventArgs : FunctionEventArgs
+        {
+            
+            private bool _OutSuccess;
+            
+            private int _InHandle;
+            
+            internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
+                    base(args, returnValue)
+            {
+                this._OutSuccess = ((bool)(Convert.ChangeType(returnValue.Value, typeof(bool))));
+                this._InHandle = ((int)(Convert.ChangeType(args[0].Value, typeof(int))));
+            }
+            
+            public virtual bool result
+            {
+                get
+                {
+                    return this._OutSuccess;
+                }
+                // Writes through to the underlying return argument, so a before or after hook can
+                // change what Invoke returns.
+                set
+                {
+                    this._OutSuccess = value;
+                    this._returnValue.Value = value;
+                }
+            }
+            
+            public virtual int inParam1
+            {
+                get
+                {
+                    return this._InHandle;
+                }
+            }
+        }
+    }
+}

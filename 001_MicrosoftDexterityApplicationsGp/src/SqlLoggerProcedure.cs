@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
+{
+    /// <summary>
+    /// Represents the controller for the SQL_Logger procedure
+    /// </summary>
+    public class SqlLoggerProcedure : ProcedureBase
+    {
+
+        /// <summary>
+        /// Holds the one wrapper for this procedure; it is created on first use of _Instance.
+        /// </summary>
+        private static SqlLoggerProcedure instance;
+
+
+        /// <summary>
+        /// Represents the delegate used for the InvokeBeforeOriginal and InvokeAfterOriginal event
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        /// <summary>
+        /// Represents the InvokeBeforeOriginal event
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add
+            {
+                // Before-original handlers see the requested on or off state but cannot change it,
+                // since inParam1 has no setter.
+                AddEventHandler(value, AttachType.BeforeOriginal);
+            }
+            remove
+            {
+                // Removal carries no attach type, so one call detaches the handler from either
+                // event.
+                RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>
+        /// Represents the InvokeAfterOriginal event
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add
+            {
+                AddEventHandler(value, AttachType.AfterOriginal);
+            }
+            remove
+            {
+                RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>
+        /// Represents the constructor for the SqlLoggerProcedure class
+        /// </summary>
+        private SqlLoggerProcedure()
+        {
+        }
+
+        /// <summary>
+        /// Gets the wrapped script object.
+        /// </summary>
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+        {
+            get
+            {
+                // The name must match the dictionary procedure exactly; it is resolved on each
+                // access.
+                return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Procedures))["SQL_Logger"];
+            }
+        }
+
+        /// <summary>
+        /// Gets the singleton instance of the SqlLoggerProcedure class
+        /// </summary>
+        [CLSCompliant(false)]
+        public static SqlLoggerProcedure _Instance
+        {
+            get
+            {
+                // Unlocked lazy creation: concurrent first calls may each build an instance.
+                if ((instance == null))
+                {
+                    instance = new SqlLoggerProcedure();
+                }
+                return instance;
+            }
+        }
+
+        private Dictionary<string, string> userProperties;
+        /// <summary>
+        /// Gets a dictionary of user properties for the wrapped script object.
+        /// </summary>
+        public Dictionary<string, string> UserProperties
+        {
+            get
+            {
+                // Created on first read, so unused wrappers allocate no dictionary.
+                if ((userProperties == null))
+                {
+                    Dictionary<string, string> tmp = new Dictionary<string, string>();
+                    userProperties = tmp;
+                }
+                return userProperties;
+            }
+        }
+
+        private System.String documentation;
+        /// <summary>
+        /// Gets the procedure's documentation.
+        /// </summary>
+        public System.String Documentation
+        {
+            get
+            {
+                if ((documentation == null))
+                {
+                    // Documentation is always an empty string and is never null after the first
+                    // read.
+                    documentation = (System.String)("");
+                }
+                return documentation;
+            }
+        }
+
+        /// <summary>
+        /// Invokes the event handler for the InvokeBeforeOriginal or InvokeAfterOriginal event
+        /// </summary>
+        /// <param name="args"></param>
+        /// <param name="handler"></param>
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
+        {
+            // Only InvokeEventHandler delegates are expected here; any other delegate type fails
+            // the cast.
+            InvokeEventHandler eventHandler = ((InvokeEventHandler)(handler));
+            eventHandler(this, new InvokeEventArgs(args));
+        }
+
+        /// <summary>
+        /// Invokes the script.
+        /// </summary>
+        /// <param name="InActive"></param>
+        public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean> InActive)
+        {
+            // A single slot holding the on or off flag for logging.
+            var arguments = new Microsoft.Dexterity.Bridge.Argument[1];
+            arguments[0] = PrimitiveToArgument(InActive);
+            this.WrappedScript.Invoke(arguments);
+        }
+
+        /// <summary>
+        /// Represents the InvokeEventArgs associated with the InvokeBeforeOriginal and InvokeAfterOriginal event
+        /// </summary>
+        public class InvokeEventArgs : ProcedureEventArgs
+        {
+
+            private System.Boolean _InActive;
+
+            /// <summary>
+            /// Represents the constructor for the InvokeEventArgs class instance.
+            /// </summary>
+            /// <param name="args"></param>
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
+                    base(args)
+            {
+                // Convert.ChangeType on a value that cannot become a Boolean throws before any
+                // handler runs.
+                _InActive = ((System.Boolean)(Convert.ChangeType(args[0].Value, typeof(System.Boolean))));
+            }
+
+            /// <summary>
+            /// Gets the inParam1 parameter's current value. This parameter is input only.
+            /// </summary>
+            public virtual System.Boolean inParam1
+            {
+                get
+                {
+                    return _InActive;
+                }
+            }
+        }
+    }
+}
