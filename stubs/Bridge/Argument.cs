@@ -1,0 +1,33 @@
+// Stand-in for the host runtime (Microsoft.Dexterity.Bridge): a script argument and the invoke/attach options.
+using System;
+
+namespace Microsoft.Dexterity.Bridge
+{
+    public partial class Argument
+    {
+        public Argument() { }
+
+        public Argument(object value) { Value = value; }
+
+        public object Value { get; set; }
+
+        // The field the argument was made from; an anchored field takes the final value back.
+        internal FieldBase Source;
+    }
+
+    [Flags]
+    public enum InvokeOptions
+    {
+        None = 0,
+        Default = 0,
+        Normal = 0,
+    }
+
+    public enum AttachType
+    {
+        Before = 0,
+        BeforeOriginal = 0,
+        After = 1,
+        AfterOriginal = 1,
+    }
+}

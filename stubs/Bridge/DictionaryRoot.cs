@@ -1,0 +1,112 @@
+// Stand-in for the host runtime (Microsoft.Dexterity.Bridge): one product's dictionary, held in memory.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace Microsoft.Dexterity.Bridge
+{
+    public partial class DictionaryRoot
+    {
+        private readonly Dictionary<string, object> globalValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+
+        public DictionaryRoot(int productId, bool unused)
+        {
+            ProductId = productId;
+            FieldTypes = new FieldTypes();
+            Forms = new BaseNamedCollection<DictionaryForm>(name => new DictionaryForm(this, name));
+            Procedures = new BaseNamedCollection<Script>(name => new Script(name, false));
+            Functions = new BaseNamedCollection<Script>(name => new Script(name, true));
+            Tables = new BaseNamedCollection<Table>(name => new Table(this, name, null));
+            Globals = new BaseNamedCollection<FieldBase>(name => FieldTypes.Create("", name, FieldKind.Global, globalValues));
+        }
+
+        public int ProductId { get; private set; }
+
+        internal FieldTypes FieldTypes { get; private set; }
+
+        public BaseNamedCollection<DictionaryForm> Forms { get; private set; }
+
+        public BaseNamedCollection<Script> Procedures { get; private set; }
+
+        public BaseNamedCollection<Script> Functions { get; private set; }
+
+        public BaseNamedCollection<Table> Tables { get; private set; }
+
+        public BaseNamedCollection<FieldBase> Globals { get; private set; }
+
+        // Reads the proxy assembly so that each field is made with the data type its proxy declares.
+        public void ValidateVersion(Assembly assembly)
+        {
+            FieldTypes.Learn(assembly);
+        }
+    }
+
+    public partial class DictionaryForm
+    {
+        internal DictionaryForm(DictionaryRoot dictionary, string name)
+        {
+            Dictionary = dictionary;
+            Name = name;
+            Windows = new BaseNamedCollection<Window>(w => new Window(this, w));
+            Procedures = new BaseNamedCollection<Script>(p => new Script(p, false));
+            Functions = new BaseNamedCollection<Script>(f => new Script(f, true));
+            Tables = new BaseNamedCollection<Table>(t => new Table(dictionary, t, this));
+            Commands = new BaseNamedCollection<Command>(c => new Command(c));
+        }
+
+        internal DictionaryRoot Dictionary { get; private set; }
+
+        public string Name { get; private set; }
+
+        public BaseNamedCollection<Window> Windows { get; private set; }
+
+        public BaseNamedCollection<Script> Procedures { get; private set; }
+
+        public BaseNamedCollection<Script> Functions { get; private set; }
+
+        public BaseNamedCollection<Table> Tables { get; private set; }
+
+        public BaseNamedCollection<Command> Commands { get; private set; }
+
+        public bool IsOpen { get; private set; }
+
+        internal event System.ComponentModel.CancelEventHandler OpenBefore;
+        internal event EventHandler OpenAfter;
+        internal event System.ComponentModel.CancelEventHandler CloseBefore;
+        internal event EventHandler CloseAfter;
+
+        // Host act: open the form (before handlers may cancel).
+        public void Open()
+        {
+            if (Acts.Before(OpenBefore, this)) return;
+            IsOpen = true;
+            Acts.After(OpenAfter, this);
+        }
+
+        // Host act: close the form and its windows.
+        public void Close()
+        {
+            if (Acts.Before(CloseBefore, this)) return;
+            foreach (Window w in Windows.Existing) w.Close();
+            IsOpen = false;
+            Acts.After(CloseAfter, this);
+        }
+    }
+
+    internal static class Acts
+    {
+        // Runs before handlers; true when one cancelled.
+        public static bool Before(System.ComponentModel.CancelEventHandler handlers, object sender)
+        {
+            if (handlers == null) return false;
+            System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+            handlers(sender, e);
+            return e.Cancel;
+        }
+
+        public static void After(EventHandler handlers, object sender)
+        {
+            if (handlers != null) handlers(sender, EventArgs.Empty);
+        }
+    }
+}

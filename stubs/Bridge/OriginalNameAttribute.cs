@@ -1,0 +1,13 @@
+// Stand-in for the host runtime (Microsoft.Dexterity.Bridge): the attribute that keeps a resource's dictionary name.
+using System;
+
+namespace Microsoft.Dexterity.Bridge
+{
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false, Inherited = false)]
+    public sealed partial class OriginalNameAttribute : Attribute
+    {
+        public OriginalNameAttribute(string name) { Name = name; }
+
+        public string Name { get; private set; }
+    }
+}
