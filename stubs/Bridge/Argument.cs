@@ -11,6 +11,11 @@ namespace Microsoft.Dexterity.Bridge
 
         public object Value { get; set; }
 
+        // An anchored array or composite goes by its buffer name and the dictionary's product.
+        public string Handle { get; set; }
+
+        public int ProductId { get; set; }
+
         // The field the argument was made from; an anchored field takes the final value back.
         internal FieldBase Source;
     }

@@ -5,14 +5,14 @@ using System.Reflection;
 
 namespace Microsoft.Dexterity.Bridge
 {
-    public partial class DictionaryRoot
+    public partial class DictionaryRoot : Dictionary
     {
         private readonly Dictionary<string, object> globalValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
         public DictionaryRoot(int productId, bool unused)
         {
             ProductId = productId;
-            FieldTypes = new FieldTypes();
+            FieldTypes = new FieldTypes { Root = this };
             Forms = new BaseNamedCollection<DictionaryForm>(name => new DictionaryForm(this, name));
             Procedures = new BaseNamedCollection<Script>(name => new Script(name, false));
             Functions = new BaseNamedCollection<Script>(name => new Script(name, true));

@@ -15,6 +15,8 @@ namespace Microsoft.Dexterity.Bridge
     {
         private const BindingFlags Members = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
 
+        internal DictionaryRoot Root;
+
         private readonly Dictionary<string, Type> known = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
 
         public void Learn(Assembly assembly)
@@ -30,17 +32,29 @@ namespace Microsoft.Dexterity.Bridge
                 string form = type.DeclaringType == null ? null : NameOf(type.DeclaringType);
                 foreach (PropertyInfo property in type.GetProperties(Members))
                 {
-                    if (!typeof(FieldBase).IsAssignableFrom(property.PropertyType)) continue;
+                    Type made = Made(property.PropertyType);
+                    if (made == null) continue;
                     string field = NameOf(property);
                     if (field != null)
                     {
-                        if (owner != null && form != null) Add(kind + "|" + form + "|" + owner + "|" + field, property.PropertyType);
-                        if (owner != null) Add(kind + "|" + owner + "|" + field, property.PropertyType);
-                        Add(kind + "||" + field, property.PropertyType);
+                        if (owner != null && form != null) Add(kind + "|" + form + "|" + owner + "|" + field, made);
+                        if (owner != null) Add(kind + "|" + owner + "|" + field, made);
+                        Add(kind + "||" + field, made);
                     }
-                    Add("~" + Plain(field ?? property.Name), property.PropertyType);
+                    Add("~" + Plain(field ?? property.Name), made);
                 }
             }
+        }
+
+        // The field class a proxy property of this type reads: an array wrapper reads an ArrayField,
+        // a composite wrapper (built from a CompositeField) reads a CompositeField.
+        private static Type Made(Type propertyType)
+        {
+            if (typeof(FieldBase).IsAssignableFrom(propertyType)) return propertyType;
+            for (Type t = propertyType; t != null; t = t.BaseType)
+                if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(FieldArrayReadOnly<>)) return typeof(ArrayField);
+            if (propertyType.GetConstructor(new[] { typeof(CompositeField) }) != null) return typeof(CompositeField);
+            return null;
         }
 
         public FieldBase Create(string owner, string name, FieldKind kind, Dictionary<string, object> buffer, string form = null)
@@ -56,6 +70,8 @@ namespace Microsoft.Dexterity.Bridge
             }
             FieldBase field = (FieldBase)Activator.CreateInstance(type, true);
             field.Anchor(name, buffer);
+            CompositeField composite = field as CompositeField;
+            if (composite != null) { composite.Types = this; composite.Owner = Root; }
             return field;
         }
 
@@ -84,8 +100,8 @@ namespace Microsoft.Dexterity.Bridge
 
         private static string NameOf(MemberInfo member)
         {
-            OriginalNameAttribute a = (OriginalNameAttribute)Attribute.GetCustomAttribute(member, typeof(OriginalNameAttribute), false);
-            return a == null ? null : a.Name;
+            Attribute[] found = Attribute.GetCustomAttributes(member, typeof(OriginalNameAttribute), false);
+            return found.Length == 0 ? null : ((OriginalNameAttribute)found[0]).Name;
         }
 
         private static string Plain(string name)

@@ -21,9 +21,16 @@ namespace Microsoft.Dexterity.Bridge
 
         public virtual bool IsAnchored { get { return buffer != null; } }
 
+        internal Dictionary<string, object> Buffer { get { return buffer; } }
+
+        // The composite this field is a part of, if any.
+        internal CompositeField Container;
+
         internal abstract Type DataType { get; }
 
         internal abstract object BoxedValue { get; }
+
+        internal virtual bool IsEmptyValue { get { return RawValue == null; } }
 
         internal object RawValue
         {
@@ -37,6 +44,7 @@ namespace Microsoft.Dexterity.Bridge
             {
                 if (buffer == null) loose = value; else buffer[Name] = value;
                 OnValueSet();
+                if (Container != null) Container.PartChanged();
             }
         }
 
@@ -49,9 +57,19 @@ namespace Microsoft.Dexterity.Bridge
     {
         internal FieldReadOnly() { }
 
+        public FieldReadOnly(T value)
+        {
+            RawValue = value;
+        }
+
+        // A loose part of a loose composite hands its new values to the composite.
+        internal ValueSynchronizer<T> Synchronizer;
+
         internal override Type DataType { get { return typeof(T); } }
 
         internal override object BoxedValue { get { return Value; } }
+
+        internal override bool IsEmptyValue { get { return Equals(Value, ValueOf(null)); } }
 
         public T Value
         {
@@ -87,16 +105,27 @@ namespace Microsoft.Dexterity.Bridge
     {
         internal FieldReadWrite() { }
 
+        public FieldReadWrite(T value, ValueSynchronizer<T> synchronizer) : base(value)
+        {
+            Synchronizer = synchronizer;
+        }
+
         public new T Value
         {
             get { return base.Value; }
-            set { RawValue = value; }
+            set
+            {
+                RawValue = value;
+                if (Synchronizer != null) Synchronizer.Synchronize(value);
+            }
         }
     }
 
     public partial class FieldWithEvents<T> : FieldReadWrite<T>
     {
         internal FieldWithEvents() { }
+
+        public FieldWithEvents(T value, ValueSynchronizer<T> synchronizer) : base(value, synchronizer) { }
 
         public event EventHandler Change;
         public event CancelEventHandler ValidateBeforeOriginal;
@@ -136,10 +165,7 @@ namespace Microsoft.Dexterity.Bridge
     {
         public Field() { }
 
-        public Field(T value)
-        {
-            Value = value;
-        }
+        public Field(T value) : base(value, null) { }
 
         public static implicit operator T(Field<T> field)
         {

@@ -3,7 +3,8 @@ using System;
 
 namespace Microsoft.Dexterity.Bridge
 {
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = false, Inherited = false)]
+    // Pieces of one partial class may each carry it.
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
     public sealed partial class OriginalNameAttribute : Attribute
     {
         public OriginalNameAttribute(string name) { Name = name; }
