@@ -26,13 +26,20 @@ namespace Microsoft.Dexterity.Bridge
         None = 0,
         Default = 0,
         Normal = 0,
+        Standard = 0,
+        Invoke = 0,
+        InvokeOnly = 0,
     }
 
     public enum AttachType
     {
         Before = 0,
         BeforeOriginal = 0,
+        Pre = 0,
+        InvokeBeforeOriginal = 0,
         After = 1,
         AfterOriginal = 1,
+        Post = 1,
+        InvokeAfterOriginal = 1,
     }
 }

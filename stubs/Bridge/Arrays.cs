@@ -15,6 +15,17 @@ namespace Microsoft.Dexterity.Bridge
 
         private readonly Dictionary<int, FieldBase> elements = new Dictionary<int, FieldBase>();
 
+        // The proxies do not say an array's size: it is as long as the highest element used.
+        internal int Count
+        {
+            get
+            {
+                int count = 0;
+                foreach (int i in elements.Keys) count = Math.Max(count, i + 1);
+                return count;
+            }
+        }
+
         internal FieldWithEvents<T> Element<T>(int index)
         {
             FieldBase element;
@@ -28,70 +39,86 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
+    // An array field's elements, or a loose array of values.
     public partial class FieldArrayReadOnly<T>
     {
         internal readonly ArrayField Field;
+        internal readonly Field<T>[] Loose;
 
         public FieldArrayReadOnly(ArrayField field) { Field = field; }
 
-        public FieldReadOnly<T> this[int index] { get { return Field.Element<T>(index); } }
+        internal FieldArrayReadOnly(T[] values)
+        {
+            Loose = new Field<T>[values == null ? 0 : values.Length];
+            for (int i = 0; i < Loose.Length; i++) Loose[i] = new Field<T>(values[i]);
+        }
+
+        public int Length { get { return Loose != null ? Loose.Length : Field.Count; } }
+
+        public bool IsAnchored { get { return Field != null; } }
+
+        internal FieldReadWrite<T> At(int index)
+        {
+            return Loose != null ? (FieldReadWrite<T>)Loose[index] : Field.Element<T>(index);
+        }
+
+        public FieldReadOnly<T> this[int index] { get { return At(index); } }
+
+        public static implicit operator FieldArrayReadOnly<T>(T[] values) { return new FieldArrayReadOnly<T>(values); }
+
+        public static implicit operator T[](FieldArrayReadOnly<T> array)
+        {
+            T[] values = new T[array.Length];
+            for (int i = 0; i < values.Length; i++) values[i] = array.At(i).Value;
+            return values;
+        }
     }
 
     public partial class FieldArrayReadWrite<T> : FieldArrayReadOnly<T>
     {
         public FieldArrayReadWrite(ArrayField field) : base(field) { }
 
-        public new FieldReadWrite<T> this[int index] { get { return Field.Element<T>(index); } }
+        internal FieldArrayReadWrite(T[] values) : base(values) { }
+
+        public new FieldReadWrite<T> this[int index] { get { return At(index); } }
     }
 
     // A loose array of values passed to a script.
-    public partial class FieldArray<T>
+    public partial class FieldArray<T> : FieldArrayReadWrite<T>
     {
-        private readonly Field<T>[] items;
+        public FieldArray(int length) : base(new T[length]) { }
 
-        public FieldArray(int length)
-        {
-            items = new Field<T>[length];
-            for (int i = 0; i < length; i++) items[i] = new Field<T>();
-        }
+        internal FieldArray(T[] values) : base(values) { }
 
-        public int Length { get { return items.Length; } }
+        public new Field<T> this[int index] { get { return Loose[index]; } }
 
-        public bool IsAnchored { get { return false; } }
-
-        public Field<T> this[int index] { get { return items[index]; } }
-
-        public static implicit operator FieldArray<T>(T[] values)
-        {
-            FieldArray<T> array = new FieldArray<T>(values == null ? 0 : values.Length);
-            for (int i = 0; i < array.Length; i++) array.items[i].Value = values[i];
-            return array;
-        }
-
-        public static implicit operator T[](FieldArray<T> array)
-        {
-            T[] values = new T[array.Length];
-            for (int i = 0; i < values.Length; i++) values[i] = array.items[i].Value;
-            return values;
-        }
+        public static implicit operator FieldArray<T>(T[] values) { return new FieldArray<T>(values); }
     }
 
     // The elements of an array argument, as a handler sees them.
-    public partial class SanScriptArray<T>
+    public partial class SanScriptArray<T> : System.Collections.ObjectModel.Collection<T>
     {
         private readonly Argument[] items;
 
-        public SanScriptArray(Argument[] items) { this.items = items ?? new Argument[0]; }
+        public SanScriptArray(Argument[] items)
+        {
+            this.items = items ?? new Argument[0];
+            foreach (Argument a in this.items) Items.Add(FieldReadOnly<T>.ValueOf(a.Value));
+        }
 
         public int Length { get { return items.Length; } }
 
-        public T this[int index]
+        // Setting an element sets the argument's element.
+        protected override void SetItem(int index, T item)
         {
-            get { return FieldReadOnly<T>.ValueOf(items[index].Value); }
-            set { items[index].Value = value; }
+            base.SetItem(index, item);
+            items[index].Value = item;
         }
 
-        public SanScriptArray<T> AsReadOnly() { return this; }
+        public new System.Collections.ObjectModel.ReadOnlyCollection<T> AsReadOnly()
+        {
+            return new System.Collections.ObjectModel.ReadOnlyCollection<T>(this);
+        }
     }
 
     public partial class CompositeFieldArray<TComposite, TData>
@@ -113,7 +140,7 @@ namespace Microsoft.Dexterity.Bridge
 
     public abstract partial class ProxyBase
     {
-        protected Argument ArrayOfPrimitivesToArgument<T>(FieldArray<T> array)
+        protected Argument ArrayOfPrimitivesToArgument<T>(FieldArrayReadOnly<T> array)
         {
             Argument[] values = new Argument[array.Length];
             for (int i = 0; i < values.Length; i++) values[i] = new Argument(array[i].Value);

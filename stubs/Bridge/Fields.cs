@@ -85,12 +85,12 @@ namespace Microsoft.Dexterity.Bridge
             return (T)Convert.ChangeType(raw, typeof(T));
         }
 
-        public static explicit operator T(FieldReadOnly<T> field)
+        public static implicit operator T(FieldReadOnly<T> field)
         {
             return field.Value;
         }
 
-        public static explicit operator FieldReadOnly<T>(T value)
+        public static implicit operator FieldReadOnly<T>(T value)
         {
             return new Field<T>(value);
         }

@@ -36,6 +36,8 @@ namespace Microsoft.Dexterity.Bridge
 
         protected BaseNamedCollection<FieldBase> Fields { get { return window.Fields; } }
 
+        protected FieldBase this[string field] { get { return window.Fields[field]; } }
+
         public bool IsOpen { get { return window.IsOpen; } }
 
         public void Open() { window.Open(); }

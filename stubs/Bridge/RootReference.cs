@@ -28,6 +28,13 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
+}
+
+// In namespace Microsoft.Dexterity so that files under Microsoft.Dexterity.Applications see it without a using directive.
+namespace Microsoft.Dexterity
+{
+    using Microsoft.Dexterity.Bridge;
+
     // Forms, windows and tables build themselves from `root.Dictionary` in their constructor
     // initializers (where the name must reach the assembly's own `root` class), and read
     // `this.root.Dictionary` elsewhere: so here `root` is an extension, which simple names never reach.

@@ -5,7 +5,17 @@ namespace Microsoft.Dexterity.Bridge
 {
     public abstract partial class ProxyBase
     {
-        protected abstract Script WrappedScript { get; }
+        // Every proxy overrides this; `base.WrappedScript` from a proxy reaches the proxy's own script.
+        protected virtual Script WrappedScript
+        {
+            get
+            {
+                System.Reflection.PropertyInfo own = GetType().GetProperty("WrappedScript", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                if (own.GetGetMethod(true).DeclaringType == typeof(ProxyBase))
+                    throw new InvalidOperationException(GetType().Name + " names no script");
+                return (Script)own.GetValue(this, null);
+            }
+        }
 
         // The dictionary of the proxy's own assembly (see RootReference).
         protected RootReference root
@@ -25,6 +35,7 @@ namespace Microsoft.Dexterity.Bridge
 
         protected Argument PrimitiveToArgument<T>(FieldReadOnly<T> field)
         {
+            if (field == null) return new Argument(FieldReadOnly<T>.ValueOf(null));
             return new Argument(field.Value) { Source = field };
         }
 

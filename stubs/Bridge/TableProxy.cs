@@ -21,6 +21,11 @@ namespace Microsoft.Dexterity.Bridge
             }
         }
 
+        // A table argument refers to this proxy's buffer.
+        public Argument ToArgument() { return Table.ToArgument(this); }
+
+        public static Argument ToArgument(TableProxy table) { return Table.ToArgument(table); }
+
         public TableError Save() { return WrappedTable.Save(Key); }
 
         public TableError Get() { return WrappedTable.Get(Key); }
