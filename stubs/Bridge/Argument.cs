@@ -5,6 +5,9 @@ namespace Microsoft.Dexterity.Bridge
 {
     public partial class Argument
     {
+        // A function's result travels first, its parameters after it.
+        public const int _returnValueIndex = 0;
+
         public Argument() { }
 
         public Argument(object value) { Value = value; }

@@ -61,10 +61,6 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    // The dictionary as a type (DictionaryRoot is one).
-    public abstract partial class Dictionary
-    {
-    }
 
     // Named by the project's using aliases; nothing on them is called.
     public static partial class LocalizableString

@@ -2,9 +2,40 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace Microsoft.Dexterity.Bridge
 {
+    // Some proxies name `Dictionary.Forms` (and Procedures, Functions, Tables) on the type: that is
+    // the dictionary of the assembly whose code reads it.
+    public abstract partial class Dictionary
+    {
+        private static DictionaryRoot Of(Assembly caller)
+        {
+            return RootReference.For(caller).Dictionary;
+        }
+
+        public static BaseNamedCollection<DictionaryForm> Forms
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return Of(Assembly.GetCallingAssembly()).Forms; }
+        }
+
+        public static BaseNamedCollection<Script> Procedures
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return Of(Assembly.GetCallingAssembly()).Procedures; }
+        }
+
+        public static BaseNamedCollection<Script> Functions
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return Of(Assembly.GetCallingAssembly()).Functions; }
+        }
+
+        public static BaseNamedCollection<Table> Tables
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return Of(Assembly.GetCallingAssembly()).Tables; }
+        }
+    }
+
     public partial class DictionaryRoot : Dictionary
     {
         private readonly Dictionary<string, object> globalValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
@@ -24,13 +55,13 @@ namespace Microsoft.Dexterity.Bridge
 
         internal FieldTypes FieldTypes { get; private set; }
 
-        public BaseNamedCollection<DictionaryForm> Forms { get; private set; }
+        public new BaseNamedCollection<DictionaryForm> Forms { get; private set; }
 
-        public BaseNamedCollection<Script> Procedures { get; private set; }
+        public new BaseNamedCollection<Script> Procedures { get; private set; }
 
-        public BaseNamedCollection<Script> Functions { get; private set; }
+        public new BaseNamedCollection<Script> Functions { get; private set; }
 
-        public BaseNamedCollection<Table> Tables { get; private set; }
+        public new BaseNamedCollection<Table> Tables { get; private set; }
 
         public BaseNamedCollection<FieldBase> Globals { get; private set; }
 

@@ -17,6 +17,11 @@ namespace Microsoft.Dexterity.Bridge
             return new RootReference(proxyType.Assembly);
         }
 
+        internal static RootReference For(Assembly assembly)
+        {
+            return new RootReference(assembly);
+        }
+
         public DictionaryRoot Dictionary
         {
             get
