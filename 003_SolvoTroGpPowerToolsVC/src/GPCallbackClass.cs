@@ -290,10 +290,9 @@ namespace SolvoTro.GpPowerToolsVC {
 
                     if (p2 >= 0) {
 
-                        // Each serialized line ends with a line break, so stepping back one
-                        // character drops the last character before the next tag. With
-                        // AppendLine's "\r\n" the "\r" remains in the value; the conversions below
-                        // tolerate the trailing whitespace.
+                        // Each serialized line ends with a line break, which GPAddIn.DexText
+                        // made the single "\r" of Dex text, so stepping back one character drops
+                        // it before the next tag.
                         p2--;
                         var arguValue = parameters.Substring(p1, p2 - p1);
 

@@ -563,6 +563,13 @@ namespace Microsoft.Dexterity.Applications {
                     return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsNetExecuteDefaultFunction._Instance;
                 }
             }
+            
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Trigger_Handler_Focus")]
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.TriggerHandlerFocusFunction TriggerHandlerFocus {
+                get {
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.TriggerHandlerFocusFunction._Instance;
+                }
+            }
         }
     }
 }

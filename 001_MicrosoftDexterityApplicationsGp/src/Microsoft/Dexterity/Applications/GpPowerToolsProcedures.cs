@@ -708,6 +708,51 @@ namespace Microsoft.Dexterity.Applications
                 // Pascal case, so the exact spelling lives only in the OriginalName attribute.
                 get { return Dict.MbsMainMenuFormPreProcedure._Instance; }
             }
+            
+            /// <summary>
+            /// Gets a <see cref="Dict.TriggerHandlerFocusDelayedProcedure" /> object bound to the Trigger_Handler_Focus_Delayed procedure.
+            /// </summary>
+            [OriginalName("Trigger_Handler_Focus_Delayed")]
+            public Dict.TriggerHandlerFocusDelayedProcedure TriggerHandlerFocusDelayed
+            {
+                get { return Dict.TriggerHandlerFocusDelayedProcedure._Instance; }
+            }
+            
+            /// <summary>
+            /// Gets a <see cref="Dict.TriggerHandlerModalDialogProcedure" /> object bound to the Trigger_Handler_Modal_Dialog procedure.
+            /// </summary>
+            [OriginalName("Trigger_Handler_Modal_Dialog")]
+            public Dict.TriggerHandlerModalDialogProcedure TriggerHandlerModalDialog
+            {
+                get { return Dict.TriggerHandlerModalDialogProcedure._Instance; }
+            }
+            
+            /// <summary>
+            /// Gets a <see cref="Dict.TriggerHandlerProcedureFunctionParametersProcedure" /> object bound to the Trigger_Handler_Procedure_Function_Parameters procedure.
+            /// </summary>
+            [OriginalName("Trigger_Handler_Procedure_Function_Parameters")]
+            public Dict.TriggerHandlerProcedureFunctionParametersProcedure TriggerHandlerProcedureFunctionParameters
+            {
+                get { return Dict.TriggerHandlerProcedureFunctionParametersProcedure._Instance; }
+            }
+            
+            /// <summary>
+            /// Gets a <see cref="Dict.FormControlHandlerProcedure" /> object bound to the Form_Control_Handler procedure.
+            /// </summary>
+            [OriginalName("Form_Control_Handler")]
+            public Dict.FormControlHandlerProcedure FormControlHandler
+            {
+                get { return Dict.FormControlHandlerProcedure._Instance; }
+            }
+            
+            /// <summary>
+            /// Gets a <see cref="Dict.FormControlHandlerReadProcedure" /> object bound to the Form_Control_Handler_Read procedure.
+            /// </summary>
+            [OriginalName("Form_Control_Handler_Read")]
+            public Dict.FormControlHandlerReadProcedure FormControlHandlerRead
+            {
+                get { return Dict.FormControlHandlerReadProcedure._Instance; }
+            }
         }
     }
 }
