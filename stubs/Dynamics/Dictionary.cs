@@ -1,0 +1,57 @@
+// Stand-in for the host runtime: the core application dictionary's root and the names part 001 imports from it.
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications
+{
+    /// <summary>
+    /// The core dictionary (product 0) that the proxies in this assembly resolve through
+    /// <c>root.Dictionary</c>, the same way part 001's proxies reach product 5261.
+    /// </summary>
+    internal class root
+    {
+        public static DictionaryRoot Dictionary;
+
+        private root()
+        {
+        }
+
+        static root()
+        {
+            Dictionary = new DictionaryRoot(0, false);
+            Dictionary.ValidateVersion(typeof(root).Assembly);
+        }
+    }
+}
+
+namespace Microsoft.Dexterity.Applications.DynamicsDictionary
+{
+    // Named by part 001 only in using aliases; no member of them is called.
+    public partial class Dynamics
+    {
+    }
+
+    public partial class TaskSystemData
+    {
+    }
+
+    public partial class DEXUTILITY
+    {
+    }
+
+    public partial class Functions
+    {
+    }
+
+    public partial class DictionaryFunctions
+    {
+    }
+
+    public partial class DictionaryAttribute
+    {
+    }
+
+    public partial class DefaultDictionary
+    {
+    }
+}
