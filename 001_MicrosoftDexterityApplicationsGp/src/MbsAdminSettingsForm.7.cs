@@ -128,9 +128,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// Wraps the form-level sySetExpiryCheck procedure so it can be called and hooked before or
         /// after the script runs.
         /// </summary>
-        public class SySetExpiryCheckProcedure : ProcedureBase {
-
-            private static SySetExpiryCheckProcedure instance;
+        public partial class SySetExpiryCheckProcedure : ProcedureBase {
 
             private SySetExpiryCheckProcedure() {
             }
@@ -165,8 +163,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// Free-form storage for callers, created empty on first use and kept for the life of
             /// the shared instance.
             /// </summary>
-            private System.Collections.Generic.Dictionary<string, string> userProperties;
-
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
@@ -180,8 +176,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// <summary>
             /// Never assigned anywhere here, so this always reads as an empty string.
             /// </summary>
-            private string documentation;
-
             public string Documentation {
                 get {
                     if ((documentation == null)) {
@@ -615,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// Wraps the CompanyColorRead function. It returns a Boolean and passes back five colour
         /// values plus a group and a name for the given company.
         /// </summary>
-        public class CompanyColorReadFunction : FunctionBase {
+        public partial class CompanyColorReadFunction : FunctionBase {
 
             private static CompanyColorReadFunction instance;
 
@@ -758,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 return ret;
             }
 
-            public class InvokeEventArgs : FunctionEventArgs {
+            public partial class InvokeEventArgs : FunctionEventArgs {
 
                 private System.Boolean _OutSuccess;
 

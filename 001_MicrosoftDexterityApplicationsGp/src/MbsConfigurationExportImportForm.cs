@@ -462,20 +462,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 		public partial class TransferSelectionProcedure : ProcedureBase
 		{
-			/// <summary>
-			/// This holds no typed values, because Transfer_Selection takes no parameters.
-			/// </summary>
-			public class InvokeEventArgs : ProcedureEventArgs
-			{
-				internal InvokeEventArgs(Argument[] args)
-					: base(args)
-				{
-				}
-
-			}
-
-			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
 			private static TransferSelectionProcedure instance;
 
 			private Dictionary<string, string> userProperties;

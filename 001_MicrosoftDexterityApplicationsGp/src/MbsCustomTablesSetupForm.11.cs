@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		#endregion
 		#region TABLE CLASSES
 		/// <summary>Contains typed properties for accessing all of the tables for this form.</summary>
-		public class FormTables
+		public partial class FormTables
 		{
 			/// <summary>
 			/// Construction is limited to this assembly and to derived types, so the form hands out
@@ -526,100 +526,20 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			}
 
 			private MbsCustomTableLineTempTable _MbsCustomTableLineTemp;
-			[OriginalName("MBS_CustomTableLine_Temp")]
-			public MbsCustomTableLineTempTable MbsCustomTableLineTemp
-			{
-				get
-				{
-					if (_MbsCustomTableLineTemp == null)
-						_MbsCustomTableLineTemp = new MbsCustomTableLineTempTable("MBS_Custom_Tables_Setup");
-					return _MbsCustomTableLineTemp;
-				}
-			}
 
 			private MbsCustomTableIndexTable _MbsCustomTableIndex;
-			[OriginalName("MBS_CustomTableIndex")]
-			public MbsCustomTableIndexTable MbsCustomTableIndex
-			{
-				get
-				{
-					if (_MbsCustomTableIndex == null)
-						_MbsCustomTableIndex = new MbsCustomTableIndexTable("MBS_Custom_Tables_Setup");
-					return _MbsCustomTableIndex;
-				}
-			}
 
 			private MbsCustomTableIndexTempTable _MbsCustomTableIndexTemp;
-			[OriginalName("MBS_CustomTableIndex_Temp")]
-			public MbsCustomTableIndexTempTable MbsCustomTableIndexTemp
-			{
-				get
-				{
-					if (_MbsCustomTableIndexTemp == null)
-						_MbsCustomTableIndexTemp = new MbsCustomTableIndexTempTable("MBS_Custom_Tables_Setup");
-					return _MbsCustomTableIndexTemp;
-				}
-			}
 
 			private MbsCustomTableSegmentTable _MbsCustomTableSegment;
-			[OriginalName("MBS_CustomTableSegment")]
-			public MbsCustomTableSegmentTable MbsCustomTableSegment
-			{
-				get
-				{
-					if (_MbsCustomTableSegment == null)
-						_MbsCustomTableSegment = new MbsCustomTableSegmentTable("MBS_Custom_Tables_Setup");
-					return _MbsCustomTableSegment;
-				}
-			}
 
 			private MbsCustomTableSegmentTempTable _MbsCustomTableSegmentTemp;
-			[OriginalName("MBS_CustomTableSegment_Temp")]
-			public MbsCustomTableSegmentTempTable MbsCustomTableSegmentTemp
-			{
-				get
-				{
-					if (_MbsCustomTableSegmentTemp == null)
-						_MbsCustomTableSegmentTemp = new MbsCustomTableSegmentTempTable("MBS_Custom_Tables_Setup");
-					return _MbsCustomTableSegmentTemp;
-				}
-			}
 
 			private MbsProjectSetupTable _MbsProjectSetup;
-			[OriginalName("MBS_ProjectSetup")]
-			public MbsProjectSetupTable MbsProjectSetup
-			{
-				get
-				{
-					if (_MbsProjectSetup == null)
-						_MbsProjectSetup = new MbsProjectSetupTable("MBS_Custom_Tables_Setup");
-					return _MbsProjectSetup;
-				}
-			}
 
 			private SyCompanyMstrTable _SyCompanyMstr;
-			[OriginalName("SY_Company_MSTR")]
-			public SyCompanyMstrTable SyCompanyMstr
-			{
-				get
-				{
-					if (_SyCompanyMstr == null)
-						_SyCompanyMstr = new SyCompanyMstrTable("MBS_Custom_Tables_Setup");
-					return _SyCompanyMstr;
-				}
-			}
 
 			private SyUserCompanyAccessRelTable _SyUserCompanyAccessRel;
-			[OriginalName("SY_UserCompanyAccess_REL")]
-			public SyUserCompanyAccessRelTable SyUserCompanyAccessRel
-			{
-				get
-				{
-					if (_SyUserCompanyAccessRel == null)
-						_SyUserCompanyAccessRel = new SyUserCompanyAccessRelTable("MBS_Custom_Tables_Setup");
-					return _SyUserCompanyAccessRel;
-				}
-			}
 		}
 		#endregion
 		#region TABLE HANDLERS

@@ -7,14 +7,6 @@ using Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
-    using Microsoft.Dexterity.Applications.GpPowerTools.Fixes;
-    using Microsoft.Dexterity.Applications.GpPowerTools.Object_Group_Library;
-    using Microsoft.Dexterity.Applications.GpPowerTools.Report_Suppression;
-    using Microsoft.Dexterity.Applications.GpPowerTools.Sales_Updates;
-    using Microsoft.Dexterity.Applications.GpPowerTools.Temp;
-    using Microsoft.Dexterity.Applications.GpPowerTools.Test;
-    using Microsoft.Dexterity.Applications.GpPowerTools.Third_Party_Software;
-    using Microsoft.Dexterity.Applications.GpPowerTools.Windows_Display_Changes;
 
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace Microsoft.Dexterity.Applications {
     
     
-    public partial class GpPowerToolsDictionary {
+    namespace GpPowerToolsDictionary {
         
         public partial class MbsDatabaseValidationForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
             

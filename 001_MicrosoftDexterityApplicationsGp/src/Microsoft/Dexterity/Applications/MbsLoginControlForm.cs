@@ -889,14 +889,6 @@ namespace Microsoft.Dexterity.Applications {
 			} // End of FormFunctions
 			
 			public partial class FormTables {
-				private MbsLoginControlTable _MbsLoginControl;
-				private MbsLoginControlUserTable _MbsLoginControlUser;
-				private MbsLoginControlUserTempTable _MbsLoginControlUserTemp;
-				private MbsAutoSetupTable _MbsAutoSetup;
-				private MbsUsersMasterTable _MbsUsersMaster;
-				private MbsUsersMappingTable _MbsUsersMapping;
-				private SyUsersMstrTable _SyUsersMstr;
-				private SyClassMainSetpTable _SyClassMainSetp;
 				
 				/// <summary>
 				/// Only this assembly and derived types may create the table set, which keeps it
