@@ -167,8 +167,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 						this._arguments[13].Value = value;	
 					}
 				}
-				
-				private bool _OutValidated;
 			}
 			/// <summary>
             /// Represents the method that will handle an event that has InvokeEventArgs data.

@@ -15,25 +15,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         ///</summary>
         public partial class FormatPhysicalTableFunction : FunctionBase {
 
-			public Dictionary<String,String> UserProperties {
-                get {
-                    if ((userProperties == null)) {
-                        Dictionary<String,String> local = new Dictionary<String,String>();
-                        userProperties = local;
-                    }
-					return userProperties;
-				}
-			}
-
-			public String Documentation {
-				get {
-					if ((documentation == null)) {
-                        documentation = "";
-					}
-					return documentation;
-				}
-			}
-
             /// <param name="InString">Received Value: IN</param>
             public String Invoke(FieldReadOnly<String> InString) {
                 // Slot 0 receives the script's string result and slot 1 carries the input,

@@ -40,32 +40,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                     return instance;
                 }
             }
-            public Dictionary<string, string> UserProperties
-            {
-                get
-                {
-                    // The dictionary is created empty on first read, so callers never see null and
-                    // can add entries right away.
-                    if ((userProperties == null))
-                    {
-                        Dictionary<string, string> temp = new Dictionary<string, string>();
-                        userProperties = temp;
-                    }
-                    return userProperties;
-                }
-            }
-            public string Documentation
-            {
-                get
-                {
-                    // A null value reads back as an empty string, so callers never receive null.
-                    if ((documentation == null))
-                    {
-                        documentation = "";
-                    }
-                    return documentation;
-                }
-            }
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {

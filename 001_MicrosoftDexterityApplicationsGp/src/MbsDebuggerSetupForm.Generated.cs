@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// events and IsChanged to the library grid, so members beyond those need adding here.
         /// </summary>
         [OriginalNameAttribute("MBS_Debugger_Setup_Log_Scroll")]
-        public class MbsDebuggerSetupLogScrollScrollingWindow
+        public partial class MbsDebuggerSetupLogScrollScrollingWindow
         {
             /// <summary>
             /// Only code in this assembly or a derived class can construct this. It holds no state

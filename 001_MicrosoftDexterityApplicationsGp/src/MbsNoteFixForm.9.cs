@@ -588,8 +588,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             private string documentation;
             
-            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-            
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);

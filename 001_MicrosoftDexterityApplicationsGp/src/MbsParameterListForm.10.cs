@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// These properties return the procedure singletons, so every FormProcedures object shares
 		/// the same procedure objects and their handlers.
 		/// </summary>
-		public class FormProcedures
+		public partial class FormProcedures
 		{
 			#region Constructors
 

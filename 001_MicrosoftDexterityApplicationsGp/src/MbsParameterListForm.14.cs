@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// Each property hands back the shared singleton of its wrapper, so handlers attached
 		/// through any FormFunctions instance land on the same object.
 		/// </summary>
-		public class FormFunctions {
+		public partial class FormFunctions {
 			protected internal FormFunctions() {}
 			[OriginalName("Display_Existing_Record")]
 			public DisplayExistingRecordFunction DisplayExistingRecord { get { return DisplayExistingRecordFunction._Instance; } }
@@ -393,7 +393,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// Each table wrapper is created on first access and cached per FormTables instance, bound
 		/// to the MBS_Parameter_List form's copy of that table.
 		/// </summary>
-		public class FormTables {
+		public partial class FormTables {
 			private MbsParameterSetupTable _MbsParameterSetup;
 			private MbsParameterSetupListTable _MbsParameterSetupList;
 			private MbsParameterSetupMemTable _MbsParameterSetupMem;
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			}
 		}
 
-		public class FormCommands {
+		public partial class FormCommands {
 			protected internal FormCommands() {}
 		}
 	}

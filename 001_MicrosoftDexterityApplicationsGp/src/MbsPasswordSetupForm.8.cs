@@ -1086,16 +1086,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             
             /// <summary>
-            /// This proxy is partial. Its singleton, user properties, documentation and
-            /// InvokeEventHandler type come from the rest of the class.
-            /// </summary>
-            private static IsPasswordUsedRenameSubFunction instance;
-            
-            Dictionary<string, string> userProperties;
-
-            string documentation;
-            
-            /// <summary>
             /// Event to attach code to run before or after the original function.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal

@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// instance per process, reached through _Instance or
         /// FormFunctions.IsPasswordUsedRenameSub.
         /// </summary>
-        public class IsPasswordUsedRenameSubFunction : FunctionBase {
+        public partial class IsPasswordUsedRenameSubFunction : FunctionBase {
             private static IsPasswordUsedRenameSubFunction instance;
 
             private Dictionary<string, string> userProperties;

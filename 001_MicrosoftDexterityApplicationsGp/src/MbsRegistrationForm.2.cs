@@ -16,11 +16,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         public partial class MbsRegistrationScrollScrollingWindow
         {
             /// <summary>
-            /// Gets the 'RegisterProductKey' field.
-            /// </summary>
-            public FieldWithEvents<string> RegisterProductKey { get; }
-
-            /// <summary>
             /// Gets the 'RegisterProductStatusStr' field.
             /// </summary>
             [OriginalName("RegisterProductStatusStr")]

@@ -979,8 +979,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 }
             }
 
-            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
             private SearchMenuCacheFunction()
             {
             }

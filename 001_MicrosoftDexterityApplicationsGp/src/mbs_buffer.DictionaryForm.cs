@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        /// presumed to be bound to the script's storage directly, so writing to them again is
 	        /// skipped.
 	        /// </summary>
-	        public void Invoke(FieldReadOnly<short> InBuffer, [OutAttribute()] ref Field<short> OutStatus, [OutAttribute()] ref Field<string> OutMessage) {
+	        public void Invoke(FieldReadOnly<short> InBuffer, ref Field<short> OutStatus, ref Field<string> OutMessage) {
 				var _arg = new Argument[3];
 	            _arg[0] = base.PrimitiveToArgument(InBuffer);
 	            _arg[1] = base.PrimitiveToArgument(OutStatus);
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        /// This has the same argument layout and anchored-field rule as the Table_Release
 	        /// wrapper: buffer in slot 0, status in slot 1, message in slot 2.
 	        /// </summary>
-	        public void Invoke(FieldReadOnly<short> InBuffer, [OutAttribute()] ref Field<short> OutStatus, [OutAttribute()] ref Field<string> OutMessage) {
+	        public void Invoke(FieldReadOnly<short> InBuffer, ref Field<short> OutStatus, ref Field<string> OutMessage) {
 				var _arg = new Argument[3];
 	            _arg[0] = base.PrimitiveToArgument(InBuffer);
 	            _arg[1] = base.PrimitiveToArgument(OutStatus);
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        /// This has the same argument layout and anchored-field rule as the Table_Release
 	        /// wrapper: buffer in slot 0, status in slot 1, message in slot 2.
 	        /// </summary>
-	        public void Invoke(FieldReadOnly<short> InBuffer, [OutAttribute()] ref Field<short> OutStatus, [OutAttribute()] ref Field<string> OutMessage) {
+	        public void Invoke(FieldReadOnly<short> InBuffer, ref Field<short> OutStatus, ref Field<string> OutMessage) {
 				var _arg = new Argument[3];
 	            _arg[0] = base.PrimitiveToArgument(InBuffer);
 	            _arg[1] = base.PrimitiveToArgument(OutStatus);
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        /// This has the same argument layout and anchored-field rule as the Table_Release
 	        /// wrapper: buffer in slot 0, status in slot 1, message in slot 2.
 	        /// </summary>
-	        public void Invoke(FieldReadOnly<short> InBuffer, [OutAttribute()] ref Field<short> OutStatus, [OutAttribute()] ref Field<string> OutMessage) {
+	        public void Invoke(FieldReadOnly<short> InBuffer, ref Field<short> OutStatus, ref Field<string> OutMessage) {
 				var _arg = new Argument[3];
 	            _arg[0] = base.PrimitiveToArgument(InBuffer);
 	            _arg[1] = base.PrimitiveToArgument(OutStatus);
@@ -818,7 +818,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        /// There are two slots: buffer, then table id. The table id comes back as a string, so
 	        /// the direct cast requires the script to return a string in slot 1.
 	        /// </summary>
-	        public void Invoke(FieldReadOnly<short> InBuffer, [OutAttribute()] ref Field<string> OutTableId) {
+	        public void Invoke(FieldReadOnly<short> InBuffer, ref Field<string> OutTableId) {
 				var _arg = new Argument[2];
 	            _arg[0] = base.PrimitiveToArgument(InBuffer);
 	            _arg[1] = base.PrimitiveToArgument(OutTableId);

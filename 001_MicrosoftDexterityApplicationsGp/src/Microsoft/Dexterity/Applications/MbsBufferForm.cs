@@ -662,8 +662,6 @@ namespace Microsoft.Dexterity.Applications {
                     }
                 }
                 
-                public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-                
                 protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
                     TableClearProcedure.InvokeEventHandler castedHandler = ((TableClearProcedure.InvokeEventHandler)(handler));
                     castedHandler(this, new TableClearProcedure.InvokeEventArgs(args));

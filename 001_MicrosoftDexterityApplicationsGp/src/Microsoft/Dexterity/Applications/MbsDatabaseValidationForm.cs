@@ -14,7 +14,7 @@ namespace GpPowerToolsDictionary
         public partial class SetRecordRangeNoDbFunction : FunctionBase
         {
             /// <summary>
-            /// Gives a handler typed views of the arguments passed to Set_Record_Range_No_DB.
+            /// Gives a handler typed views of the arguments passed to Set_Record_Range_NoDB.
             /// Values are read once, when the handler is built, so later changes to the raw
             /// arguments do not show here.
             /// </summary>
@@ -124,16 +124,6 @@ namespace GpPowerToolsDictionary
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-            protected override Script WrappedScript
-            {
-                get
-                {
-                    // The form and function are looked up by name on every access. The names must
-                    // match the dictionary exactly, or the lookup fails when the script is first
-                    // used.
-                    return this.root.Dictionary.Forms["MBS_Database_Validation"].Functions["Set_Record_Range_No_DB"];
-                }
-            }
 
             /// <summary>
             /// The two optional parameters are always passed to the script. When the caller omits
