@@ -2,11 +2,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
     using System;
     using Microsoft.Dexterity.Bridge;
+    using SellarioWindowControlTagMemTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsWindowControlTagMemTable;
+    using SellarioWindowControlHdrTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsWindowControlHdrTable;
+    using SellarioWindowControlFuncTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsWindowControlFuncTable;
 
     /// <summary>
     /// Represents the Dexterity SELLARIO_Control_Process form.
     /// </summary>
-    public partial class SellarioControlProcessForm : FormProxy, IDisposable
+    public partial class MbsControlProcessForm : FormProxy, IDisposable
     {
         /// <summary>
         /// Represents the Dexterity Tag_Get_Resource_Name function.

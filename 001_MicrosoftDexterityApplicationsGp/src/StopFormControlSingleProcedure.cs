@@ -1,7 +1,10 @@
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
+    using SellarioWindowControlTagMemTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsWindowControlTagMemTable;
+    using SellarioWindowControlHdrTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsWindowControlHdrTable;
+    using SellarioWindowControlFuncTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsWindowControlFuncTable;
     
     
-    public partial class SellarioControlProcessForm : Microsoft.Dexterity.Bridge.FormProxy {
+    public partial class MbsControlProcessForm : Microsoft.Dexterity.Bridge.FormProxy {
         
         /// <summary>
         /// 'Stop_Form_Control_Single' Procedure Proxy
