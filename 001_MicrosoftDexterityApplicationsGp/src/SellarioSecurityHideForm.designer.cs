@@ -2,6 +2,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
     using System;
     using Microsoft.Dexterity.Bridge;
+    using SellarioSecurityHideTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSecurityHideTable;
+    using SellarioSecurityHideTempTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSecurityHideTempTable;
+    using SellarioAutoSetupTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsAutoSetupTable;
 
     [OriginalName("SELLARIO_Security_Hide")]
     public class SellarioSecurityHideForm : FormProxy, IDisposable

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using SellarioAutoSetupTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsAutoSetupTable;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

@@ -685,11 +685,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the VelrorenGetSecurityObjectDetails function.
             /// </summary>
             [OriginalName("VELROREN_Get_Security_Object_Details")]
-            public GpPowerToolsDictionary.VelrorenGetSecurityObjectDetailsFunction VelrorenGetSecurityObjectDetails
+            public GpPowerToolsDictionary.SlbGetSecurityObjectDetailsFunction VelrorenGetSecurityObjectDetails
             {
                 get
                 {
-                    return GpPowerToolsDictionary.VelrorenGetSecurityObjectDetailsFunction._Instance;
+                    return GpPowerToolsDictionary.SlbGetSecurityObjectDetailsFunction._Instance;
                 }
             }
 
@@ -709,11 +709,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the VelrorenGetNextObjectName function.
             /// </summary>
             [OriginalName("VELROREN_Get_Next_Object_Name")]
-            public GpPowerToolsDictionary.VelrorenGetNextObjectNameFunction VelrorenGetNextObjectName
+            public GpPowerToolsDictionary.SlbGetNextObjectNameFunction VelrorenGetNextObjectName
             {
                 get
                 {
-                    return GpPowerToolsDictionary.VelrorenGetNextObjectNameFunction._Instance;
+                    return GpPowerToolsDictionary.SlbGetNextObjectNameFunction._Instance;
                 }
             }
 

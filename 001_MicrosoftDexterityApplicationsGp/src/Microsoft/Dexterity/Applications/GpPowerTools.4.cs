@@ -80,9 +80,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// typo. Keep it when editing.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_SLB_Read_MBS_DexExecuteSetup")]
-			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSlbReadMbsDexExecuteSetupProcedure MbsSlbReadMbsDexExecuteSetup {
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsVelrorenReadMbsDexExecuteSetupProcedure MbsSlbReadMbsDexExecuteSetup {
 				get {
-					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSlbReadMbsDexExecuteSetupProcedure._Instance;
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsVelrorenReadMbsDexExecuteSetupProcedure._Instance;
 				}
 			}
 			/// <summary>
@@ -141,9 +141,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// dictionary's casing.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("Startup_SLB")]
-			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.StartupSlbProcedure StartupSlb {
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.StartupVelrorenProcedure StartupSlb {
 				get {
-					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.StartupSlbProcedure._Instance;
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.StartupVelrorenProcedure._Instance;
 				}
 			}
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Install_Security_Update_Sub")]

@@ -231,23 +231,23 @@ namespace Microsoft.Dexterity.Applications {
 			}
 
 			[OriginalName("MBS_SY_User_Display_Preferences_ApplyChanges_POST")]
-			public GpPowerToolsDictionary.MbsSyUserDisplayPreferencesApplyChangesPostProcedure MbsSyUserDisplayPreferencesApplyChangesPost {
-				get {return GpPowerToolsDictionary.MbsSyUserDisplayPreferencesApplyChangesPostProcedure._Instance;}
+			public GpPowerToolsDictionary.SellarioSyUserDisplayPreferencesApplyChangesPostProcedure MbsSyUserDisplayPreferencesApplyChangesPost {
+				get {return GpPowerToolsDictionary.SellarioSyUserDisplayPreferencesApplyChangesPostProcedure._Instance;}
 			}
 
 			[OriginalName("MBS_SY_User_Display_Preferences_ApplyChanges_PRE")]
-			public GpPowerToolsDictionary.MbsSyUserDisplayPreferencesApplyChangesPreProcedure MbsSyUserDisplayPreferencesApplyChangesPre {
-				get {return GpPowerToolsDictionary.MbsSyUserDisplayPreferencesApplyChangesPreProcedure._Instance;}
+			public GpPowerToolsDictionary.SellarioSyUserDisplayPreferencesApplyChangesPreProcedure MbsSyUserDisplayPreferencesApplyChangesPre {
+				get {return GpPowerToolsDictionary.SellarioSyUserDisplayPreferencesApplyChangesPreProcedure._Instance;}
 			}
 
 			[OriginalName("MBS_Exit_After_Processes_Background")]
-			public GpPowerToolsDictionary.MbsExitAfterProcessesBackgroundProcedure MbsExitAfterProcessesBackground {
-				get {return GpPowerToolsDictionary.MbsExitAfterProcessesBackgroundProcedure._Instance;}
+			public GpPowerToolsDictionary.SellarioExitAfterProcessesBackgroundProcedure MbsExitAfterProcessesBackground {
+				get {return GpPowerToolsDictionary.SellarioExitAfterProcessesBackgroundProcedure._Instance;}
 			}
 
 			[OriginalName("MBS_Exit_After_Processes_Notify")]
-			public GpPowerToolsDictionary.MbsExitAfterProcessesNotifyProcedure MbsExitAfterProcessesNotify {
-				get {return GpPowerToolsDictionary.MbsExitAfterProcessesNotifyProcedure._Instance;}
+			public GpPowerToolsDictionary.SellarioExitAfterProcessesNotifyProcedure MbsExitAfterProcessesNotify {
+				get {return GpPowerToolsDictionary.SellarioExitAfterProcessesNotifyProcedure._Instance;}
 			}
 
 			[OriginalName("NORVENOR_Update_Registration_Details")]
@@ -266,8 +266,8 @@ namespace Microsoft.Dexterity.Applications {
 			}
 
 			[OriginalName("MBS_Macro_Play_Fast")]
-			public GpPowerToolsDictionary.MbsMacroPlayFastProcedure MbsMacroPlayFast {
-				get {return GpPowerToolsDictionary.MbsMacroPlayFastProcedure._Instance;}
+			public GpPowerToolsDictionary.SellarioMacroPlayFastProcedure MbsMacroPlayFast {
+				get {return GpPowerToolsDictionary.SellarioMacroPlayFastProcedure._Instance;}
 			}
 
 			[OriginalName("MBS_Debugger_Context_Close")]

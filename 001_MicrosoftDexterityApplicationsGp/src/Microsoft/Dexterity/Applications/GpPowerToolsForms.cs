@@ -230,8 +230,8 @@ namespace Microsoft.Dexterity.Applications {
                 get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsRegistrationForm.Instance; }
 }
             [OriginalName("MBS_UpdateCheck")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsUpdateCheckForm MbsUpdateCheck {
-                get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsUpdateCheckForm.Instance; }
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SellarioUpdateCheckForm MbsUpdateCheck {
+                get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SellarioUpdateCheckForm.Instance; }
 }
             [OriginalName("MBS_Registration_Product")]
             public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsRegistrationProductForm MbsRegistrationProduct {
@@ -283,8 +283,8 @@ namespace Microsoft.Dexterity.Applications {
                 get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSecurityDenyForm.Instance; }
 }
             [OriginalName("MBS_Security_Hide")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSecurityHideForm MbsSecurityHide {
-                get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSecurityHideForm.Instance; }
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SellarioSecurityHideForm MbsSecurityHide {
+                get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SellarioSecurityHideForm.Instance; }
 }
             [OriginalName("MBS_Security_Enhanced")]
             public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSecurityEnhancedForm MbsSecurityEnhanced {

@@ -58,12 +58,12 @@ namespace Microsoft.Dexterity.Applications {
             /// name exactly.
             /// </summary>
             [OriginalName("MBS_WDC_Security_Get_System_Password_POST")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsWdcSecurityGetSystemPasswordPostFunction MbsWdcSecurityGetSystemPasswordPost {
-                get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsWdcSecurityGetSystemPasswordPostFunction._Instance; }
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsNorvenorSecurityGetSystemPasswordPostFunction MbsWdcSecurityGetSystemPasswordPost {
+                get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsNorvenorSecurityGetSystemPasswordPostFunction._Instance; }
 }
             [OriginalName("MBS_WDC_Security_Get_System_Password_PRE")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsWdcSecurityGetSystemPasswordPreFunction MbsWdcSecurityGetSystemPasswordPre {
-                get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsWdcSecurityGetSystemPasswordPreFunction._Instance; }
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsNorvenorSecurityGetSystemPasswordPreFunction MbsWdcSecurityGetSystemPasswordPre {
+                get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsNorvenorSecurityGetSystemPasswordPreFunction._Instance; }
 }
             [OriginalName("MBS_LoadCurrentResources_Create_SuperUser")]
             public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsLoadCurrentResourcesCreateSuperUserFunction MbsLoadCurrentResourcesCreateSuperUser {
