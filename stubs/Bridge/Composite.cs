@@ -104,6 +104,8 @@ namespace Microsoft.Dexterity.Bridge
         private readonly ValueSynchronizationCallback<T> callback;
         private readonly object key;
 
+        public ValueSynchronizer(ValueSynchronizationCallback<T> callback) : this(callback, null) { }
+
         public ValueSynchronizer(ValueSynchronizationCallback<T> callback, object synchKey)
         {
             this.callback = callback;

@@ -195,6 +195,8 @@ namespace Microsoft.Dexterity.Bridge
     public partial class SingleSelectList<T> : FieldWithEvents<T>
     {
         internal SingleSelectList() { }
+
+        public SingleSelectList(T value, ValueSynchronizer<T> synchronizer) : base(value, synchronizer) { }
     }
 
     public partial class MultiSelectList : FieldWithEvents<int>

@@ -43,6 +43,11 @@ namespace Microsoft.Dexterity.Bridge
         {
         }
 
+        protected static Argument ToArgument(TableProxy table)
+        {
+            return Table.ToArgument(table);
+        }
+
         internal virtual void Fire(Argument[] all, Argument[] parameters, Argument returnValue, Delegate handler)
         {
             FireInvokeEvent(all, handler);

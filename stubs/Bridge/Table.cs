@@ -52,7 +52,12 @@ namespace Microsoft.Dexterity.Bridge
 
         public static Argument ToArgument(TableProxy table)
         {
-            return new Argument(new TableReferenceValue(table.Buffer));
+            return table.Buffer.ToArgument();
+        }
+
+        public Argument ToArgument()
+        {
+            return new Argument(new TableReferenceValue(this));
         }
 
         private object KeyValue(Dictionary<string, object> record, string key)

@@ -26,6 +26,8 @@ namespace Microsoft.Dexterity.Bridge
 
         public static Argument ToArgument(TableProxy table) { return Table.ToArgument(table); }
 
+        public static explicit operator Table(TableProxy table) { return table.WrappedTable; }
+
         public TableError Save() { return WrappedTable.Save(Key); }
 
         public TableError Get() { return WrappedTable.Get(Key); }
