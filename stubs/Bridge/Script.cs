@@ -36,13 +36,13 @@ namespace Microsoft.Dexterity.Bridge
             attached.RemoveAll(a => a.Handler == handler);
         }
 
-        public void Invoke(Argument[] args)
+        public ReturnValueBase Invoke(Argument[] args)
         {
-            Invoke(args, InvokeOptions.None);
+            return Invoke(args, InvokeOptions.None);
         }
 
         // No script body runs here: the before handlers run, then the after handlers, on the same arguments.
-        public void Invoke(Argument[] args, InvokeOptions options)
+        public ReturnValueBase Invoke(Argument[] args, InvokeOptions options)
         {
             args = args ?? new Argument[0];
             Argument returnValue = null;
@@ -61,6 +61,15 @@ namespace Microsoft.Dexterity.Bridge
             foreach (Argument a in args)
                 if (a != null && a.Source != null && a.Source.IsAnchored && !Equals(a.Source.RawValue, a.Value))
                     a.Source.RawValue = a.Value;
+            return new ReturnValueBase(returnValue == null ? null : returnValue.Value);
         }
+    }
+
+    // What an invoke hands back: a function's result.
+    public partial class ReturnValueBase
+    {
+        internal ReturnValueBase(object value) { Value = value; }
+
+        public object Value { get; private set; }
     }
 }
