@@ -65,6 +65,15 @@ namespace Microsoft.Dexterity.Bridge
 
         public BaseNamedCollection<FieldBase> Globals { get; private set; }
 
+        private readonly Dictionary<string, object> kept = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+
+        internal T Kept<T>(string key, Func<T> make)
+        {
+            object item;
+            if (!kept.TryGetValue(key, out item)) kept[key] = item = make();
+            return (T)item;
+        }
+
         // Reads the proxy assembly so that each field is made with the data type its proxy declares.
         public void ValidateVersion(Assembly assembly)
         {
@@ -79,10 +88,11 @@ namespace Microsoft.Dexterity.Bridge
             Dictionary = dictionary;
             Name = name;
             Windows = new BaseNamedCollection<Window>(w => new Window(this, w));
-            Procedures = new BaseNamedCollection<Script>(p => new Script(p, false));
-            Functions = new BaseNamedCollection<Script>(f => new Script(f, true));
+            // A form's scripts and commands keep their handlers when the form is removed and looked up again.
+            Procedures = new BaseNamedCollection<Script>(p => dictionary.Kept(name + "/procedure/" + p, () => new Script(p, false)));
+            Functions = new BaseNamedCollection<Script>(f => dictionary.Kept(name + "/function/" + f, () => new Script(f, true)));
             Tables = new BaseNamedCollection<Table>(t => new Table(dictionary, t, this));
-            Commands = new BaseNamedCollection<Command>(c => new Command(c));
+            Commands = new BaseNamedCollection<Command>(c => dictionary.Kept(name + "/command/" + c, () => new Command(c)));
         }
 
         internal DictionaryRoot Dictionary { get; private set; }

@@ -55,5 +55,14 @@ namespace Microsoft.Dexterity.Bridge
         internal Command(string name) { Name = name; }
 
         public string Name { get; private set; }
+
+        public event CancelEventHandler RunBeforeOriginal;
+        public event EventHandler RunAfterOriginal;
+
+        // Host act: the user runs the command.
+        public void Run()
+        {
+            if (!Acts.Before(RunBeforeOriginal, this)) Acts.After(RunAfterOriginal, this);
+        }
     }
 }
