@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             FieldReadOnly<List<string>> in_InStringList = InStringList;
             // Starts as null. If nothing assigns a list, the caller receives null, not an empty
             // list.
-            Field<List<string>> out_OutStringList = null;
+            Field<List<string>> out_OutStringList = (List<string>)null;
             Field<short> out_Status = 0;
             Invoke(in_ScriptId, in_InStringList, ref out_OutStringList, ref out_Status);
             OutStringList = out_OutStringList;
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // The input list comes from the "Payload" array of the request body, as in the delete
             // operation.
             FieldReadOnly<List<string>> InStringList = parser.ReadDotNetObject<List<string>>("Root", "Payload");
-            Field<List<string>> OutStringList = null;
+            Field<List<string>> OutStringList = (List<string>)null;
             Field<short> Status = 0;
             Invoke(ScriptId, InStringList, ref OutStringList, ref Status);
             // The list is written before the status. A null list is passed as-is to the builder.
