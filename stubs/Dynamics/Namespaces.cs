@@ -1,4 +1,4 @@
-// Stand-in for the host runtime: namespaces of the host and of other application dictionaries that part 001 files import without using a member.
+// Stand-in for the host runtime: namespaces of other application dictionaries that part 001 files import without using a member.
 // A namespace only reaches another assembly through a type in it, hence one empty internal type each.
 
 namespace Microsoft.Dexterity.Applications.Dynamics { internal static class ImportedNamespace { } }
@@ -26,12 +26,3 @@ namespace Microsoft.Dexterity.Applications.Runtime { internal static class Impor
 namespace Dynamics { internal static class ImportedNamespace { } }
 namespace Application.Dynamics { internal static class ImportedNamespace { } }
 namespace Application.Dynamics.Operations { internal static class ImportedNamespace { } }
-namespace Microsoft.Dexterity.Shell { internal static class ImportedNamespace { } }
-namespace Microsoft.Dexterity.Shell.Runtime.Dynamics { internal static class ImportedNamespace { } }
-namespace Microsoft.Dexterity.Adapters { internal static class ImportedNamespace { } }
-namespace Microsoft.Dexterity.Shared { internal static class ImportedNamespace { } }
-namespace Microsoft.Dexterity.Shared.DefaultDex { internal static class ImportedNamespace { } }
-namespace Microsoft.Dexterity.Shared.DefaultDexDictionary { internal static class ImportedNamespace { } }
-namespace Microsoft.Dexterity.Utilities { internal static class ImportedNamespace { } }
-namespace Microsoft.Dexterity.Tools.WinForms { internal static class ImportedNamespace { } }
-namespace Microsoft.Dexterity.Bridge.DynamicsGp { internal static class ImportedNamespace { } }
