@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
       internal InvokeEventArgs(Argument[] args)  : base(args) {
         // Slot 0 must hold a table reference, since a direct cast is used here and any other value
         // throws.
-        _SyCurrentResources = SyCurrentResourcesTable._Instance.Clone((TableReferenceValue) args[0].Value);
+        _SyCurrentResources = DynamicsDictionary.SyCurrentResourcesTable._Instance.Clone((TableReferenceValue) args[0].Value);
         // Slot 1 is coerced with Convert.ChangeType, so any value convertible to Boolean is
         // accepted.
         _LAvailLmtdUsrs = (System.Boolean) Convert.ChangeType(args[1].Value, typeof(System.Boolean));

@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
       internal InvokeEventArgs(Argument[] args)  : base(args) {
         // A table clone is built from the reference in slot 0, so handlers read the caller's table
         // buffer rather than a detached value.
-        _SyCurrentResources = SyCurrentResourcesTable._Instance.Clone((TableReferenceValue) args[0].Value);
+        _SyCurrentResources = DynamicsDictionary.SyCurrentResourcesTable._Instance.Clone((TableReferenceValue) args[0].Value);
         _LDict = (System.Int16) Convert.ChangeType(args[1].Value, typeof(System.Int16));
         _LType = (System.Int16) Convert.ChangeType(args[2].Value, typeof(System.Int16));
         // Slot 3 is converted to a 32-bit integer while slots 1 and 2 become 16-bit, matching the
