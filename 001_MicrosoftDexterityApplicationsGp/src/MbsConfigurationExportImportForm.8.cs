@@ -750,43 +750,5 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 }
             }
         }
-
-
-        public partial class CheckTriggerProjectChildrenFunction : Microsoft.Dexterity.Bridge.FunctionBase {
-            
-            private static CheckTriggerProjectChildrenFunction instance;
-            
-            private System.Collections.Generic.Dictionary<string, string> userProperties;
-            
-            private string documentation;
-            
-            /// <summary>
-            /// Before handlers run ahead of the trigger check script and After handlers run behind
-            /// it. Remove ignores which kind was attached.
-            /// </summary>
-            public event InvokeEventHandler InvokeBeforeOriginal {
-                add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
-                }
-                remove {
-                    this.RemoveEventHandler(value);
-                }
-            }
-            
-            public event InvokeEventHandler InvokeAfterOriginal {
-                add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
-                }
-                remove {
-                    this.RemoveEventHandler(value);
-                }
-            }
-            
-            /// <summary>
-            /// Private so that the shared instance is the only one.
-            /// </summary>
-            private CheckTriggerProjectChildrenFunction() {
-            }
-        }
     }
 }

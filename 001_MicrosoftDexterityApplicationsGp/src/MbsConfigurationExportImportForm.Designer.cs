@@ -846,46 +846,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
             
             /// <summary>
-            /// The replacement for the function Check_Trigger_Project_Children.
-            /// </summary>
-            [OriginalName("Check_Trigger_Project_Children")]
-            public CheckTriggerProjectChildrenFunction CheckTriggerProjectChildren {
-                get {
-                    return CheckTriggerProjectChildrenFunction._Instance;
-                }
-            }
-            
-            /// <summary>
-            /// The replacement for the function Set_Dex_Project_Children.
-            /// </summary>
-            [OriginalName("Set_Dex_Project_Children")]
-            public SetDexProjectChildrenFunction SetDexProjectChildren {
-                get {
-                    return SetDexProjectChildrenFunction._Instance;
-                }
-            }
-            
-            /// <summary>
-            /// The replacement for the function Set_Net_Project_Children.
-            /// </summary>
-            [OriginalName("Set_Net_Project_Children")]
-            public SetNetProjectChildrenFunction SetNetProjectChildren {
-                get {
-                    return SetNetProjectChildrenFunction._Instance;
-                }
-            }
-            
-            /// <summary>
-            /// The replacement for the function Set_Parameter_Project_Children.
-            /// </summary>
-            [OriginalName("Set_Parameter_Project_Children")]
-            public SetParameterProjectChildrenFunction SetParameterProjectChildren {
-                get {
-                    return SetParameterProjectChildrenFunction._Instance;
-                }
-            }
-            
-            /// <summary>
             /// The replacement for the function Set_Project_Children.
             /// </summary>
             [OriginalName("Set_Project_Children")]

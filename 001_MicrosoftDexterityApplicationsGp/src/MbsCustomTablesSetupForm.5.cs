@@ -479,6 +479,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				}
 			}
 	
+		/// Delegate for users to change the behavior when before or after Invoke happens
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		/// Arguments for Invoke event
 		public partial class InvokeEventArgs : FunctionEventArgs
 		{
