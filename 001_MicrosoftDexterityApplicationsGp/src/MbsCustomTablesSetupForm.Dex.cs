@@ -4,13 +4,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	using System.Diagnostics.CodeAnalysis;
 	using Microsoft.Dexterity.Applications;
 	using Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
-	using Microsoft.Dexterity.Applications.GpPowerToolsDictionary.CoreBusinessCollectionsDictionaryClasses;
-	using Microsoft.Dexterity.Applications.GpPowerToolsDictionary.CoreBusinessCollectionsSystemClasses;
-	using Microsoft.Dexterity.Applications.GpPowerToolsDictionary.CoreBusinessPayablesManagementClasses;
-	using Microsoft.Dexterity.Applications.GpPowerToolsDictionary.CoreBusinessProjectManagementClasses;
-	using Microsoft.Dexterity.Applications.GpPowerToolsDictionary.CoreBusinessReceivablesManagementClasses;
-	using Microsoft.Dexterity.Applications.GpPowerToolsDictionary.FinancialGeneralLedgerClasses;
-	using Microsoft.Dexterity.Applications.GpPowerToolsDictionary.ServiceManagementSystemClasses;
 	using Microsoft.Dexterity.Bridge;
 	using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 	

@@ -2,7 +2,6 @@ using System;
 using Microsoft.Dexterity.Bridge;
 using Application = Microsoft.Dexterity.Applications;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using DictionaryId = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.DictionaryId;
 using GpPowerToolsDictionary = Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary

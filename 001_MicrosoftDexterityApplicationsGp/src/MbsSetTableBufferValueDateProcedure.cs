@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using EnumInt16 = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.EnumInt16Namespace.EnumInt16;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

@@ -6,7 +6,6 @@ using Microsoft.Dexterity;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Bridge.DynamicsGp;
 using Microsoft.Dexterity.Applications.DynamicsGp;
-using Microsoft.Dexterity.Applications.GpPowerToolsDictionary.ActiveXControls;
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
 	[OriginalName("MBS_User_Master_Setup")]
