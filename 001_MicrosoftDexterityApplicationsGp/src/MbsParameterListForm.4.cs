@@ -5,7 +5,6 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 
-using Dex = Microsoft.Dexterity.Applications.Dexterity;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Microsoft.Dexterity.Bridge;
-using Array = Microsoft.Dexterity.Bridge.Array;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

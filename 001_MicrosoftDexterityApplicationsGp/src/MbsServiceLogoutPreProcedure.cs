@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Array = Microsoft.Dexterity.Bridge.Array;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 using System;
-using root = Microsoft.Dexterity.Bridge.BridgeContext;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
