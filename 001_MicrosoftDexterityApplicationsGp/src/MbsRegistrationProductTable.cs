@@ -1,0 +1,80 @@
+using Microsoft.Dexterity.Bridge;
+using System;
+using System.Collections.Generic;
+
+namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
+{
+	/// <summary>
+	/// Typed wrapper over the dictionary table "MBS_Registration_Product"; no field of it is read in this
+	/// library, so it carries no field properties.
+	/// </summary>
+	public class MbsRegistrationProductTable : TableProxy
+	{
+		private String formName;
+		private static MbsRegistrationProductTable instance;
+		private Table wrappedTable;
+		
+		public MbsRegistrationProductTable Clone()
+			{
+			MbsRegistrationProductTable t = new MbsRegistrationProductTable();
+			// The clone keeps no form name, but its wrappedTable is already set, so WrappedTable
+			// never falls back to a fresh lookup for it.
+			t.wrappedTable = this.WrappedTable.Clone();
+			return t;
+			}
+			
+		public MbsRegistrationProductTable Clone(TableReferenceValue arg)
+			{
+			MbsRegistrationProductTable t = new MbsRegistrationProductTable();
+			t.wrappedTable = this.WrappedTable.Clone(arg);
+			return t;
+			}
+			
+		/// <summary>
+		/// A non-null form name binds this proxy to that form's copy of the table instead of the
+		/// global one.
+		/// </summary>
+		internal MbsRegistrationProductTable(String formName) {this.formName = formName;}
+		private MbsRegistrationProductTable() {}
+
+		protected override Table WrappedTable
+		{
+			get
+			{
+				// Resolved lazily on first use and cached; later changes to formName would have no
+				// effect once set.
+				if (wrappedTable == null)
+				{
+					if (formName == null)
+					{
+						wrappedTable = root.Dictionary.Tables["MBS_Registration_Product"];
+					}
+					else
+					{
+						wrappedTable = root.Dictionary.Forms[formName].Tables["MBS_Registration_Product"];
+					}
+				}
+				return wrappedTable;
+			}
+		}
+		
+		/// <summary>
+		/// The static instance is created with no form name, so it always resolves the global
+		/// table, not a form copy.
+		/// </summary>
+		[CLSCompliant(false)]
+		public static MbsRegistrationProductTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					// Lazy creation without locking; two threads racing here could each build an
+					// instance, but both wrap the same global table.
+					instance = new MbsRegistrationProductTable();
+				}
+				return instance;
+			}
+		}
+	}
+}
