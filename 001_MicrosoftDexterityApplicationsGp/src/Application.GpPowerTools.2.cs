@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// if the form name is missing from the dictionary.
         /// </summary>
         protected MbsConfigurationMaintenanceForm() : 
-                base(GpPowerTools.Dictionary.Forms["MBS_Configuration_Maintenance"]) {
+                base(root.Dictionary.Forms["MBS_Configuration_Maintenance"]) {
         }
         
         /// <summary>
@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             if (managedResources) {
                 // remove us
                 if (!Disposed_) {
-                    GpPowerTools.Dictionary.Forms.Remove(GpPowerTools.Dictionary.Forms["MBS_Configuration_Maintenance"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBS_Configuration_Maintenance"]);
                     Disposed_ = true;
                     // Clearing the static reference means the next read of Instance builds a new
                     // proxy. Without it, Instance would keep handing out this disposed one.
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// either name is missing from the dictionary.
             /// </summary>
             protected internal MbsConfigurationMaintenanceWindow() : 
-                    base(GpPowerTools.Dictionary.Forms["MBS_Configuration_Maintenance"].Windows["MBS_Configuration_Maintenance"]) {
+                    base(root.Dictionary.Forms["MBS_Configuration_Maintenance"].Windows["MBS_Configuration_Maintenance"]) {
             }
             
             /// <summary>
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Looks the field up by name on every read instead of caching it. The cast throws
                 // if the field in the dictionary is not a push button.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(GpPowerTools.Dictionary.Forms["MBS_Configuration_Maintenance"].Windows["MBS_Configuration_Maintenance"].Fields["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Configuration_Maintenance"].Windows["MBS_Configuration_Maintenance"].Fields["OK Button"]));
                 }
             }
             
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Clear Button")]
             public Microsoft.Dexterity.Bridge.PushButton ClearButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(GpPowerTools.Dictionary.Forms["MBS_Configuration_Maintenance"].Windows["MBS_Configuration_Maintenance"].Fields["Clear Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Configuration_Maintenance"].Windows["MBS_Configuration_Maintenance"].Fields["Clear Button"]));
                 }
             }
             
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // The cast fixes the field's value type as short. A field of any other type makes
                 // the cast throw.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(GpPowerTools.Dictionary.Forms["MBS_Configuration_Maintenance"].Windows["MBS_Configuration_Maintenance"].Fields["(L) Dummy_WIN_PRE"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Configuration_Maintenance"].Windows["MBS_Configuration_Maintenance"].Fields["(L) Dummy_WIN_PRE"]));
                 }
             }
             
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Redisplay Button")]
             public Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(GpPowerTools.Dictionary.Forms["MBS_Configuration_Maintenance"].Windows["MBS_Configuration_Maintenance"].Fields["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Configuration_Maintenance"].Windows["MBS_Configuration_Maintenance"].Fields["Redisplay Button"]));
                 }
             }
         }
@@ -659,7 +659,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return GpPowerTools.Dictionary.Forms["MBS_Configuration_Maintenance"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["MBS_Configuration_Maintenance"].Procedures["InitializeWindowRibbon"];
                 }
             }
             
@@ -881,7 +881,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return GpPowerTools.Dictionary.Forms["MBS_Configuration_Maintenance"].Functions["Add_Table"];
+                    return root.Dictionary.Forms["MBS_Configuration_Maintenance"].Functions["Add_Table"];
                 }
             }
             

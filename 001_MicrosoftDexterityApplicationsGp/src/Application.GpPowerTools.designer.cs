@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             }
             if (!this.Disposed_)
             {
-                global::root.Dictionary.Forms.Remove(global::root.Dictionary.Forms["MBS_Security_Enhanced"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBS_Security_Enhanced"]);
                 Disposed_ = true;
                 instance = null;
             }
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         }
         
         protected MbsSecurityEnhancedForm() : 
-                base(global::root.Dictionary.Forms["MBS_Security_Enhanced"])
+                base(root.Dictionary.Forms["MBS_Security_Enhanced"])
         {
         }
         
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             
             protected internal MbsSecurityEnhancedWindow() : 
-                    base(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"])
+                    base(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"])
             {
             }
             
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["FieldSplitter[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["FieldSplitter[1]"]));
                 }
             }
             
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["FieldSplitter[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["FieldSplitter[3]"]));
                 }
             }
             
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Dummy2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Dummy2"]));
                 }
             }
             
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Dummy1"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Dummy1"]));
                 }
             }
             
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["User ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["User ID"]));
                 }
             }
             
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Company ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Company ID"]));
                 }
             }
             
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Company Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Company Name"]));
                 }
             }
             
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Intercompany ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Intercompany ID"]));
                 }
             }
             
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["User Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["User Name"]));
                 }
             }
             
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Lookup Button 2"]));
                 }
             }
             
@@ -285,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Show Hidden Missing"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Show Hidden Missing"]));
                 }
             }
             
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) ViewSelected"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) ViewSelected"]));
                 }
             }
             
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["OK Button"]));
                 }
             }
             
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Redisplay Button"]));
                 }
             }
             
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Legend Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Legend Button"]));
                 }
             }
             
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Copy BDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Copy BDL"]));
                 }
             }
             
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Resource Info Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Resource Info Button"]));
                 }
             }
             
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Security BDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Security BDL"]));
                 }
             }
             
@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Maximize"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Maximize"]));
                 }
             }
             
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["DictID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["DictID"]));
                 }
             }
             
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Security Resource Type"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Security Resource Type"]));
                 }
             }
             
@@ -384,7 +384,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Security ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["Security ID"]));
                 }
             }
             
@@ -393,7 +393,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["SOP Type"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["SOP Type"]));
                 }
             }
             
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) WIN_PRE"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) WIN_PRE"]));
                 }
             }
             
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Dummy_Redisplay"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Dummy_Redisplay"]));
                 }
             }
             
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Splitter Refresh"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Splitter Refresh"]));
                 }
             }
             
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["FieldSplitter[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["FieldSplitter[2]"]));
                 }
             }
             
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Security View Button"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Security View Button"]));
                 }
             }
             
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) User View Button"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) User View Button"]));
                 }
             }
             
@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Redisplay Button"]));
                 }
             }
             
@@ -465,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Opened"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Security_Enhanced"].Windows["MBS_Security_Enhanced"].Fields["(L) Opened"]));
                 }
             }
         }

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript
 		{
-			get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Procedures["CreateDirectoryA@Kernel32.dll"]; }
+			get { return root.Dictionary.Procedures["CreateDirectoryA@Kernel32.dll"]; }
 		}
 		[System.CLSCompliant(false)]
 		public static CreateDirectoryAKernel32DllProcedure _Instance

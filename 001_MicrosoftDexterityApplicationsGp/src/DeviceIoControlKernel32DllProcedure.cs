@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript
 		{
-			get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Procedures["DeviceIoControl@Kernel32.dll"]; }
+			get { return root.Dictionary.Procedures["DeviceIoControl@Kernel32.dll"]; }
 		}
 		[System.CLSCompliant(false)]
 		public static DeviceIoControlKernel32DllProcedure _Instance

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             get
             {
                 // Looked up by name on each access; a mismatch fails only on first use.
-                return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_Activity_Log_Detail_Fill_List"];
+                return root.Dictionary.Procedures["MBS_Activity_Log_Detail_Fill_List"];
             }
         }
         

@@ -42,9 +42,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			get {
 				if (this.wrappedTable == null) {
 					if (this.formName == null) {
-						this.wrappedTable = GpPowerTools.Dictionary.Tables[@"MBS_ActivityLog"];
+						this.wrappedTable = root.Dictionary.Tables[@"MBS_ActivityLog"];
 					} else {
-						this.wrappedTable = GpPowerTools.Dictionary.Forms[this.formName].Tables[@"MBS_ActivityLog"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"MBS_ActivityLog"];
 					}
 				}
 				return this.wrappedTable;

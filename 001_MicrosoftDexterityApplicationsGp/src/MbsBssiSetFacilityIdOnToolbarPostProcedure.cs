@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // Resolved by name on each access, so a wrong name only shows up when the script
                 // is used.
-                return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_BSSI_SetFacilityIDOnToolbar_POST"];
+                return root.Dictionary.Procedures["MBS_BSSI_SetFacilityIDOnToolbar_POST"];
             }
         }
         

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		///<summary>
 		/// Constructs the wrapper.
 		///</summary>
-		protected MbsBuffer08Form() : base(GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"])
+		protected MbsBuffer08Form() : base(root.Dictionary.Forms["MBS_Buffer_08"])
 		{
 		}
 		
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			if (!Disposed_)
 			{
 				// Now that the form is closing, remove the dictionary form.
-				GpPowerTools.Instance.Dictionary.Forms.Remove(GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBS_Buffer_08"]);
 				
 				// The flag is set only after the removal call returns; if that call throws, the
 				// flag stays false and the instance stays cached, so a later Dispose tries the
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// The form and window names here must match the strings used in the field getters
 			/// below, since each getter repeats the same lookup chain.
 			/// </summary>
-			protected internal MbsBufferWindow() : base(GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"])
+			protected internal MbsBufferWindow() : base(root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"])
 			{
 			}
 			
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 					// Each read resolves the field by name again and returns nothing cached. The
 					// cast type must match the field's type in the dictionary, or the cast fails
 					// at run time.
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["TableID"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["TableID"];
 				}
 			}
 			
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["Table Technical Name"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["Table Technical Name"];
 				}
 			}
 			
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["Table Physical Name"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["Table Physical Name"];
 				}
 			}
 			
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				get
 				{
 					// Cast to a Boolean field; reading it as String or Int16 would fail the cast.
-					return (FieldWithEvents<System.Boolean>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["TableSystem"];
+					return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["TableSystem"];
 				}
 			}
 			
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// An Int16 field, unlike the Range Start and Range End fields below, which are
 					// cast as single-select lists of Int16.
-					return (FieldWithEvents<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Range Key"];
+					return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Range Key"];
 				}
 			}
 			
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// Cast as a single-select list of Int16, so its value is read as a 16-bit
 					// integer.
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Range Start"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Range Start"];
 				}
 			}
 			
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Range End"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Range End"];
 				}
 			}
 			
@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Field Index"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Field Index"];
 				}
 			}
 			
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key Index"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key Index"];
 				}
 			}
 			
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Physical Index"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Physical Index"];
 				}
 			}
 			
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Range Where"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Range Where"];
 				}
 			}
 			
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// "(L) Data List" is a separate field from "(L) Data List 1" and "(L) Data
 					// List 2" further down; each property names exactly one field.
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Data List"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Data List"];
 				}
 			}
 			
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 					// The sixteen key-list properties map one to one onto the array elements "(L)
 					// Key List[1]" to "(L) Key List[16]"; the number in the property name is the
 					// element index, starting at 1.
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[1]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[1]"];
 				}
 			}
 			
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[2]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[2]"];
 				}
 			}
 			
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[3]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[3]"];
 				}
 			}
 			
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[4]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[4]"];
 				}
 			}
 			
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[5]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[5]"];
 				}
 			}
 			
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[6]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[6]"];
 				}
 			}
 			
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[7]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[7]"];
 				}
 			}
 			
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[8]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[8]"];
 				}
 			}
 			
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[9]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[9]"];
 				}
 			}
 			
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[10]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[10]"];
 				}
 			}
 			
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[11]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[11]"];
 				}
 			}
 			
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[12]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[12]"];
 				}
 			}
 			
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[13]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[13]"];
 				}
 			}
 			
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[14]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[14]"];
 				}
 			}
 			
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[15]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[15]"];
 				}
 			}
 			
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[16]"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Key List[16]"];
 				}
 			}
 			
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// LocalTextField1 to LocalTextField10 map to "(L) Text Field[1]" to "(L) Text
 					// Field[10]".
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[1]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[1]"];
 				}
 			}
 			
@@ -524,7 +524,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[2]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[2]"];
 				}
 			}
 			
@@ -536,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[3]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[3]"];
 				}
 			}
 			
@@ -548,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[4]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[4]"];
 				}
 			}
 			
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[5]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[5]"];
 				}
 			}
 			
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[6]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[6]"];
 				}
 			}
 			
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[7]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[7]"];
 				}
 			}
 			
@@ -596,7 +596,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[8]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[8]"];
 				}
 			}
 			
@@ -608,7 +608,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[9]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[9]"];
 				}
 			}
 			
@@ -620,7 +620,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[10]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field[10]"];
 				}
 			}
 			
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				get
 				{
 					// A Boolean field; its value is read as true or false, not as a number.
-					return (FieldWithEvents<System.Boolean>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Existing Record"];
+					return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Existing Record"];
 				}
 			}
 			
@@ -645,7 +645,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Data List 1"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Data List 1"];
 				}
 			}
 			
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Data List 2"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Data List 2"];
 				}
 			}
 			
@@ -672,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 					// The property name joins the group number and the element index:
 					// LocalTextField11 is "(L) Text Field 1[1]", not an eleventh element of "(L)
 					// Text Field".
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[1]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[1]"];
 				}
 			}
 			
@@ -684,7 +684,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[2]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[2]"];
 				}
 			}
 			
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[3]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[3]"];
 				}
 			}
 			
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[4]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[4]"];
 				}
 			}
 			
@@ -720,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[5]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[5]"];
 				}
 			}
 			
@@ -732,7 +732,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[6]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[6]"];
 				}
 			}
 			
@@ -744,7 +744,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[7]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[7]"];
 				}
 			}
 			
@@ -756,7 +756,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[8]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[8]"];
 				}
 			}
 			
@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[9]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[9]"];
 				}
 			}
 			
@@ -782,7 +782,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// Likewise LocalTextField110 is "(L) Text Field 1[10]", group 1 element 10,
 					// and LocalTextField210 below is "(L) Text Field 2[10]".
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[10]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 1[10]"];
 				}
 			}
 			
@@ -796,7 +796,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// LocalTextField21 to LocalTextField29 and LocalTextField210 map to "(L) Text
 					// Field 2[1]" to "(L) Text Field 2[10]".
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[1]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[1]"];
 				}
 			}
 			
@@ -808,7 +808,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[2]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[2]"];
 				}
 			}
 			
@@ -820,7 +820,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[3]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[3]"];
 				}
 			}
 			
@@ -832,7 +832,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[4]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[4]"];
 				}
 			}
 			
@@ -844,7 +844,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[5]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[5]"];
 				}
 			}
 			
@@ -856,7 +856,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[6]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[6]"];
 				}
 			}
 			
@@ -868,7 +868,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[7]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[7]"];
 				}
 			}
 			
@@ -880,7 +880,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[8]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[8]"];
 				}
 			}
 			
@@ -892,7 +892,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[9]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[9]"];
 				}
 			}
 			
@@ -904,7 +904,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.String>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[10]"];
+					return (FieldWithEvents<System.String>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Field 2[10]"];
 				}
 			}
 			
@@ -917,7 +917,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				get
 				{
 					// The last error is held as a 16-bit integer field, not as text.
-					return (FieldWithEvents<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Last Error"];
+					return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Last Error"];
 				}
 			}
 			
@@ -931,7 +931,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// Cast as a single-select list of Int16, the same type as the other index
 					// fields above.
-					return (SingleSelectList<System.Int16>)GpPowerTools.Instance.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Index"];
+					return (SingleSelectList<System.Int16>)root.Dictionary.Forms["MBS_Buffer_08"].Windows["MBS_Buffer"].Fields["(L) Text Index"];
 				}
 			}
 		}

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			}
 			
 			if (!Disposed_) {
-				root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_Control_Resources"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBS_Control_Resources"]);
 				Disposed_ = true;
 				// Clearing the cached instance means the next read of Instance builds a new
 				// wrapper over the form.
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// exactly or the lookup fails.
 		/// </summary>
 		protected MbsControlResourcesForm() : 
-				base(Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_Control_Resources"]) {
+				base(root.Dictionary.Forms["MBS_Control_Resources"]) {
         }
 		
         /// <summary>
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// the loaded dictionary.
 			/// </summary>
 			protected internal MbsControlResourcesWindow() : 
-					base(Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_Control_Resources"].Windows["MBS_Control_Resources"]) {
+					base(root.Dictionary.Forms["MBS_Control_Resources"].Windows["MBS_Control_Resources"]) {
             }
 			
 			/// <summary>
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
                     // The script is looked up by name on each access instead of being cached.
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_Control_Resources"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["MBS_Control_Resources"].Procedures["InitializeWindowRibbon"];
                 }
             }
 
@@ -490,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_Control_Resources"].Procedures["Redisplay"];
+                    return root.Dictionary.Forms["MBS_Control_Resources"].Procedures["Redisplay"];
                 }
             }
 
@@ -589,7 +589,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_Control_Resources"].Procedures["INITIALIZE"];
+                    return root.Dictionary.Forms["MBS_Control_Resources"].Procedures["INITIALIZE"];
                 }
             }
 
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_Control_Resources"].Procedures["Refresh"];
+                    return root.Dictionary.Forms["MBS_Control_Resources"].Procedures["Refresh"];
                 }
             }
 
@@ -866,7 +866,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_Control_Resources"].Functions["Set_Range"];
+                    return root.Dictionary.Forms["MBS_Control_Resources"].Functions["Set_Range"];
                 }
             }
 

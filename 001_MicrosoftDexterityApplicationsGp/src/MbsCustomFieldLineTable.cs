@@ -63,13 +63,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // looking one up again.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Tables["MBS_CustomFieldLine"];
+                        this.wrappedTable = root.Dictionary.Tables["MBS_CustomFieldLine"];
                     }
                     else {
                         // The form name is only looked up here, on first access, not in the
                         // constructor, so a wrong form name surfaces when a field is first read
                         // rather than when the proxy is built.
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms[this.formName].Tables["MBS_CustomFieldLine"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_CustomFieldLine"];
                     }
                 }
                 return this.wrappedTable;

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// <summary>
         /// The lookup is by exact procedure name, so a mismatch fails when the wrapper is used.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_Note_Fix_Close_Window_Notify"];
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Procedures["MBS_Note_Fix_Close_Window_Notify"];
         
         [System.CLSCompliant(false)]
         public static MbsNoteFixCloseWindowNotifyProcedure _Instance {

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// <summary>
         /// If no procedure with this name exists in the dictionary, the failure comes at first use.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_Note_Fix_Fill_ListViews_Notify"];
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Procedures["MBS_Note_Fix_Fill_ListViews_Notify"];
         
         [System.CLSCompliant(false)]
         public static MbsNoteFixFillListViewsNotifyProcedure _Instance {

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// <summary>
         /// A procedure name that does not match the dictionary surfaces as a failure on first use.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_Note_Fix_TreeView_Selection_Changed_Notify"];
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Procedures["MBS_Note_Fix_TreeView_Selection_Changed_Notify"];
         
         [System.CLSCompliant(false)]
         public static MbsNoteFixTreeViewSelectionChangedNotifyProcedure _Instance {

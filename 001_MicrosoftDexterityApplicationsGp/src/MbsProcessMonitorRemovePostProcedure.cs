@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// The procedure is resolved by exact name, so a mismatch fails at first use, not at build
         /// time.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_Process_Monitor_Remove_POST"];
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Procedures["MBS_Process_Monitor_Remove_POST"];
         
         [System.CLSCompliant(false)]
         public static MbsProcessMonitorRemovePostProcedure _Instance {

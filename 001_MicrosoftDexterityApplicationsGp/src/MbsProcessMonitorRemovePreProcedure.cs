@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// A procedure name that does not exist in the dictionary fails when the wrapper is first
         /// used.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_Process_Monitor_Remove_PRE"];
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Procedures["MBS_Process_Monitor_Remove_PRE"];
         
         [System.CLSCompliant(false)]
         public static MbsProcessMonitorRemovePreProcedure _Instance {

@@ -48,10 +48,10 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					if((this.formName == null)) {
 						// Looked up by the technical name "MBS_ProductSetup", so this string must
 						// match the dictionary exactly.
-						this.wrappedTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Tables["MBS_ProductSetup"];
+						this.wrappedTable = root.Dictionary.Tables["MBS_ProductSetup"];
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms[this.formName].Tables["MBS_ProductSetup"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_ProductSetup"];
 					}
 				}
 				return this.wrappedTable;

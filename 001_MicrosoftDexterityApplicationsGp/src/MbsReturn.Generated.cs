@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // Removes the form from the dictionary's form collection, so a later Instance call
                 // builds a new proxy over a freshly looked-up form rather than reusing this one.
-                root.GpPowerTools.Dictionary.Forms.Remove(root.GpPowerTools.Dictionary.Forms["MBS_Return"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBS_Return"]);
                 this.Disposed_ = true;
                 // Clearing the cached instance only after removal means Instance never hands back
                 // a proxy whose form has already been removed.
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         private FormCommands commands = new FormCommands();
         public FormCommands Commands { get { return this.commands; } }
 
-        protected MbsReturnForm() : base(root.GpPowerTools.Dictionary.Forms["MBS_Return"]) { }
+        protected MbsReturnForm() : base(root.Dictionary.Forms["MBS_Return"]) { }
 
         /// <summary>
         /// Lazily creates one shared proxy; the check is not locked, so concurrent first calls
@@ -86,37 +86,37 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         [Dex.OriginalName(@"Dummy")]
         public class DummyWindow : Dex.WindowProxy
         {
-            protected internal DummyWindow() : base(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"]) { }
+            protected internal DummyWindow() : base(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"]) { }
 
             [Dex.OriginalName(@"(L) Return")]
-            public Dex.PushButton LocalReturn { get { return ((Dex.PushButton)(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Return"])); } }
+            public Dex.PushButton LocalReturn { get { return ((Dex.PushButton)(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Return"])); } }
 
             [Dex.OriginalName(@"(L) String")]
-            public Dex.FieldWithEvents<System.String> LocalString { get { return ((Dex.FieldWithEvents<System.String>)(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) String"])); } }
+            public Dex.FieldWithEvents<System.String> LocalString { get { return ((Dex.FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) String"])); } }
 
             [Dex.OriginalName(@"(L) Currency")]
-            public Dex.FieldWithEvents<System.Decimal> LocalCurrency { get { return ((Dex.FieldWithEvents<System.Decimal>)(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Currency"])); } }
+            public Dex.FieldWithEvents<System.Decimal> LocalCurrency { get { return ((Dex.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Currency"])); } }
 
             [Dex.OriginalName(@"(L) VCurrency")]
-            public Dex.FieldWithEvents<System.Decimal> LocalVCurrency { get { return ((Dex.FieldWithEvents<System.Decimal>)(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) VCurrency"])); } }
+            public Dex.FieldWithEvents<System.Decimal> LocalVCurrency { get { return ((Dex.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) VCurrency"])); } }
 
             [Dex.OriginalName(@"(L) Date")]
-            public Dex.FieldWithEvents<System.DateTime> LocalDate { get { return ((Dex.FieldWithEvents<System.DateTime>)(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Date"])); } }
+            public Dex.FieldWithEvents<System.DateTime> LocalDate { get { return ((Dex.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Date"])); } }
 
             [Dex.OriginalName(@"(L) Time")]
-            public Dex.FieldWithEvents<System.DateTime> LocalTime { get { return ((Dex.FieldWithEvents<System.DateTime>)(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Time"])); } }
+            public Dex.FieldWithEvents<System.DateTime> LocalTime { get { return ((Dex.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Time"])); } }
 
             [Dex.OriginalName(@"(L) Integer")]
-            public Dex.FieldWithEvents<System.Int16> LocalInteger { get { return ((Dex.FieldWithEvents<System.Int16>)(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Integer"])); } }
+            public Dex.FieldWithEvents<System.Int16> LocalInteger { get { return ((Dex.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Integer"])); } }
 
             [Dex.OriginalName(@"(L) Long")]
-            public Dex.FieldWithEvents<System.Int32> LocalLong { get { return ((Dex.FieldWithEvents<System.Int32>)(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Long"])); } }
+            public Dex.FieldWithEvents<System.Int32> LocalLong { get { return ((Dex.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Long"])); } }
 
             [Dex.OriginalName(@"(L) Boolean")]
-            public Dex.FieldWithEvents<System.Boolean> LocalBoolean { get { return ((Dex.FieldWithEvents<System.Boolean>)(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Boolean"])); } }
+            public Dex.FieldWithEvents<System.Boolean> LocalBoolean { get { return ((Dex.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Boolean"])); } }
 
             [Dex.OriginalName(@"(L) Mode")]
-            public Dex.FieldWithEvents<System.Int16> LocalMode { get { return ((Dex.FieldWithEvents<System.Int16>)(root.GpPowerTools.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Mode"])); } }
+            public Dex.FieldWithEvents<System.Int16> LocalMode { get { return ((Dex.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["MBS_Return"].Windows["Dummy"].Fields["(L) Mode"])); } }
         }
 
         public class FormProcedures

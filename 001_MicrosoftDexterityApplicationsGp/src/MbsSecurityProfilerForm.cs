@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 					// The form is removed from the dictionary's form collection, and instance is
 					// cleared so the next Instance call builds a fresh proxy over whatever the
 					// collection then holds.
-					GpPowerTools.Dictionary.Forms.Remove(GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBS_Security_Profiler"]);
 
 					Disposed_ = true;
 					instance = null;
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// Protected so callers go through Instance; the base proxy binds to the dictionary form
 		/// named MBS_Security_Profiler when it is constructed.
 		/// </summary>
-		protected MbsSecurityProfilerForm() : base(GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"])
+		protected MbsSecurityProfilerForm() : base(root.Dictionary.Forms["MBS_Security_Profiler"])
 		{
 		}
 
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// Binds to the main profiler window; every field getter below looks its field up by
 			/// name again on each access instead of caching it.
 			/// </summary>
-			protected internal MbsSecurityProfilerWindow() : base(GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"])
+			protected internal MbsSecurityProfilerWindow() : base(root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"])
 			{
 			}
 
@@ -126,127 +126,127 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				// The cast must match the field's type in the dictionary, or it throws an
 				// InvalidCastException.
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["OK Button"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["OK Button"]; }
 			}
 
 			[OriginalNameAttribute("(L) Export Button")]
 			public SingleSelectList<short> LocalExportButton 
 			{
-				get { return (SingleSelectList<short>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Export Button"]; }
+				get { return (SingleSelectList<short>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Export Button"]; }
 			}
 
 			[OriginalNameAttribute("(L) Import Button")]
 			public PushButton LocalImportButton 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Import Button"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Import Button"]; }
 			}
 
 			[OriginalNameAttribute("Clear Button")]
 			public PushButton ClearButton 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["Clear Button"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["Clear Button"]; }
 			}
 
 			[OriginalNameAttribute("Open Button")]
 			public PushButton OpenButton 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["Open Button"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["Open Button"]; }
 			}
 
 			[OriginalNameAttribute("WindowPrint")]
 			public PushButton WindowPrint 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["WindowPrint"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["WindowPrint"]; }
 			}
 
 			[OriginalNameAttribute("(L) Print Return")]
 			public FieldWithEvents<short> LocalPrintReturn 
 			{
-				get { return (FieldWithEvents<short>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Print Return"]; }
+				get { return (FieldWithEvents<short>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Print Return"]; }
 			}
 
 			[OriginalNameAttribute("(L) Dummy Print Return")]
 			public PushButton LocalDummyPrintReturn 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Dummy Print Return"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Dummy Print Return"]; }
 			}
 
 			[OriginalNameAttribute("Print to Screen")]
 			public FieldWithEvents<bool> PrintToScreen 
 			{
-				get { return (FieldWithEvents<bool>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["Print to Screen"]; }
+				get { return (FieldWithEvents<bool>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["Print to Screen"]; }
 			}
 
 			[OriginalNameAttribute("Print to Printer")]
 			public FieldWithEvents<bool> PrintToPrinter 
 			{
-				get { return (FieldWithEvents<bool>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["Print to Printer"]; }
+				get { return (FieldWithEvents<bool>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["Print to Printer"]; }
 			}
 
 			[OriginalNameAttribute("File Export Name")]
 			public FieldWithEvents<string> FileExportName 
 			{
-				get { return (FieldWithEvents<string>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["File Export Name"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["File Export Name"]; }
 			}
 
 			[OriginalNameAttribute("Export Type")]
 			public FieldWithEvents<short> ExportType 
 			{
-				get { return (FieldWithEvents<short>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["Export Type"]; }
+				get { return (FieldWithEvents<short>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["Export Type"]; }
 			}
 
 			[OriginalNameAttribute("(L) Context Return")]
 			public FieldWithEvents<short> LocalContextReturn 
 			{
-				get { return (FieldWithEvents<short>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Context Return"]; }
+				get { return (FieldWithEvents<short>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Context Return"]; }
 			}
 
 			[OriginalNameAttribute("EmailAdminAddress")]
 			public FieldWithEvents<string> EmailAdminAddress 
 			{
-				get { return (FieldWithEvents<string>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["EmailAdminAddress"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["EmailAdminAddress"]; }
 			}
 
 			[OriginalNameAttribute("(L) Email Return")]
 			public FieldWithEvents<short> LocalEmailReturn 
 			{
-				get { return (FieldWithEvents<short>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Email Return"]; }
+				get { return (FieldWithEvents<short>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Email Return"]; }
 			}
 
 			[OriginalNameAttribute("FilePath")]
 			public FieldWithEvents<string> FilePath 
 			{
-				get { return (FieldWithEvents<string>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["FilePath"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["FilePath"]; }
 			}
 
 			[OriginalNameAttribute("(L) Resource Button")]
 			public PushButton LocalResourceButton 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Resource Button"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Resource Button"]; }
 			}
 
 			[OriginalNameAttribute("SOP Type")]
 			public SingleSelectList<short> SopType 
 			{
-				get { return (SingleSelectList<short>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["SOP Type"]; }
+				get { return (SingleSelectList<short>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["SOP Type"]; }
 			}
 
 			[OriginalNameAttribute("PO Type")]
 			public SingleSelectList<short> PoType 
 			{
-				get { return (SingleSelectList<short>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["PO Type"]; }
+				get { return (SingleSelectList<short>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["PO Type"]; }
 			}
 
 			[OriginalNameAttribute("(L) Security BDL")]
 			public SingleSelectList<short> LocalSecurityBdl 
 			{
-				get { return (SingleSelectList<short>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Security BDL"]; }
+				get { return (SingleSelectList<short>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Security BDL"]; }
 			}
 
 			[OriginalNameAttribute("(L) Maximize")]
 			public FieldWithEvents<bool> LocalMaximize 
 			{
-				get { return (FieldWithEvents<bool>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Maximize"]; }
+				get { return (FieldWithEvents<bool>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler"].Fields["(L) Maximize"]; }
 			}
 		}
 
@@ -256,32 +256,32 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Binds to the Create window, where the task and role details are entered.
 			/// </summary>
-			protected internal MbsSecurityProfilerCreateWindow() : base(GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"])
+			protected internal MbsSecurityProfilerCreateWindow() : base(root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"])
 			{
 			}
 
 			[OriginalNameAttribute("Security Task ID")]
 			public FieldWithEvents<string> SecurityTaskId 
 			{
-				get { return (FieldWithEvents<string>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Task ID"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Task ID"]; }
 			}
 
 			[OriginalNameAttribute("Security Task Category")]
 			public SingleSelectList<short> SecurityTaskCategory 
 			{
-				get { return (SingleSelectList<short>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Task Category"]; }
+				get { return (SingleSelectList<short>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Task Category"]; }
 			}
 
 			[OriginalNameAttribute("Security Task Name")]
 			public FieldWithEvents<string> SecurityTaskName 
 			{
-				get { return (FieldWithEvents<string>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Task Name"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Task Name"]; }
 			}
 
 			[OriginalNameAttribute("Security Task Description")]
 			public FieldWithEvents<string> SecurityTaskDescription 
 			{
-				get { return (FieldWithEvents<string>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Task Description"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Task Description"]; }
 			}
 
 			/// <summary>
@@ -290,91 +290,91 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			[OriginalNameAttribute("(L) Create Role")]
 			public FieldWithEvents<bool> LocalCreateRole 
 			{
-				get { return (FieldWithEvents<bool>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["(L) Create Role"]; }
+				get { return (FieldWithEvents<bool>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["(L) Create Role"]; }
 			}
 
 			[OriginalNameAttribute("Security Role ID")]
 			public FieldWithEvents<string> SecurityRoleId 
 			{
-				get { return (FieldWithEvents<string>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Role ID"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Role ID"]; }
 			}
 
 			[OriginalNameAttribute("Security Role Name")]
 			public FieldWithEvents<string> SecurityRoleName 
 			{
-				get { return (FieldWithEvents<string>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Role Name"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Role Name"]; }
 			}
 
 			[OriginalNameAttribute("Security Role Description")]
 			public FieldWithEvents<string> SecurityRoleDescription 
 			{
-				get { return (FieldWithEvents<string>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Role Description"]; }
+				get { return (FieldWithEvents<string>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Security Role Description"]; }
 			}
 
 			[OriginalNameAttribute("(L) Include Access Denied")]
 			public FieldWithEvents<bool> LocalIncludeAccessDenied 
 			{
-				get { return (FieldWithEvents<bool>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["(L) Include Access Denied"]; }
+				get { return (FieldWithEvents<bool>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["(L) Include Access Denied"]; }
 			}
 
 			[OriginalNameAttribute("OK Button")]
 			public PushButton OkButton 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["OK Button"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["OK Button"]; }
 			}
 
 			[OriginalNameAttribute("Cancel Button")]
 			public PushButton CancelButton 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Cancel Button"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Cancel Button"]; }
 			}
 
 			[OriginalNameAttribute("Lookup Button 1")]
 			public PushButton LookupButton1 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Lookup Button 1"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Lookup Button 1"]; }
 			}
 
 			[OriginalNameAttribute("Zoom Button")]
 			public PushButton ZoomButton 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Zoom Button"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Zoom Button"]; }
 			}
 
 			[OriginalNameAttribute("Lookup Button 2")]
 			public PushButton LookupButton2 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Lookup Button 2"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Lookup Button 2"]; }
 			}
 
 			[OriginalNameAttribute("Zoom Button 2")]
 			public PushButton ZoomButton2 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Zoom Button 2"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Zoom Button 2"]; }
 			}
 
 			[OriginalNameAttribute("(L) Field State")]
 			public FieldWithEvents<short> LocalFieldState 
 			{
-				get { return (FieldWithEvents<short>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["(L) Field State"]; }
+				get { return (FieldWithEvents<short>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["(L) Field State"]; }
 			}
 
 			[OriginalNameAttribute("Clear Button")]
 			public PushButton ClearButton 
 			{
-				get { return (PushButton) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Clear Button"]; }
+				get { return (PushButton) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["Clear Button"]; }
 			}
 
 			[OriginalNameAttribute("(L) Display Existing Role")]
 			public FieldWithEvents<bool> LocalDisplayExistingRole 
 			{
-				get { return (FieldWithEvents<bool>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["(L) Display Existing Role"]; }
+				get { return (FieldWithEvents<bool>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["(L) Display Existing Role"]; }
 			}
 
 			[OriginalNameAttribute("(L) Display Existing Task")]
 			public FieldWithEvents<bool> LocalDisplayExistingTask 
 			{
-				get { return (FieldWithEvents<bool>) GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["(L) Display Existing Task"]; }
+				get { return (FieldWithEvents<bool>) root.Dictionary.Forms["MBS_Security_Profiler"].Windows["MBS_Security_Profiler_Create"].Fields["(L) Display Existing Task"]; }
 			}
 		}
 
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			protected override Script WrappedScript
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Procedures["Security_Profiler"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Procedures["Security_Profiler"]; }
 			} 
 
 			/// <summary>
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			protected override Script WrappedScript
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Procedures["Build_Temp_Table"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Procedures["Build_Temp_Table"]; }
 			} 
 
 			[CLSCompliant(false)]
@@ -773,7 +773,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			protected override Script WrappedScript
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Procedures["InitializeWindowRibbon"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Procedures["InitializeWindowRibbon"]; }
 			} 
 
 			[CLSCompliant(false)]
@@ -959,7 +959,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			protected override Script WrappedScript
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Functions["Get_Security_Profile_Log_Path"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Functions["Get_Security_Profile_Log_Path"]; }
 			} 
 
 			[CLSCompliant(false)]
@@ -1078,7 +1078,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			protected override Script WrappedScript
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Functions["Get_Temp_Path"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Functions["Get_Temp_Path"]; }
 			} 
 
 			[CLSCompliant(false)]
@@ -1180,7 +1180,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			protected override Script WrappedScript
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Functions["Get_Series_Name"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Functions["Get_Series_Name"]; }
 			} 
 
 			[CLSCompliant(false)]
@@ -1290,7 +1290,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			protected override Script WrappedScript
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Functions["Get_Table_Series_Name"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Functions["Get_Table_Series_Name"]; }
 			} 
 
 			[CLSCompliant(false)]
@@ -1519,25 +1519,25 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			[OriginalNameAttribute("Resource_Information")]
 			public Command ResourceInformation 
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Commands["Resource_Information"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Commands["Resource_Information"]; }
 			}
 
 			[OriginalNameAttribute("Open_Resource")]
 			public Command OpenResource 
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Commands["Open_Resource"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Commands["Open_Resource"]; }
 			}
 
 			[OriginalNameAttribute("Security_Information")]
 			public Command SecurityInformation 
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Commands["Security_Information"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Commands["Security_Information"]; }
 			}
 
 			[OriginalNameAttribute("Cancel")]
 			public Command Cancel 
 			{
-				get { return GpPowerTools.Dictionary.Forms["MBS_Security_Profiler"].Commands["Cancel"]; }
+				get { return root.Dictionary.Forms["MBS_Security_Profiler"].Commands["Cancel"]; }
 			}
 		}
 	}

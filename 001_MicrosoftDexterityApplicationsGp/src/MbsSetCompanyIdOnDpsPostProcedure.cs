@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// The script is resolved by exact name on each access, so a renamed dictionary procedure
         /// breaks this at run time.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_Set_CompanyID_On_DPS_POST"];
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Procedures["MBS_Set_CompanyID_On_DPS_POST"];
         
         [System.CLSCompliant(false)]
         public static MbsSetCompanyIdOnDpsPostProcedure _Instance {

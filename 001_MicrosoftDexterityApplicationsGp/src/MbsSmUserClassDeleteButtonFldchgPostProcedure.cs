@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // The procedure is looked up by name on every access rather than cached, so a name
                 // that does not match the dictionary only fails when the script is first used.
-                return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_smUserClassDeleteButtonFLDCHG_POST"];
+                return root.Dictionary.Procedures["MBS_smUserClassDeleteButtonFLDCHG_POST"];
             }
         }
         

@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // Resolved by name on each access; a misspelled name only fails at the first call
                 // or handler registration.
-                return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_smUsrCmpnyAccssUnchkAccssCHG_POST"];
+                return root.Dictionary.Procedures["MBS_smUsrCmpnyAccssUnchkAccssCHG_POST"];
             }
         }
         

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// Resolved by name on each access. The name must match the dictionary exactly, or the
         /// wrapper fails on first use.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_sySendMessage_DeleteUserMessages_POST"];
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Procedures["MBS_sySendMessage_DeleteUserMessages_POST"];
         
         [System.CLSCompliant(false)]
         public static MbsSySendMessageDeleteUserMessagesPostProcedure _Instance {

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// An exact-name lookup. A procedure missing from the dictionary shows up as a failure at
         /// first use.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_sySendMessage_DisplayAndDeleteUserMessage_PRE"];
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Procedures["MBS_sySendMessage_DisplayAndDeleteUserMessage_PRE"];
         
         [System.CLSCompliant(false)]
         public static MbsSySendMessageDisplayAndDeleteUserMessagePreProcedure _Instance {

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             get
             {
                 // Resolved by name on each access; a wrong name fails only on first use.
-                return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_Table_GL_Segment_Description_SETP_DEL"];
+                return root.Dictionary.Procedures["MBS_Table_GL_Segment_Description_SETP_DEL"];
             }
         }
         

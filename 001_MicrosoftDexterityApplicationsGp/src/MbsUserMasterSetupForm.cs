@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				// Removes the form from the dictionary's form collection; the proxy cannot be used
 				// afterwards.
-				Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBS_User_Master_Setup"]);
 				Disposed_ = true;
 				// Clearing the cached instance makes the next Instance call build a fresh proxy
 				// instead of returning this disposed one.
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// the class exactly.
 		/// </summary>
 		protected MbsUserMasterSetupForm():
-				base(Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"])
+				base(root.Dictionary.Forms["MBS_User_Master_Setup"])
 		{
 		}
 		
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 		
 			protected internal DummyWindow():
-					base(Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["Dummy"])
+					base(root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["Dummy"])
 			{
 			}
 		}
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// bracketed array indexes.
 			/// </summary>
 			protected internal MbsUserMasterSetupWindow ():
-					base(Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"])
+					base(root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"])
 			{
 			}
 
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// The cast type must agree with the field's dictionary type, for example short
 					// for UserCompanyID and DateTime for the UserDefinedDate fields.
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserEmailAddress"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserEmailAddress"];
 				}
 			}
 			[OriginalName("UserADName")]
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserADName"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserADName"];
 				}
 			}
 			[OriginalName("Company Name")]
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Company Name"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Company Name"];
 				}
 			}
 			[OriginalName("Employee ID")]
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Employee ID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Employee ID"];
 				}
 			}
 			[OriginalName("Division Description")]
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Division Description"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Division Description"];
 				}
 			}
 			[OriginalName("Department Description")]
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Department Description"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Department Description"];
 				}
 			}
 			[OriginalName("Job Title Description")]
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Job Title Description"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Job Title Description"];
 				}
 			}
 			[OriginalName("Location ID")]
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Location ID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Location ID"];
 				}
 			}
 			[OriginalName("Phone 1")]
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Phone 1"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Phone 1"];
 				}
 			}
 			[OriginalName("Phone 2")]
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Phone 2"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Phone 2"];
 				}
 			}
 			[OriginalName("Phone 3")]
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Phone 3"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Phone 3"];
 				}
 			}
 			[OriginalName("UserDefaultLocationCode")]
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefaultLocationCode"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefaultLocationCode"];
 				}
 			}
 			[OriginalName("UserDefinedString01")]
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedString01"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedString01"];
 				}
 			}
 			[OriginalName("UserDefinedString02")]
@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedString02"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedString02"];
 				}
 			}
 			[OriginalName("UserDefinedString03")]
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedString03"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedString03"];
 				}
 			}
 			[OriginalName("UserDefinedString04")]
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedString04"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedString04"];
 				}
 			}
 			[OriginalName("UserDefinedDate01")]
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.DateTime>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedDate01"];
+					return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedDate01"];
 				}
 			}
 			[OriginalName("UserDefinedDate02")]
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<System.DateTime>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedDate02"];
+					return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedDate02"];
 				}
 			}
 			[OriginalName("OK Button")]
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["OK Button"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["OK Button"];
 				}
 			}
 			[OriginalName("User ID")]
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User ID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User ID"];
 				}
 			}
 			[OriginalName("UserCompanyID")]
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<short>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserCompanyID"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserCompanyID"];
 				}
 			}
 			[OriginalName("Department")]
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Department"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Department"];
 				}
 			}
 			[OriginalName("Job Title")]
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Job Title"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Job Title"];
 				}
 			}
 			[OriginalName("User Name")]
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Name"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Name"];
 				}
 			}
 			[OriginalName("User Defined Prompt01")]
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt01"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt01"];
 				}
 			}
 			[OriginalName("User Defined Prompt02")]
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt02"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt02"];
 				}
 			}
 			[OriginalName("User Defined Prompt03")]
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt03"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt03"];
 				}
 			}
 			[OriginalName("User Defined Prompt04")]
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt04"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt04"];
 				}
 			}
 			[OriginalName("User Defined Prompt05")]
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt05"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt05"];
 				}
 			}
 			[OriginalName("User Defined Prompt06")]
@@ -412,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt06"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["User Defined Prompt06"];
 				}
 			}
 			[OriginalName("Intercompany ID")]
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Intercompany ID"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Intercompany ID"];
 				}
 			}
 			[OriginalName("Lookup Button 1")]
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Button 1"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Button 1"];
 				}
 			}
 			[OriginalName("Lookup Button 2")]
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Button 2"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Button 2"];
 				}
 			}
 			[OriginalName("Lookup Button 3")]
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Button 3"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Button 3"];
 				}
 			}
 			[OriginalName("Lookup Button 4")]
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Button 4"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Button 4"];
 				}
 			}
 			[OriginalName("Lookup Button 5")]
@@ -460,7 +460,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Button 5"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Button 5"];
 				}
 			}
 			[OriginalName("Save Record")]
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<bool>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Save Record"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Save Record"];
 				}
 			}
 			[OriginalName("Display Existing Record")]
@@ -476,7 +476,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<bool>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Display Existing Record"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Display Existing Record"];
 				}
 			}
 			[OriginalName("(L) Dummy_WIN_PRE")]
@@ -484,7 +484,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<short>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["(L) Dummy_WIN_PRE"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["(L) Dummy_WIN_PRE"];
 				}
 			}
 			[OriginalName("(L) Auto Open")]
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<short>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["(L) Auto Open"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["(L) Auto Open"];
 				}
 			}
 			[OriginalName("(L) Open_Window")]
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<short>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["(L) Open_Window"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["(L) Open_Window"];
 				}
 			}
 			[OriginalName("(L) Pull_Focus")]
@@ -508,7 +508,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<short>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["(L) Pull_Focus"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["(L) Pull_Focus"];
 				}
 			}
 			[OriginalName("(L) Window_Changed")]
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<short>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["(L) Window_Changed"];
+					return (FieldWithEvents<short>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["(L) Window_Changed"];
 				}
 			}
 			[OriginalName("Zoom Button")]
@@ -524,7 +524,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Zoom Button"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Zoom Button"];
 				}
 			}
 			[OriginalName("Zoom Button 2")]
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Zoom Button 2"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Zoom Button 2"];
 				}
 			}
 			/// <summary>
@@ -544,7 +544,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Zoom Buttons[1]"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Zoom Buttons[1]"];
 				}
 			}
 			[OriginalName("Email Button 2")]
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Email Button 2"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Email Button 2"];
 				}
 			}
 			[OriginalName("Lookup Buttons[1]")]
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Buttons[1]"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Buttons[1]"];
 				}
 			}
 			[OriginalName("Lookup Buttons[2]")]
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Buttons[2]"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Buttons[2]"];
 				}
 			}
 			[OriginalName("Lookup Buttons[3]")]
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Buttons[3]"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Buttons[3]"];
 				}
 			}
 			[OriginalName("Lookup Buttons[4]")]
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Buttons[4]"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["Lookup Buttons[4]"];
 				}
 			}
 			[OriginalName("UserDefinedScriptID[1]")]
@@ -592,7 +592,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedScriptID[1]"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedScriptID[1]"];
 				}
 			}
 			[OriginalName("UserDefinedScriptID[2]")]
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedScriptID[2]"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedScriptID[2]"];
 				}
 			}
 			[OriginalName("UserDefinedScriptID[3]")]
@@ -608,7 +608,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedScriptID[3]"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedScriptID[3]"];
 				}
 			}
 			[OriginalName("UserDefinedScriptID[4]")]
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedScriptID[4]"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedScriptID[4]"];
 				}
 			}
 			[OriginalName("UserDefinedValidate[1]")]
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<bool>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedValidate[1]"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedValidate[1]"];
 				}
 			}
 			[OriginalName("UserDefinedValidate[2]")]
@@ -632,7 +632,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<bool>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedValidate[2]"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedValidate[2]"];
 				}
 			}
 			[OriginalName("UserDefinedValidate[3]")]
@@ -640,7 +640,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<bool>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedValidate[3]"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedValidate[3]"];
 				}
 			}
 			[OriginalName("UserDefinedValidate[4]")]
@@ -648,7 +648,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<bool>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedValidate[4]"];
+					return (FieldWithEvents<bool>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["UserDefinedValidate[4]"];
 				}
 			}
 			[OriginalName("WindowHelp")]
@@ -656,7 +656,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (PushButton)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["WindowHelp"];
+					return (PushButton)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["WindowHelp"];
 				}
 			}
 			[OriginalName("LoginUserKey")]
@@ -664,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<string>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["LoginUserKey"];
+					return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_User_Master_Setup"].Windows["MBS_User_Master_Setup"].Fields["LoginUserKey"];
 				}
 			}
 		}
@@ -694,7 +694,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Procedures["InitializeWindowRibbon"];
+				return root.Dictionary.Forms["MBS_User_Master_Setup"].Procedures["InitializeWindowRibbon"];
 			}
 		}
 
@@ -906,7 +906,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Functions["Get_User_Email"];
+				return root.Dictionary.Forms["MBS_User_Master_Setup"].Functions["Get_User_Email"];
 			}
 		}
 
@@ -1049,7 +1049,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms["MBS_User_Master_Setup"].Functions["Get_User_Default_Site"];
+				return root.Dictionary.Forms["MBS_User_Master_Setup"].Functions["Get_User_Default_Site"];
 			}
 		}
 

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// The script is looked up by name on every access. If the dictionary has no procedure with
         /// this exact name, the lookup fails when the wrapper is first used, not when it is built.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GpPowerToolsDictionary.root.Dictionary.Procedures["MBS_VSIT_Read_MBS_DexExecuteSetup"];
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Procedures["MBS_VSIT_Read_MBS_DexExecuteSetup"];
         
         [System.CLSCompliant(false)]
         public static MbsVsitReadMbsDexExecuteSetupProcedure _Instance {

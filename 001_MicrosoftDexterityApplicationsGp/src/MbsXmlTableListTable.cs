@@ -43,10 +43,10 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					if((this.formName == null)) {
 						// "MBS_XMLTableList" is the dictionary's technical name; the casing
 						// differs from the class name and must be kept as written.
-						this.wrappedTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Tables["MBS_XMLTableList"];
+						this.wrappedTable = root.Dictionary.Tables["MBS_XMLTableList"];
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Forms[this.formName].Tables["MBS_XMLTableList"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_XMLTableList"];
 					}
 				}
 				return this.wrappedTable;

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             get
             {
                 // Looked up by name on each access; a mismatch fails only when first used.
-                return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.root.Dictionary.Procedures["Startup_BSSI_MEM"];
+                return root.Dictionary.Procedures["Startup_BSSI_MEM"];
             }
         }
         

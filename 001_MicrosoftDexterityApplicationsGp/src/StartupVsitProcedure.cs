@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// The lookup is by exact name, and it fails when the wrapper is used if the dictionary
         /// lacks a procedure of that name.
         /// </summary>
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GpPowerToolsDictionary.root.Dictionary.Procedures["Startup_VSIT"];
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript => root.Dictionary.Procedures["Startup_VSIT"];
         
         [System.CLSCompliant(false)]
         public static StartupVsitProcedure _Instance {

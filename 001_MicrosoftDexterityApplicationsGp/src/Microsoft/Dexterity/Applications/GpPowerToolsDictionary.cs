@@ -53,12 +53,12 @@ namespace Microsoft.Dexterity.Applications
                         // The form is looked up again by its dictionary name. If the name changes,
                         // it must also change here, in the constructor and in every window and
                         // script lookup.
-                        formCollection_l = Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms;
+                        formCollection_l = root.Dictionary.Forms;
                         thisForm_l = formCollection_l["MBS_Email_Engine"];
                         // Removing the form from the Forms collection detaches this proxy from the
                         // dictionary. After this, only a new instance obtained through Instance
                         // should be used.
-                        Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms.Remove(thisForm_l);
+                        root.Dictionary.Forms.Remove(thisForm_l);
                         // The flag is set before the static reference is dropped, so this object
                         // stays marked as disposed even if a caller still holds it.
                         this.Disposed_ = true;
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications
             /// bound to the dictionary form "MBS_Email_Engine" at construction time.
             /// </summary>
             protected MbsEmailEngineForm():
-                    base(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"])
+                    base(root.Dictionary.Forms["MBS_Email_Engine"])
             {
             }
             
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications
             /// names must match the dictionary exactly.
             /// </summary>
             protected internal DummyWindowWindow() : 
-                    base(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"])
+                    base(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"])
             {
             }
             #region Fields
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications
                     // Every field getter walks Forms, Windows and Fields by name on each call and
                     // casts the result. A renamed field or a changed field type surfaces here as a
                     // lookup failure or an invalid cast.
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailServer"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailServer"]));
                 }
             }
             
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     // This list field carries an Int16 value. The meaning of each value is defined
                     // by the dictionary, not by this wrapper.
-                    return ((SingleSelectList<System.Int16>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailMode"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailMode"]));
                 }
             }
             
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailAdminAddress"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailAdminAddress"]));
                 }
             }
             
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.Boolean>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailPreview"]));
+                    return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailPreview"]));
                 }
             }
             
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.Boolean>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailAutoSend"]));
+                    return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailAutoSend"]));
                 }
             }
             
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailSenderAddress"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailSenderAddress"]));
                 }
             }
             
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     // The port is held as Int16, so values above 32767 cannot be represented in
                     // this field.
-                    return ((FieldWithEvents<System.Int16>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailPort"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailPort"]));
                 }
             }
             
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailUserID"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailUserID"]));
                 }
             }
             
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     // The value is exposed as a plain string field, the same as every other text
                     // field on this window.
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailPassword"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailPassword"]));
                 }
             }
             
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.Boolean>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailHTML"]));
+                    return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailHTML"]));
                 }
             }
             
@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     // Like EmailMode, this is an Int16 list selection whose values are defined by
                     // the dictionary.
-                    return ((SingleSelectList<System.Int16>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailAuthentication"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailAuthentication"]));
                 }
             }
             
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((SingleSelectList<System.Int16>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailServerType"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["Dummy_Window"].Fields["EmailServerType"]));
                 }
             }
             #endregion
@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications
             /// getters below repeat the by-name lookup on every access.
             /// </summary>
             protected internal MbsEmailSendWindow() : 
-                    base(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"])
+                    base(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"])
             {
             }
             #region Fields
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailTo"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailTo"]));
                 }
             }
             
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailCC"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailCC"]));
                 }
             }
             
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailBCC"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailBCC"]));
                 }
             }
             
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailSubject"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailSubject"]));
                 }
             }
             
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     // Attachments are exposed as a single-select list of Int16, matching the
                     // dictionary field type.
-                    return ((SingleSelectList<System.Int16>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailAttachments"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailAttachments"]));
                 }
             }
             
@@ -475,7 +475,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailBody"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailBody"]));
                 }
             }
             
@@ -487,7 +487,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailFrom"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailFrom"]));
                 }
             }
             
@@ -501,7 +501,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     // Names prefixed with "(L)" are kept verbatim in the lookup string. The C#
                     // property drops the prefix and uses "Local" instead.
-                    return ((PushButton)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) Send Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) Send Button"]));
                 }
             }
             
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["Cancel Button"]));
                 }
             }
             
@@ -525,7 +525,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) Add Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) Add Button"]));
                 }
             }
             
@@ -537,7 +537,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) Remove Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) Remove Button"]));
                 }
             }
             
@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) To Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) To Button"]));
                 }
             }
             
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) CC Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) CC Button"]));
                 }
             }
             
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) BCC Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) BCC Button"]));
                 }
             }
             
@@ -587,7 +587,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     // This field holds an Int16 result on the send window and is read and written
                     // by the dictionary scripts, not by this wrapper.
-                    return ((FieldWithEvents<System.Int16>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) Return_Value"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) Return_Value"]));
                 }
             }
             
@@ -599,7 +599,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailSignature"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["EmailSignature"]));
                 }
             }
             
@@ -611,7 +611,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return ((FieldWithEvents<System.Boolean>)(Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) Maximize"]));
+                    return ((FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["MBS_Email_Engine"].Windows["MBS_Email_Send"].Fields["(L) Maximize"]));
                 }
             }
             #endregion
@@ -700,7 +700,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Procedures["DecodeAddressList"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Procedures["DecodeAddressList"];
                 }
             }
 
@@ -1006,7 +1006,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     // The script is looked up by name on each access, as in
                     // DecodeAddressListProcedure.
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Procedures["EncodeAddressList"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Procedures["EncodeAddressList"];
                 }
             }
 
@@ -1254,7 +1254,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Procedures["MBS_Email_Send_Send_Button"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Procedures["MBS_Email_Send_Send_Button"];
                 }
             }
 
@@ -1403,7 +1403,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Procedures["InitializeWindowRibbon"];
                 }
             }
 
@@ -1705,7 +1705,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["AddAttachment"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["AddAttachment"];
                 }
             }
 
@@ -1905,7 +1905,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["NewMessage"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["NewMessage"];
                 }
             }
 
@@ -2222,7 +2222,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["ProcessMessage"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["ProcessMessage"];
                 }
             }
 
@@ -2397,7 +2397,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["Send_Message"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["Send_Message"];
                 }
             }
 
@@ -2570,7 +2570,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["Send_Message_CDO"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["Send_Message_CDO"];
                 }
             }
 
@@ -2740,7 +2740,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["Send_Message_Outlook"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["Send_Message_Outlook"];
                 }
             }
 
@@ -2910,7 +2910,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["SetAddresses"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["SetAddresses"];
                 }
             }
 
@@ -3132,7 +3132,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["SetMessage"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["SetMessage"];
                 }
             }
 
@@ -3341,7 +3341,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["ConvertToCRLF"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["ConvertToCRLF"];
                 }
             }
 
@@ -3533,7 +3533,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["ConvertToHTML"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["ConvertToHTML"];
                 }
             }
 
@@ -3713,7 +3713,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["CheckAvailable"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["CheckAvailable"];
                 }
             }
 
@@ -3902,7 +3902,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["ValidateAddress"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["ValidateAddress"];
                 }
             }
 
@@ -4115,7 +4115,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["Send_Message_MAPI"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["Send_Message_MAPI"];
                 }
             }
 
@@ -4285,7 +4285,7 @@ namespace Microsoft.Dexterity.Applications
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.GpPowerTools.Dictionary.Forms["MBS_Email_Engine"].Functions["Send_Message_EWS"];
+                    return root.Dictionary.Forms["MBS_Email_Engine"].Functions["Send_Message_EWS"];
                 }
             }
 
