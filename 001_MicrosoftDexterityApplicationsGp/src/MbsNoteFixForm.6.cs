@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                     // The script is looked up by form and procedure name on every access; a
                     // renamed form or procedure in the dictionary makes this lookup fail at call
                     // time, not at load.
-                    return Dictionary.Forms["MBS_Note_Fix"].Procedures["Fill_ListViews_Background"];
+                    return root.Dictionary.Forms["MBS_Note_Fix"].Procedures["Fill_ListViews_Background"];
                 }
             }
             
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["MBS_Note_Fix"].Procedures["Fill_ListViews_Notify"];
+                    return root.Dictionary.Forms["MBS_Note_Fix"].Procedures["Fill_ListViews_Notify"];
                 }
             }
             
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["MBS_Note_Fix"].Procedures["Close_Window"];
+                    return root.Dictionary.Forms["MBS_Note_Fix"].Procedures["Close_Window"];
                 }
             }
             
@@ -586,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["MBS_Note_Fix"].Procedures["Close_Window_Background"];
+                    return root.Dictionary.Forms["MBS_Note_Fix"].Procedures["Close_Window_Background"];
                 }
             }
             
@@ -673,7 +673,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["MBS_Note_Fix"].Procedures["Close_Window_Notify"];
+                    return root.Dictionary.Forms["MBS_Note_Fix"].Procedures["Close_Window_Notify"];
                 }
             }
             
@@ -760,7 +760,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["MBS_Note_Fix"].Procedures["Close_Wait_Resources_Window"];
+                    return root.Dictionary.Forms["MBS_Note_Fix"].Procedures["Close_Wait_Resources_Window"];
                 }
             }
             
@@ -847,7 +847,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["MBS_Note_Fix"].Procedures["Open_Wait_Resources_Window"];
+                    return root.Dictionary.Forms["MBS_Note_Fix"].Procedures["Open_Wait_Resources_Window"];
                 }
             }
             

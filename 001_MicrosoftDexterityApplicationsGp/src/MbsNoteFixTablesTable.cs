@@ -65,13 +65,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					// value needs the named form to expose a table of this name, or the lookup
 					// cannot succeed.
 					if ((this.formName == null)) {
-						this.wrappedTable = Dictionary.Tables["MBS_NoteFixTables"];
+						this.wrappedTable = root.Dictionary.Tables["MBS_NoteFixTables"];
 					}
 					else {
 						// The form-scoped lookup gives the table buffer that belongs to that form.
 						// It is a different buffer from the global one, so records read through
 						// one are not seen through the other.
-						this.wrappedTable = Dictionary.Forms[this.formName].Tables["MBS_NoteFixTables"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_NoteFixTables"];
 					}
 				}
 				return this.wrappedTable;

@@ -63,13 +63,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					// That keeps this working copy apart from the stored list in
 					// MbsNoteFixTablesTable.
 					if ((this.formName == null)) {
-						this.wrappedTable = Dictionary.Tables["MBS_NoteFixTables_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["MBS_NoteFixTables_TEMP"];
 					}
 					else {
 						// The form is found by name, and it has to contain a table named as the
 						// temporary one. Otherwise the lookup cannot succeed on the first field
 						// access.
-						this.wrappedTable = Dictionary.Forms[this.formName].Tables["MBS_NoteFixTables_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_NoteFixTables_TEMP"];
 					}
 				}
 				return this.wrappedTable;

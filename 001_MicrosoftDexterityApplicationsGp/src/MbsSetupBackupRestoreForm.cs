@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			// dictionary's Forms collection only once.
 			if (!this.Disposed_)
 			{
-				((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms).Remove(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"]);
+				((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms).Remove(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"]);
 				this.Disposed_ = true;
 				// Clearing the static field makes the next Instance access build a fresh proxy
 				// rather than return this disposed one.
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// The constructor is protected, so callers get the form through Instance. The form is
 		/// found by its dictionary name, which must match exactly.
 		/// </summary>
-		protected MbsSetupBackupRestoreForm() : base(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"])
+		protected MbsSetupBackupRestoreForm() : base(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"])
 		{
 		}
 
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// The window is looked up by name inside this form's Windows collection. The form name
 			/// and the window name must both match the dictionary.
 			/// </summary>
-			protected internal MbsSetupBackupRestoreWindow() : base(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"])
+			protected internal MbsSetupBackupRestoreWindow() : base(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"])
 			{
 			}
 
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 					// Fields are looked up by name on every access, not cached. The string must
 					// match the dictionary name exactly, including prefixes such as "(L) " and
 					// suffixes such as "[1]".
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["FilePath"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["FilePath"];
 				}
 			}
 
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["OK Button"];
+					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["OK Button"];
 				}
 			}
 
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["Clear Button"];
+					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["Clear Button"];
 				}
 			}
 
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["(L) Backup Button"];
+					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["(L) Backup Button"];
 				}
 			}
 
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["(L) Restore Button"];
+					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["(L) Restore Button"];
 				}
 			}
 
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["Path Button[1]"];
+					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["Path Button[1]"];
 				}
 			}
 
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["Zoom Button"];
+					return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore"].Fields)["Zoom Button"];
 				}
 			}
 		}
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Setup_Backup_Restore_Wait")]
 		public class MbsSetupBackupRestoreWaitWindow : Microsoft.Dexterity.Bridge.WindowProxy
 		{
-			protected internal MbsSetupBackupRestoreWaitWindow() : base(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore_Wait"])
+			protected internal MbsSetupBackupRestoreWaitWindow() : base(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore_Wait"])
 			{
 			}
 
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore_Wait"].Fields)["(L) Dummy_String"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Windows)["MBS_Setup_Backup_Restore_Wait"].Fields)["(L) Dummy_String"];
 				}
 			}
 		}
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// The script is found by name each time WrappedScript is read. Renaming the
 					// procedure in the dictionary breaks this lookup at run time.
-					return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Procedures)["Close_Wait_Window"];
+					return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Procedures)["Close_Wait_Window"];
 				}
 			}
 
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Procedures)["InitializeWindowRibbon"];
+					return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Procedures)["InitializeWindowRibbon"];
 				}
 			}
 
@@ -685,7 +685,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)Microsoft.Dexterity.Applications.GpPowerToolsDictionary.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Procedures)["Open_Wait_Window"];
+					return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MBS_Setup_Backup_Restore"].Procedures)["Open_Wait_Window"];
 				}
 			}
 

@@ -951,9 +951,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 /// tables at indexes 0-2, then the scalars at 3-8.
                 /// </summary>
                 private bool _OutRegistered;
-                private SellarioWindowControlTagMemTable _SellarioWindowControlTagMem;
-                private SellarioWindowControlHdrTable _SellarioWindowControlHdr;
-                private SellarioWindowControlFuncTable _SellarioWindowControlFunc;
+                private SellarioWindowControlTagMemTable _MbsWindowControlTagMem;
+                private SellarioWindowControlHdrTable _MbsWindowControlHdr;
+                private SellarioWindowControlFuncTable _MbsWindowControlFunc;
                 private short _InDictId;
                 private short _InResid;
                 private string _InForm;

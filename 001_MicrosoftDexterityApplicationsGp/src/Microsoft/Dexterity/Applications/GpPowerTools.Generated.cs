@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications {
                     // brackets must match the global's name in the dictionary exactly, spaces and
                     // case included. Renaming the property is harmless; changing the string is
                     // not.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Logging"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Logging"]));
                 }
             }
             
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsDexLoggingMode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Logging Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Logging Mode"]));
                 }
             }
             
@@ -451,43 +451,43 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsDexLoggingPath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Logging Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Logging Path"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsDexProfiling {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Profiling"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Profiling"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsDexProfilingMode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Profiling Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Profiling Mode"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsDexProfilingPath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Profiling Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Profiling Path"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsAutoLogging {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Auto Logging"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Auto Logging"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsSqlLoggingMode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS SQL Logging Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS SQL Logging Mode"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsSqlLoggingPath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS SQL Logging Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS SQL Logging Path"]));
                 }
             }
             
@@ -498,31 +498,31 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsSecurityPreTag {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Security Pre Tag"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Security Pre Tag"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsSecurityDictId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Security Dict ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Security Dict ID"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsSecurityPostTag {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Security Post Tag"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Security Post Tag"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsTableDumpPath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Table Dump Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Table Dump Path"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsRecordDumpPath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Record Dump Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Record Dump Path"]));
                 }
             }
             
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsDisableAlternateList {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Disable Alternate List"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Disable Alternate List"]));
                 }
             }
             
@@ -542,25 +542,25 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsDictionaryControlTag {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dictionary Control Tag"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dictionary Control Tag"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsDictionaryControlBlocked {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dictionary Control Blocked"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dictionary Control Blocked"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsAutoLoggingMode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Auto Logging Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Auto Logging Mode"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsAutoLoggingOnStartup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Auto Logging On Startup"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Auto Logging On Startup"]));
                 }
             }
             
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> SecurityAutoOpen {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["SecurityAutoOpen"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["SecurityAutoOpen"]));
                 }
             }
             
@@ -580,19 +580,19 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsSecurityProcTag {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Security Proc Tag"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Security Proc Tag"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsSecurityProcFlag {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Security Proc Flag"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Security Proc Flag"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsSqlLogging {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS SQL Logging"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS SQL Logging"]));
                 }
             }
             
@@ -602,7 +602,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsLoggedIn {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Logged In"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Logged In"]));
                 }
             }
             
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> CompanyColorChange {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["CompanyColorChange"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["CompanyColorChange"]));
                 }
             }
             
@@ -622,7 +622,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> WindowTitleMode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["WindowTitleMode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["WindowTitleMode"]));
                 }
             }
             
@@ -632,7 +632,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsDisableModifiedList {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Disable Modified List"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Disable Modified List"]));
                 }
             }
         }
