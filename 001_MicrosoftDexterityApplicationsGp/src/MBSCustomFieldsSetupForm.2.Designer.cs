@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["MBS_Custom_Fields_Setup"].Functions["Start_Custom_Fields_Single_Open"];
+                    return root.Dictionary.Forms["MBS_Custom_Fields_Setup"].Functions["Start_Custom_Fields_Single_Open"];
                 }
             }
             
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["MBS_Custom_Fields_Setup"].Functions["Start_Custom_Fields_Single_Restart"];
+                    return root.Dictionary.Forms["MBS_Custom_Fields_Setup"].Functions["Start_Custom_Fields_Single_Restart"];
                 }
             }
             
@@ -651,7 +651,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["MBS_Custom_Fields_Setup"].Functions["Start_Custom_Fields_Single_Table"];
+                    return root.Dictionary.Forms["MBS_Custom_Fields_Setup"].Functions["Start_Custom_Fields_Single_Table"];
                 }
             }
             
@@ -888,7 +888,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["MBS_Custom_Fields_Setup"].Functions["Check_Field_Used"];
+                    return root.Dictionary.Forms["MBS_Custom_Fields_Setup"].Functions["Check_Field_Used"];
                 }
             }
             

@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             }
             if ((Disposed_ == false))
             {
-                MbsActivityLogForm.root.Dictionary.Forms.Remove(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBS_Activity_Log"]);
                 Disposed_ = true;
                 MbsActivityLogForm.instance = null;
             }
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             
             protected internal MbsActivityLogWindow() : 
-                    base(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"])
+                    base(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"])
             {
             }
             
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["User ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["User ID"]));
                 }
             }
             
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Company Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Company Name"]));
                 }
             }
             
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Print to Screen"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Print to Screen"]));
                 }
             }
             
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Print to Printer"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Print to Printer"]));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["File Export Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["File Export Name"]));
                 }
             }
             
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Export Type"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Export Type"]));
                 }
             }
             
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Display Mode"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Display Mode"]));
                 }
             }
             
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Context Return"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Context Return"]));
                 }
             }
             
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Print Return"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Print Return"]));
                 }
             }
             
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Maximum User Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Maximum User Button"]));
                 }
             }
             
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["OK Button"]));
                 }
             }
             
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Stop Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Stop Button"]));
                 }
             }
             
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Redisplay Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Redisplay Button"]));
                 }
             }
             
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Export Button"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Export Button"]));
                 }
             }
             
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Open Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Open Button"]));
                 }
             }
             
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Export Mode"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Export Mode"]));
                 }
             }
             
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["WindowPrint"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["WindowPrint"]));
                 }
             }
             
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Dummy Print Return"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Dummy Print Return"]));
                 }
             }
             
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) User Status"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) User Status"]));
                 }
             }
             
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) User Type"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) User Type"]));
                 }
             }
             
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Sort Mode"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Sort Mode"]));
                 }
             }
             
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Progress"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Progress"]));
                 }
             }
             
@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Maximize"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Maximize"]));
                 }
             }
             
@@ -434,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["User Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["User Name"]));
                 }
             }
             
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Company ID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Company ID"]));
                 }
             }
             
@@ -460,7 +460,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Intercompany ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Intercompany ID"]));
                 }
             }
             
@@ -473,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Lookup Button 2"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["Lookup Button 2"]));
                 }
             }
             
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Display Mode Change"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Display Mode Change"]));
                 }
             }
             
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Dummy_Redisplay"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Dummy_Redisplay"]));
                 }
             }
             
@@ -525,7 +525,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Continue Processing"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Continue Processing"]));
                 }
             }
             
@@ -538,7 +538,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Foreground Processing"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Foreground Processing"]));
                 }
             }
             
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Background Processing"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Background Processing"]));
                 }
             }
             
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Status"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log"].Fields["(L) Status"]));
                 }
             }
         }
@@ -639,7 +639,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         }
         
         protected MbsActivityLogForm() : 
-                base(MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"])
+                base(root.Dictionary.Forms["MBS_Activity_Log"])
         {
         }
     }

@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Functions["Status_Start_Detail"];
+                    return root.Dictionary.Forms["MBS_Activity_Log"].Functions["Status_Start_Detail"];
                 }
             }
             
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Functions["Status_Update_Detail"];
+                    return root.Dictionary.Forms["MBS_Activity_Log"].Functions["Status_Update_Detail"];
                 }
             }
             
@@ -520,14 +520,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("Cancel")]
             public Microsoft.Dexterity.Bridge.Command Cancel {
                 get {
-                    return MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Commands["Cancel"];
+                    return root.Dictionary.Forms["MBS_Activity_Log"].Commands["Cancel"];
                 }
             }
             
             [OriginalNameAttribute("Open_User_Setup")]
             public Microsoft.Dexterity.Bridge.Command OpenUserSetup {
                 get {
-                    return MbsActivityLogForm.root.Dictionary.Forms["MBS_Activity_Log"].Commands["Open_User_Setup"];
+                    return root.Dictionary.Forms["MBS_Activity_Log"].Commands["Open_User_Setup"];
                 }
             }
         }

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         protected override Script WrappedScript
         {
             // Looked up by name on every access; a wrong name fails only when used.
-            get { return Dict1.root.Dictionary.Functions["MBS_Auto_Log_Path"]; }
+            get { return root.Dictionary.Functions["MBS_Auto_Log_Path"]; }
         }
 
         ///<remarks>

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // The lookup by name happens on every access, so a wrong name fails only when the
             // function is first called or hooked, not at load.
-            get { return Dict1.root.Dictionary.Functions["MBS_Automatic_Window_Position"]; }
+            get { return root.Dictionary.Functions["MBS_Automatic_Window_Position"]; }
         }
 
         ///<remarks>

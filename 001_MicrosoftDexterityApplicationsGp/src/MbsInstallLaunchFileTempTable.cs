@@ -47,11 +47,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = MbsInstallLaunchFileTempTable.root.Dictionary.Tables["MBS_InstallLaunchFile_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["MBS_InstallLaunchFile_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = MbsInstallLaunchFileTempTable.root.Dictionary.Forms[this.formName].Tables["MBS_InstallLaunchFile_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_InstallLaunchFile_TEMP"];
                     }
                 }
                 return this.wrappedTable;

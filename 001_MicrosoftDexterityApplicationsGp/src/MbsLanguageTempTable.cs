@@ -44,11 +44,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = MbsLanguageTempTable.root.Dictionary.Tables["MBS_Language_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["MBS_Language_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = MbsLanguageTempTable.root.Dictionary.Forms[this.formName].Tables["MBS_Language_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_Language_TEMP"];
                     }
                 }
                 return this.wrappedTable;

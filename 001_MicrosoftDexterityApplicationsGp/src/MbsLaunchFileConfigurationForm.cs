@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         #region Constructors
         /// <summary>Prevents a default instance of the <see cref="MbsLaunchFileConfigurationForm" /> class from being created.</summary>
         protected MbsLaunchFileConfigurationForm() :
-                base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"])
+                base(root.Dictionary.Forms["MBS_Launch_File_Configuration"])
         {
         }
 
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                     // The form is looked up by its dictionary name again rather than through this
                     // proxy. The name must match the one passed to the base constructor, or a
                     // different entry would be removed.
-                    Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["MBS_Launch_File_Configuration"]);
                     this.Disposed_ = true;
                     // Clearing the static field lets Instance build a new proxy afterwards.
                     // Without this, Instance would keep handing out a disposed form.
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             #region Constructors
             /// <summary>Prevents a default instance of the <see cref="MbsLaunchFileConfigurationWindow" /> class from being created.</summary>
             protected internal MbsLaunchFileConfigurationWindow() :
-                    base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"])
+                    base(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"])
             {
             }
             #endregion
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                     // by name on each read and casts to the expected field type. A renamed field
                     // or a changed type in the dictionary fails here at run time, not at compile
                     // time.
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Dummy_Border"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Dummy_Border"]));
                 }
             }
 
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // SingleSelectList<short>: the selection is exposed as a short item number,
                     // not as the item text.
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Rule"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Rule"]));
                 }
             }
 
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Information"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Information"]));
                 }
             }
 
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Dictionary ID"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Dictionary ID"]));
                 }
             }
 
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Product ID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Product ID"]));
                 }
             }
 
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product ID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product ID"]));
                 }
             }
 
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Dictionary ID"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Dictionary ID"]));
                 }
             }
 
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) DictID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) DictID"]));
                 }
             }
 
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["DictID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["DictID"]));
                 }
             }
 
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product Name"]));
                 }
             }
 
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 get
                 {
                     // Unlike the other lists on this window, this one is typed by string.
-                    return ((SingleSelectList<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Workstation Type"]));
+                    return ((SingleSelectList<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Workstation Type"]));
                 }
             }
 
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product Path App"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product Path App"]));
                 }
             }
 
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product Path Forms"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product Path Forms"]));
                 }
             }
 
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product Path Reports"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product Path Reports"]));
                 }
             }
 
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Configuration_Override"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Configuration_Override"]));
                 }
             }
 
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Preview Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Preview Button"]));
                 }
             }
 
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Apply Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Apply Button"]));
                 }
             }
 
@@ -368,7 +368,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["OK Button"]));
                 }
             }
 
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Cancel Button"]));
                 }
             }
 
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Save Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Save Record"]));
                 }
             }
 
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Dummy_WIN_PRE"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Dummy_WIN_PRE"]));
                 }
             }
 
@@ -410,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // This is the only int field on the main window. The sequence numbers passed
                     // to Get_Launch_File_Description and Move_Rule are also int.
-                    return ((FieldWithEvents<int>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Sequence Number"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Sequence Number"]));
                 }
             }
 
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Rule ID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Rule ID"]));
                 }
             }
 
@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Border"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Border"]));
                 }
             }
 
@@ -440,7 +440,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["MBS Top Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["MBS Top Button"]));
                 }
             }
 
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["MBS Up Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["MBS Up Button"]));
                 }
             }
 
@@ -460,7 +460,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Add Symbol Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Add Symbol Button"]));
                 }
             }
 
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Remove Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Remove Button"]));
                 }
             }
 
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["MBS Down Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["MBS Down Button"]));
                 }
             }
 
@@ -490,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["MBS Bottom Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["MBS Bottom Button"]));
                 }
             }
 
@@ -502,7 +502,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // Array elements of one dictionary field are reached by the index written in
                     // the name, as "[1]" to "[3]". Each element gets its own property.
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Path Button[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Path Button[1]"]));
                 }
             }
 
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Path Button[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Path Button[2]"]));
                 }
             }
 
@@ -522,7 +522,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Path Button[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Path Button[3]"]));
                 }
             }
 
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Workstation ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Workstation ID"]));
                 }
             }
 
@@ -542,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Dummy_Redisplay"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Dummy_Redisplay"]));
                 }
             }
 
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Display Existing Record"]));
                 }
             }
 
@@ -562,7 +562,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Save Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Save Record"]));
                 }
             }
 
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Expansion Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Expansion Button"]));
                 }
             }
 
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // A field with this name exists on both the main window and the Additional
                     // window. Each property resolves its own window, so they are separate fields.
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product Rename List"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["Product Rename List"]));
                 }
             }
 
@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Maximize"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Maximize"]));
                 }
             }
 
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Dummy_Paths"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["(L) Dummy_Paths"]));
                 }
             }
 
@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration"].Fields["WindowHelp"]));
                 }
             }
             #endregion
@@ -646,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             #region Constructors
             /// <summary>Prevents a default instance of the <see cref="MbsLaunchFileConfigurationPreviewWindow" /> class from being created.</summary>
             protected internal MbsLaunchFileConfigurationPreviewWindow() :
-                    base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"])
+                    base(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"])
             {
             }
             #endregion
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // Field names such as "OK Button" repeat across the three windows. The window
                     // name in the path decides which one is returned.
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"].Fields["OK Button"]));
                 }
             }
 
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"].Fields["(L) Dummy_WIN_PRE"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"].Fields["(L) Dummy_WIN_PRE"]));
                 }
             }
 
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"].Fields["(L) Dummy_Redisplay"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"].Fields["(L) Dummy_Redisplay"]));
                 }
             }
 
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"].Fields["(L) Changes"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"].Fields["(L) Changes"]));
                 }
             }
 
@@ -700,7 +700,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"].Fields["(L) Dummy_Redisplay2"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Preview"].Fields["(L) Dummy_Redisplay2"]));
                 }
             }
             #endregion
@@ -732,7 +732,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             #region Constructors
             /// <summary>Prevents a default instance of the <see cref="MbsLaunchFileConfigurationAdditionalWindow" /> class from being created.</summary>
             protected internal MbsLaunchFileConfigurationAdditionalWindow() :
-                    base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Additional"])
+                    base(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Additional"])
             {
             }
             #endregion
@@ -744,7 +744,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Additional"].Fields["Product Rename List"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Additional"].Fields["Product Rename List"]));
                 }
             }
 
@@ -754,7 +754,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Additional"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Additional"].Fields["OK Button"]));
                 }
             }
 
@@ -764,7 +764,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Additional"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Additional"].Fields["Cancel Button"]));
                 }
             }
 
@@ -774,7 +774,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Additional"].Fields["Path Button[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["MBS_Launch_File_Configuration"].Windows["MBS_Launch_File_Configuration_Additional"].Fields["Path Button[1]"]));
                 }
             }
             #endregion
@@ -1017,7 +1017,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // Resolved by name on every call, so a renamed script breaks only when the
                     // wrapper is first used.
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Procedures["InitializeWindowRibbon"];
                 }
             }
             #endregion
@@ -1206,7 +1206,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Procedures["Apply_Launch_File_Rules"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Procedures["Apply_Launch_File_Rules"];
                 }
             }
             #endregion
@@ -1399,7 +1399,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Procedures["Display_Preview"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Procedures["Display_Preview"];
                 }
             }
             #endregion
@@ -1674,7 +1674,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Move_Rule"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Move_Rule"];
                 }
             }
             #endregion
@@ -1909,7 +1909,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Convert_From_Launch_File"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Convert_From_Launch_File"];
                 }
             }
             #endregion
@@ -2177,7 +2177,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Get_Launch_File_Description"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Get_Launch_File_Description"];
                 }
             }
             #endregion
@@ -2370,7 +2370,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Read_Launch_File"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Read_Launch_File"];
                 }
             }
             #endregion
@@ -2558,7 +2558,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Write_Launch_File"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Write_Launch_File"];
                 }
             }
             #endregion
@@ -2762,7 +2762,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Get_Product_Position"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Get_Product_Position"];
                 }
             }
             #endregion
@@ -3018,7 +3018,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Apply_Rule_Log_Add"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Apply_Rule_Log_Add"];
                 }
             }
             #endregion
@@ -3206,7 +3206,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Apply_Rule_Log_Clear"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Apply_Rule_Log_Clear"];
                 }
             }
             #endregion
@@ -3395,7 +3395,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Apply_Rule_Log_Write"];
+                    return root.Dictionary.Forms["MBS_Launch_File_Configuration"].Functions["Apply_Rule_Log_Write"];
                 }
             }
             #endregion

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                     // The script is looked up by form and function name on every access. A renamed
                     // form or function in the dictionary breaks the lookup at call time, not at
                     // build time.
-                    return MbsLoginControlForm.root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"Feature_Active"];
+                    return root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"Feature_Active"];
                 }
             }
             
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // The script is resolved by name on each access, so the name must match the
                     // dictionary exactly.
-                    return MbsLoginControlForm.root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"Range_Children"];
+                    return root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"Range_Children"];
                 }
             }
             
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // The script is resolved by name on each access, so the name must match the
                     // dictionary exactly.
-                    return MbsLoginControlForm.root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"GetUserAndPasswordforSSO"];
+                    return root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"GetUserAndPasswordforSSO"];
                 }
             }
             
@@ -684,7 +684,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // The script is resolved by name on each access, so the name must match the
                     // dictionary exactly.
-                    return MbsLoginControlForm.root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"Clear_SSO_Flags"];
+                    return root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"Clear_SSO_Flags"];
                 }
             }
             
@@ -834,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // The script is resolved by name on each access, so the name must match the
                     // dictionary exactly.
-                    return MbsLoginControlForm.root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"Set_SSO_Flags"];
+                    return root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"Set_SSO_Flags"];
                 }
             }
             
@@ -1038,7 +1038,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // The script is resolved by name on each access, so the name must match the
                     // dictionary exactly.
-                    return MbsLoginControlForm.root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"Set_SSO_Flags_Local"];
+                    return root.Dictionary.Forms[@"MBS_Login_Control"].Functions[@"Set_SSO_Flags_Local"];
                 }
             }
         }

@@ -54,13 +54,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = MbsMessageLineTempTable.root.Dictionary.Tables["MBS_MessageLine_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["MBS_MessageLine_TEMP"];
                     }
                     else
                     {
                         // Throws if the form or its table is not in the dictionary; nothing is
                         // caught here.
-                        this.wrappedTable = MbsMessageLineTempTable.root.Dictionary.Forms[this.formName].Tables["MBS_MessageLine_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_MessageLine_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			protected override Script WrappedScript {
 				// Looks up the form script by its dictionary name on every access, so renaming the
 				// form or function in the dictionary breaks this lookup at run time.
-				get { return MbsNoteFixForm.root.Dictionary.Forms["MBS_Note_Fix"].Functions["Get_Fix_Counts"]; }
+				get { return root.Dictionary.Forms["MBS_Note_Fix"].Functions["Get_Fix_Counts"]; }
 			}
 
 			/// <summary>
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			}
 
 			protected override Script WrappedScript {
-				get { return MbsNoteFixForm.root.Dictionary.Forms["MBS_Note_Fix"].Functions["Fix_Mode_Script"]; }
+				get { return root.Dictionary.Forms["MBS_Note_Fix"].Functions["Fix_Mode_Script"]; }
 			}
 
 			/// <summary>
@@ -598,7 +598,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			}
 
 			protected override Script WrappedScript {
-				get { return MbsNoteFixForm.root.Dictionary.Forms["MBS_Note_Fix"].Functions["Process_Note_Fix_Drop"]; }
+				get { return root.Dictionary.Forms["MBS_Note_Fix"].Functions["Process_Note_Fix_Drop"]; }
 			}
 
 			/// <summary>
@@ -729,7 +729,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			}
 
 			protected override Script WrappedScript {
-				get { return MbsNoteFixForm.root.Dictionary.Forms["MBS_Note_Fix"].Functions["Mass_Delete_Orphan"]; }
+				get { return root.Dictionary.Forms["MBS_Note_Fix"].Functions["Mass_Delete_Orphan"]; }
 			}
 
 			/// <summary>

@@ -49,11 +49,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = MbsProjectResourceSetupTable.root.Dictionary.Tables["MBS_ProjectResourceSetup"];
+                        this.wrappedTable = root.Dictionary.Tables["MBS_ProjectResourceSetup"];
                     }
                     else
                     {
-                        this.wrappedTable = MbsProjectResourceSetupTable.root.Dictionary.Forms[this.formName].Tables["MBS_ProjectResourceSetup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_ProjectResourceSetup"];
                     }
                 }
                 return this.wrappedTable;

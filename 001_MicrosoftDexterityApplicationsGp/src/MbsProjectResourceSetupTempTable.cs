@@ -48,11 +48,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = MbsProjectResourceSetupTempTable.root.Dictionary.Tables["MBS_ProjectResourceSetup_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["MBS_ProjectResourceSetup_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = MbsProjectResourceSetupTempTable.root.Dictionary.Forms[this.formName].Tables["MBS_ProjectResourceSetup_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_ProjectResourceSetup_TEMP"];
                     }
                 }
                 return this.wrappedTable;

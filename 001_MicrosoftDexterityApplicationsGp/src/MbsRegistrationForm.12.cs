@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 get {
                     // Looked up by name on every access. The form name and the function name must
                     // match the names in the application dictionary.
-                    return MbsRegistrationForm.root.Dictionary.Forms["MBS_Registration"].Functions["QLM_AddFormat"];
+                    return root.Dictionary.Forms["MBS_Registration"].Functions["QLM_AddFormat"];
                 }
             }
             
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 get {
                     // Same lookup pattern as the other wrappers, here for QLM_CheckCustomer on
                     // MBS_Registration.
-                    return MbsRegistrationForm.root.Dictionary.Forms["MBS_Registration"].Functions["QLM_CheckCustomer"];
+                    return root.Dictionary.Forms["MBS_Registration"].Functions["QLM_CheckCustomer"];
                 }
             }
             
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 get {
                     // Resolves QLM_RequestKey by name each time WrappedScript is read; the name
                     // must match the dictionary.
-                    return MbsRegistrationForm.root.Dictionary.Forms["MBS_Registration"].Functions["QLM_RequestKey"];
+                    return root.Dictionary.Forms["MBS_Registration"].Functions["QLM_RequestKey"];
                 }
             }
             
@@ -916,7 +916,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 get {
                     // Resolves QLM_RequestKey_Sub on MBS_Registration; the name must match the
                     // dictionary.
-                    return MbsRegistrationForm.root.Dictionary.Forms["MBS_Registration"].Functions["QLM_RequestKey_Sub"];
+                    return root.Dictionary.Forms["MBS_Registration"].Functions["QLM_RequestKey_Sub"];
                 }
             }
             

@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = MbsResourceExplorerConstantTempTable.root.Dictionary.Tables["MBS_Resource_Explorer_Constant_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["MBS_Resource_Explorer_Constant_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = MbsResourceExplorerConstantTempTable.root.Dictionary.Forms[this.formName].Tables["MBS_Resource_Explorer_Constant_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["MBS_Resource_Explorer_Constant_TEMP"];
                     }
                 }
                 return this.wrappedTable;

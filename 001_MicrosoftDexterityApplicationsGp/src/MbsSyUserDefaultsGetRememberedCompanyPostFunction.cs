@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         protected override Script WrappedScript
         {
             // Resolved by name on each access; a mismatch fails at call or hook time.
-            get { return Dict1.root.Dictionary.Functions["MBS_syUserDefaults_GetRememberedCompany_POST"]; }
+            get { return root.Dictionary.Functions["MBS_syUserDefaults_GetRememberedCompany_POST"]; }
         }
 
         ///<remarks>

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         protected override Script WrappedScript
         {
             // Looked up by name each time; a wrong name fails only when used.
-            get { return Dict1.root.Dictionary.Functions["MBS_TriggerHistory_Cleanup"]; }
+            get { return root.Dictionary.Functions["MBS_TriggerHistory_Cleanup"]; }
         }
 
         ///<remarks>

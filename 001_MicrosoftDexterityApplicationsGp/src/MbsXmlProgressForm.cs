@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// collection.
         /// </summary>
         protected MbsXmlProgressForm()
-            : base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"])
+            : base(root.Dictionary.Forms["MBS_XML_Progress"])
         {
         }
 
@@ -139,52 +139,52 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// The window is resolved by form and window name, both "MBS_XML_Progress".
             /// </summary>
             protected internal MbsXmlProgressWindow()
-                : base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"])
+                : base(root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"])
             {
             }
 
             [OriginalName("(L) Task")]
-            public FieldWithEvents<string> LocalTask { get { return (FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Task"]; } }
+            public FieldWithEvents<string> LocalTask { get { return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Task"]; } }
 
             [OriginalName("(L) Table Status")]
-            public FieldWithEvents<string> LocalTableStatus { get { return (FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Table Status"]; } }
+            public FieldWithEvents<string> LocalTableStatus { get { return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Table Status"]; } }
 
             [OriginalName("(L) Table Progress")]
-            public FieldWithEvents<Int16> LocalTableProgress { get { return (FieldWithEvents<Int16>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Table Progress"]; } }
+            public FieldWithEvents<Int16> LocalTableProgress { get { return (FieldWithEvents<Int16>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Table Progress"]; } }
 
             [OriginalName("Product Name")]
-            public FieldWithEvents<string> ProductName { get { return (FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["Product Name"]; } }
+            public FieldWithEvents<string> ProductName { get { return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["Product Name"]; } }
 
             [OriginalName("Dict")]
-            public FieldWithEvents<Int16> Dict { get { return (FieldWithEvents<Int16>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["Dict"]; } }
+            public FieldWithEvents<Int16> Dict { get { return (FieldWithEvents<Int16>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["Dict"]; } }
 
             [OriginalName("Table")]
-            public FieldWithEvents<string> Table { get { return (FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["Table"]; } }
+            public FieldWithEvents<string> Table { get { return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["Table"]; } }
 
             [OriginalName("(L) Status")]
-            public FieldWithEvents<string> LocalStatus { get { return (FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Status"]; } }
+            public FieldWithEvents<string> LocalStatus { get { return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Status"]; } }
 
             [OriginalName("(L) Progress")]
-            public FieldWithEvents<Int16> LocalProgress { get { return (FieldWithEvents<Int16>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Progress"]; } }
+            public FieldWithEvents<Int16> LocalProgress { get { return (FieldWithEvents<Int16>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Progress"]; } }
 
             [OriginalName("(L) Dummy Prompt")]
-            public FieldWithEvents<string> LocalDummyPrompt { get { return (FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Dummy Prompt"]; } }
+            public FieldWithEvents<string> LocalDummyPrompt { get { return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Dummy Prompt"]; } }
 
             [OriginalName("(L) Errors")]
-            public FieldWithEvents<string> LocalErrors { get { return (FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Errors"]; } }
+            public FieldWithEvents<string> LocalErrors { get { return (FieldWithEvents<string>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Errors"]; } }
 
             /// <summary>
             /// This field is typed as Int32 while the progress and percentage fields are Int16; the
             /// cast must match the field's actual storage type.
             /// </summary>
             [OriginalName("(L) Error Count")]
-            public FieldWithEvents<int> LocalErrorCount { get { return (FieldWithEvents<int>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Error Count"]; } }
+            public FieldWithEvents<int> LocalErrorCount { get { return (FieldWithEvents<int>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Error Count"]; } }
 
             [OriginalName("(L) Table Percentage")]
-            public FieldWithEvents<Int16> LocalTablePercentage { get { return (FieldWithEvents<Int16>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Table Percentage"]; } }
+            public FieldWithEvents<Int16> LocalTablePercentage { get { return (FieldWithEvents<Int16>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Table Percentage"]; } }
 
             [OriginalName("(L) Percentage")]
-            public FieldWithEvents<Int16> LocalPercentage { get { return (FieldWithEvents<Int16>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Percentage"]; } }
+            public FieldWithEvents<Int16> LocalPercentage { get { return (FieldWithEvents<Int16>)root.Dictionary.Forms["MBS_XML_Progress"].Windows["MBS_XML_Progress"].Fields["(L) Percentage"]; } }
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// </summary>
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Close"]; }
+                get { return root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Close"]; }
             }
 
             [CLSCompliant(false)]
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Open"]; }
+                get { return root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Open"]; }
             }
 
             [CLSCompliant(false)]
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Record"]; }
+                get { return root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Record"]; }
             }
 
             [CLSCompliant(false)]
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Table"]; }
+                get { return root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Table"]; }
             }
 
             [CLSCompliant(false)]
@@ -675,7 +675,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Process"]; }
+                get { return root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Process"]; }
             }
 
             [CLSCompliant(false)]
@@ -790,7 +790,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Error"]; }
+                get { return root.Dictionary.Forms["MBS_XML_Progress"].Procedures["Error"]; }
             }
 
             [CLSCompliant(false)]
@@ -882,7 +882,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["MBS_XML_Progress"].Procedures["InitializeWindowRibbon"]; }
+                get { return root.Dictionary.Forms["MBS_XML_Progress"].Procedures["InitializeWindowRibbon"]; }
             }
 
             [CLSCompliant(false)]

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         protected override Script WrappedScript
         {
             // Resolved by name on each access; a mismatch surfaces only when called or hooked.
-            get { return Dict1.root.Dictionary.Functions["SetWindowPos"]; }
+            get { return root.Dictionary.Functions["SetWindowPos"]; }
         }
 
         ///<remarks>
