@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			add {
 				// A handler added here runs before the procedure's own script each time the
 				// procedure is called, whoever calls it.
-				AddEventHandler(value, AttachType.PreProcIntercept);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.PostProcIntercept);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);

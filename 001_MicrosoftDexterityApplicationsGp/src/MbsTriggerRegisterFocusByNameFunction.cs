@@ -17,12 +17,12 @@ public class MbsTriggerRegisterFocusByNameFunction : FunctionBase {
     /// base call for both attach types.
     /// </summary>
     public event InvokeEventHandler InvokeBeforeOriginal {
-        add { base.AddEventHandler(value, AttachType.PreEvent); }
+        add { base.AddEventHandler(value, AttachType.Before); }
         remove { base.RemoveEventHandler(value); }
     }
     
     public event InvokeEventHandler InvokeAfterOriginal {
-        add { base.AddEventHandler(value, AttachType.PostEvent); }
+        add { base.AddEventHandler(value, AttachType.After); }
         remove { base.RemoveEventHandler(value); }
     }
 
