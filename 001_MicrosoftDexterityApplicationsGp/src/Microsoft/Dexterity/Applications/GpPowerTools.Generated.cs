@@ -146,45 +146,35 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             /// <summary>
-            /// This temp table is another with no permanent counterpart in this class.
-            /// </summary>
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Debugger_Context_TEMP")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsDebuggerContextTempTable MbsDebuggerContextTemp {
-                get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsDebuggerContextTempTable._Instance;
-                }
-            }
-            
-            /// <summary>
             /// From here on, the tables are core system and master-data tables of the host
             /// dictionary, not add-on tables. They are still reached through the same
             /// shared-instance pattern.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_Account_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GlAccountMstrTable GlAccountMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountMstrTable GlAccountMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GlAccountMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Company_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCompanyMstrTable SyCompanyMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable SyCompanyMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCompanyMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_User_Company_Access_REL")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable SyUserCompanyAccessRel {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable SyUserCompanyAccessRel {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Users_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUsersMstrTable SyUsersMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable SyUsersMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUsersMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable._Instance;
                 }
             }
             
@@ -193,44 +183,44 @@ namespace Microsoft.Dexterity.Applications {
             /// tables. The attribute keeps that spelling, while the property names use Pascal case.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("sySecurityMSTRRole")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrRoleTable SySecurityMstrRole {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrRoleTable SySecurityMstrRole {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrRoleTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrRoleTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("sySecurityAssignTaskRole")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityAssignTaskRoleTable SySecurityAssignTaskRole {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityAssignTaskRoleTable SySecurityAssignTaskRole {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityAssignTaskRoleTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityAssignTaskRoleTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("sySecurityMSTRTask")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrTaskTable SySecurityMstrTask {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrTaskTable SySecurityMstrTask {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrTaskTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrTaskTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("sySecurityAssignTaskOperations")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityAssignTaskOperationsTable SySecurityAssignTaskOperations {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityAssignTaskOperationsTable SySecurityAssignTaskOperations {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityAssignTaskOperationsTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityAssignTaskOperationsTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Transaction_Source_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyTransactionSourceMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyTransactionSourceMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("syCurrentResources")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCurrentResourcesTable SyCurrentResources {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyCurrentResourcesTable SyCurrentResources {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCurrentResourcesTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyCurrentResourcesTable._Instance;
                 }
             }
             
@@ -319,79 +309,79 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Location_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyLocationMstrTable SyLocationMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyLocationMstrTable SyLocationMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyLocationMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyLocationMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("RM_Customer_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmCustomerMstrTable RmCustomerMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrTable RmCustomerMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmCustomerMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("PM_Vendor_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.PmVendorMstrTable PmVendorMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.PmVendorMstrTable PmVendorMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.PmVendorMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.PmVendorMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Item_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvItemMstrTable IvItemMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvItemMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Period_SETP")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyPeriodSetpTable SyPeriodSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodSetpTable SyPeriodSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyPeriodSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodSetpTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Period_HDR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyPeriodHdrTable SyPeriodHdr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodHdrTable SyPeriodHdr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyPeriodHdrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodHdrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_Account_Index_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GlAccountIndexMstrTable GlAccountIndexMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountIndexMstrTable GlAccountIndexMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GlAccountIndexMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountIndexMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Location_SETP")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvLocationSetpTable IvLocationSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable IvLocationSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvLocationSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("RM_Class_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmClassMstrTable RmClassMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.RmClassMstrTable RmClassMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmClassMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.RmClassMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("PM_Class_MSTR")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.PmClassMstrTable PmClassMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.PmClassMstrTable PmClassMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.PmClassMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.PmClassMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Item_Class_SETP")]
-            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvItemClassSetpTable IvItemClassSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemClassSetpTable IvItemClassSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvItemClassSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemClassSetpTable._Instance;
                 }
             }
             
@@ -440,7 +430,7 @@ namespace Microsoft.Dexterity.Applications {
                     // brackets must match the global's name in the dictionary exactly, spaces and
                     // case included. Renaming the property is harmless; changing the string is
                     // not.
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Logging"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Logging"]));
                 }
             }
             
@@ -451,7 +441,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsDexLoggingMode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Logging Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Logging Mode"]));
                 }
             }
             
@@ -461,43 +451,43 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsDexLoggingPath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Logging Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Logging Path"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsDexProfiling {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Profiling"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Profiling"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsDexProfilingMode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Profiling Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Profiling Mode"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsDexProfilingPath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dex Profiling Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dex Profiling Path"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsAutoLogging {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Auto Logging"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Auto Logging"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsSqlLoggingMode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS SQL Logging Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS SQL Logging Mode"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsSqlLoggingPath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS SQL Logging Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS SQL Logging Path"]));
                 }
             }
             
@@ -508,31 +498,31 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsSecurityPreTag {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Security Pre Tag"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Security Pre Tag"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsSecurityDictId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Security Dict ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Security Dict ID"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsSecurityPostTag {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Security Post Tag"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Security Post Tag"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsTableDumpPath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Table Dump Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Table Dump Path"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsRecordDumpPath {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Record Dump Path"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Record Dump Path"]));
                 }
             }
             
@@ -542,7 +532,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsDisableAlternateList {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Disable Alternate List"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Disable Alternate List"]));
                 }
             }
             
@@ -552,25 +542,25 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsDictionaryControlTag {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dictionary Control Tag"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dictionary Control Tag"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsDictionaryControlBlocked {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Dictionary Control Blocked"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Dictionary Control Blocked"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsAutoLoggingMode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Auto Logging Mode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Auto Logging Mode"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsAutoLoggingOnStartup {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Auto Logging On Startup"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Auto Logging On Startup"]));
                 }
             }
             
@@ -580,7 +570,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> SecurityAutoOpen {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["SecurityAutoOpen"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["SecurityAutoOpen"]));
                 }
             }
             
@@ -590,19 +580,19 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> MbsSecurityProcTag {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Security Proc Tag"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Security Proc Tag"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsSecurityProcFlag {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Security Proc Flag"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Security Proc Flag"]));
                 }
             }
             
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsSqlLogging {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS SQL Logging"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS SQL Logging"]));
                 }
             }
             
@@ -612,7 +602,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> MbsLoggedIn {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Logged In"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Logged In"]));
                 }
             }
             
@@ -622,7 +612,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<bool> CompanyColorChange {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["CompanyColorChange"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["CompanyColorChange"]));
                 }
             }
             
@@ -632,7 +622,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<short> WindowTitleMode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["WindowTitleMode"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["WindowTitleMode"]));
                 }
             }
             
@@ -642,7 +632,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             public Microsoft.Dexterity.Bridge.FieldReadOnly<string> MbsDisableModifiedList {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(this.root.Dictionary.Globals))["MBS Disable Modified List"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(root.Dictionary.Globals))["MBS Disable Modified List"]));
                 }
             }
         }
