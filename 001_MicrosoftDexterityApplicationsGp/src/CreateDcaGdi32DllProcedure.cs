@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // The procedure is looked up by name on every access rather than cached, so each
                 // call resolves it against the current dictionary.
-                global::Microsoft.Dexterity.Bridge.Dictionary dictionary = root.Dictionary;
+                global::Microsoft.Dexterity.Bridge.DictionaryRoot dictionary = root.Dictionary;
                 return dictionary.Procedures["CreateDCA@Gdi32.dll"];
             }
         }

@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             get
             {
-                global::Microsoft.Dexterity.Bridge.Dictionary dictionary = root.Dictionary;
+                global::Microsoft.Dexterity.Bridge.DictionaryRoot dictionary = root.Dictionary;
                 return dictionary.Procedures["DeleteDC@Gdi32.dll"];
             }
         }

@@ -97,8 +97,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			// order of these two assignments must match the dictionary function's parameter list.
 			Argument[] args = new Argument[2];
 			Field<string> result = (string)null;
-			args[0] = root.PrimitiveToArgument(result);
-			args[1] = root.PrimitiveToArgument(inParam1);
+			args[0] = PrimitiveToArgument(result);
+			args[1] = PrimitiveToArgument(inParam1);
 			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is already bound to the argument, so only an unanchored one needs
 			// the returned text copied back by hand.

@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // script writes the return slot.
                 Field<short> _OutError = ((Field<short>) 0);
                 args[0] = PrimitiveToArgument(_OutError);
-                args[1] = ToArgument(MbsCustomFieldUserTemp);
+                args[1] = Table.ToArgument(MbsCustomFieldUserTemp);
                 args[2] = PrimitiveToArgument(InFieldId);
                 args[3] = PrimitiveToArgument(InSequence);
                 // Runs the form's script synchronously; the before and after handlers registered
@@ -417,12 +417,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Argument[] args = new Argument[16];
                 Field<short> _OutError = ((Field<short>) 0);
                 args[0] = PrimitiveToArgument(_OutError);
-                args[1] = ToArgument(MbsCustomFieldUserTemp);
-                args[2] = ToArgument(SyUserCompanyAccessRel);
-                args[3] = ToArgument(SyClassMainSetp);
-                args[4] = ToArgument(SySecurityMstrModAlt);
-                args[5] = ToArgument(SySecurityMstrRole);
-                args[6] = ToArgument(SySecurityMstrTask);
+                args[1] = Table.ToArgument(MbsCustomFieldUserTemp);
+                args[2] = Table.ToArgument(SyUserCompanyAccessRel);
+                args[3] = Table.ToArgument(SyClassMainSetp);
+                args[4] = Table.ToArgument(SySecurityMstrModAlt);
+                args[5] = Table.ToArgument(SySecurityMstrRole);
+                args[6] = Table.ToArgument(SySecurityMstrTask);
                 args[7] = PrimitiveToArgument(InFieldId);
                 args[8] = PrimitiveToArgument(InSequence);
                 args[9] = PrimitiveToArgument(InUser);

@@ -11,6 +11,10 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public partial class MbsActivityLogDetailWindow : global::Microsoft.Dexterity.Bridge.WindowProxy {
             
+            protected internal MbsActivityLogDetailWindow() : 
+                    base(root.Dictionary.Forms["MBS_Activity_Log"].Windows["MBS_Activity_Log_Detail"]) {
+            }
+            
             /// <summary>
             /// Each getter looks the field up by name on every call, so a renamed form, window or
             /// field fails only when the property is read, not at load time.

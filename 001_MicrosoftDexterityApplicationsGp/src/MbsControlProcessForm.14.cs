@@ -234,9 +234,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[0] = this.PrimitiveToArgument(LProcessed);
                 // Tables are passed as references rather than copied values, so record positions
                 // and buffer contents the script changes are visible to the caller afterwards.
-                args[1] = ((Table)(MbsWindowControlTagMem)).ToArgument();
-                args[2] = ((Table)(MbsWindowControlHdr)).ToArgument();
-                args[3] = ((Table)(MbsWindowControlFunc)).ToArgument();
+                args[1] = Table.ToArgument(MbsWindowControlTagMem);
+                args[2] = Table.ToArgument(MbsWindowControlHdr);
+                args[3] = Table.ToArgument(MbsWindowControlFunc);
                 args[4] = this.PrimitiveToArgument(InDictId);
                 args[5] = this.PrimitiveToArgument(InResid);
                 args[6] = this.PrimitiveToArgument(InForm);
@@ -744,9 +744,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // registered.
                 Field<bool> LRegistered = false;
                 args[0] = this.PrimitiveToArgument(LRegistered);
-                args[1] = ((Table)(MbsWindowControlTagMem)).ToArgument();
-                args[2] = ((Table)(MbsWindowControlHdr)).ToArgument();
-                args[3] = ((Table)(MbsWindowControlFunc)).ToArgument();
+                args[1] = Table.ToArgument(MbsWindowControlTagMem);
+                args[2] = Table.ToArgument(MbsWindowControlHdr);
+                args[3] = Table.ToArgument(MbsWindowControlFunc);
                 args[4] = this.PrimitiveToArgument(InDictId);
                 args[5] = this.PrimitiveToArgument(InResid);
                 args[6] = this.PrimitiveToArgument(InForm);

@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.ScrollingWindow)(this.root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"]));
+                    return ((Microsoft.Dexterity.Bridge.ScrollingWindow)(root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"]));
                 }
             }
             /// <summary>
@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                     // collection, not the main window's, and hold the values of the line currently
                     // focused, so reading them outside a line event gives whichever line is
                     // current.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["Sequence Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["Sequence Number"]));
                 }
             }
             
@@ -454,7 +454,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // A single select list typed as short; the value is the selected item's
                     // position in the list, not its text.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["(L) Dictionary"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["(L) Dictionary"]));
                 }
             }
             
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["Field"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["Field"]));
                 }
             }
             
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // Dict is a plain short field kept beside the LocalDictionary list on the same
                     // line, so the two can hold different values unless code keeps them in step.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["Dict"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["Dict"]));
                 }
             }
             
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["FieldPhysicalName"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["FieldPhysicalName"]));
                 }
             }
             
@@ -494,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // Also a short list position; the order of items in the dictionary list
                     // decides which datatype each number means.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["(L) Datatype"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Windows["MBS_Custom_Tables_Setup"].ScrollingWindows["MBS_Custom_Tables_Setup_Scroll"].Fields["(L) Datatype"]));
                 }
             }
         }

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                     // reaches the scrolling window through the current dictionary. The form,
                     // window and scrolling window names must match the Dexterity resource names
                     // exactly, or the lookup fails here and not when the proxy is built.
-                    return this.root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"];
+                    return root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"];
                 }
             }
             /// <summary>
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                     // The cast must match the field's Dexterity storage type. A string field cast
                     // to another FieldWithEvents type throws InvalidCastException when the
                     // property is read.
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["(L) Type String"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["(L) Type String"];
                 }
             }
             /// <summary>
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // DictId and Resid are read as Int16, so their values stay within the range
                     // -32768 to 32767.
-                    return (FieldWithEvents<Int16>)this.root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["DictID"];
+                    return (FieldWithEvents<Int16>)root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["DictID"];
                 }
             }
             /// <summary>
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<Int16>)this.root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["Resid"];
+                    return (FieldWithEvents<Int16>)root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["Resid"];
                 }
             }
             /// <summary>
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // This is looked up by its display name with a space in it, "Physical Name".
                     // The key must keep that spacing and case to resolve.
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["Physical Name"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["Physical Name"];
                 }
             }
             /// <summary>
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["Resname"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["Resname"];
                 }
             }
             /// <summary>
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                     // This field belongs to the scrolling window, so its value is that of the
                     // current line in the scrolling window's buffer, not a value for the whole
                     // window.
-                    return (FieldWithEvents<String>)this.root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["Data Pathname"];
+                    return (FieldWithEvents<String>)root.Dictionary.Forms["MBS_Database_Validation"].Windows["MBS_Database_Validation"].ScrollingWindows["MBS_Database_Validation_Scroll"].Fields["Data Pathname"];
                 }
             }
         }

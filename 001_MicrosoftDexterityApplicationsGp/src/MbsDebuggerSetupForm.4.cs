@@ -106,8 +106,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 					_OutExisting = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
 					// Each handler gets its own table objects, built from the argument values the
 					// script passed.
-					_MbsTriggerSetup = MbsTriggerSetupTable._Instance.Clone(args[0].Value);
-					_MbsUserSetupTemp = MbsUserSetupTempTable._Instance.Clone(args[1].Value);
+					_MbsTriggerSetup = MbsTriggerSetupTable._Instance.Clone((TableReferenceValue)args[0].Value);
+					_MbsUserSetupTemp = MbsUserSetupTempTable._Instance.Clone((TableReferenceValue)args[1].Value);
 				}
 
 				public virtual bool result
@@ -262,8 +262,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 					// The handled flag comes from returnValue, so the tables in args are shifted
 					// down by one compared with Invoke.
 					_OutHandled = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
-					_MbsTriggerSetup = MbsTriggerSetupTable._Instance.Clone(args[0].Value);
-					_MbsUserSetupTemp = MbsUserSetupTempTable._Instance.Clone(args[1].Value);
+					_MbsTriggerSetup = MbsTriggerSetupTable._Instance.Clone((TableReferenceValue)args[0].Value);
+					_MbsUserSetupTemp = MbsUserSetupTempTable._Instance.Clone((TableReferenceValue)args[1].Value);
 				}
 
 				public virtual bool result
@@ -403,8 +403,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 					// The same one-place shift applies here. The trigger table is args[0] in the
 					// event, but slot 1 in Invoke.
 					_OutSaved = (bool)Convert.ChangeType(returnValue.Value, typeof(bool));
-					_MbsTriggerSetup = MbsTriggerSetupTable._Instance.Clone(args[0].Value);
-					_MbsUserSetupTemp = MbsUserSetupTempTable._Instance.Clone(args[1].Value);
+					_MbsTriggerSetup = MbsTriggerSetupTable._Instance.Clone((TableReferenceValue)args[0].Value);
+					_MbsUserSetupTemp = MbsUserSetupTempTable._Instance.Clone((TableReferenceValue)args[1].Value);
 				}
 
 				public virtual bool result
@@ -669,8 +669,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 					// Convert.ChangeType turns a null return value into null for string. The other
 					// conversions here assume a value is present.
 					_OutTrigger = (string)Convert.ChangeType(returnValue.Value, typeof(string));
-					_MbsTriggerSetup = MbsTriggerSetupTable._Instance.Clone(args[0].Value);
-					_MbsUserSetupTemp = MbsUserSetupTempTable._Instance.Clone(args[1].Value);
+					_MbsTriggerSetup = MbsTriggerSetupTable._Instance.Clone((TableReferenceValue)args[0].Value);
+					_MbsUserSetupTemp = MbsUserSetupTempTable._Instance.Clone((TableReferenceValue)args[1].Value);
 					// The incoming trigger name is args[2] in the event, compared with slot 3 in
 					// Invoke, for the same one-place shift.
 					_InTrigger = (string)Convert.ChangeType(args[2].Value, typeof(string));

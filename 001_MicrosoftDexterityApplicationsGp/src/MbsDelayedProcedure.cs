@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             get
             {
-                global::Microsoft.Dexterity.Bridge.Dictionary dictionary = root.Dictionary;
+                global::Microsoft.Dexterity.Bridge.DictionaryRoot dictionary = root.Dictionary;
                 return dictionary.Procedures["MBS_Delayed"];
             }
         }

@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<Script>)((Dictionary)root.Dictionary).Forms["MBS_Parameter_List"].Functions)["ParameterObjectsReset"];
+                    return ((BaseNamedCollection<Script>)root.Dictionary.Forms["MBS_Parameter_List"].Functions)["ParameterObjectsReset"];
                 }
             }
             
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<Script>)((Dictionary)root.Dictionary).Forms["MBS_Parameter_List"].Functions)["ParameterObjectsSubstitute"];
+                    return ((BaseNamedCollection<Script>)root.Dictionary.Forms["MBS_Parameter_List"].Functions)["ParameterObjectsSubstitute"];
                 }
             }
             
@@ -580,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<Script>)((Dictionary)root.Dictionary).Forms["MBS_Parameter_List"].Functions)["ParameterObjectDeclaration"];
+                    return ((BaseNamedCollection<Script>)root.Dictionary.Forms["MBS_Parameter_List"].Functions)["ParameterObjectDeclaration"];
                 }
             }
             
@@ -777,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<Script>)((Dictionary)root.Dictionary).Forms["MBS_Parameter_List"].Functions)["ParameterObjectValue"];
+                    return ((BaseNamedCollection<Script>)root.Dictionary.Forms["MBS_Parameter_List"].Functions)["ParameterObjectValue"];
                 }
             }
             
@@ -981,7 +981,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 get
                 {
-                    return ((BaseNamedCollection<Script>)((Dictionary)root.Dictionary).Forms["MBS_Parameter_List"].Functions)["ParameterObjectsDeclaration"];
+                    return ((BaseNamedCollection<Script>)root.Dictionary.Forms["MBS_Parameter_List"].Functions)["ParameterObjectsDeclaration"];
                 }
             }
             

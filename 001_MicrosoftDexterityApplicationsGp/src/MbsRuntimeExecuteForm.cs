@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // The form is removed from the dictionary's Forms collection before the flag is
                 // set. If Remove throws, the proxy stays undisposed and can be disposed again.
-                Dex.Dictionary dictionary = root.Dictionary;
+                Dex.DictionaryRoot dictionary = root.Dictionary;
                 Dex.BaseNamedCollection<Dex.DictionaryForm> forms = dictionary.Forms;
                 forms.Remove(forms["MBS_Runtime_Execute"]);
                 this.Disposed_ = true;
