@@ -17,8 +17,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     protected override Script WrappedScript { get { return root.Dictionary.Procedures["ASI_LoadCurrentResources_POST"]; } }
     [CLSCompliant(false)] public static AsiLoadCurrentResourcesPostProcedure _Instance { get { if (instance == null) { instance = new AsiLoadCurrentResourcesPostProcedure(); } return instance; } }
 
-    public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Invoke); } remove { RemoveEventHandler(value); } }
-    public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.OriginalInvoke); } remove { RemoveEventHandler(value); } }
+    public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+    public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
     private Dictionary<string, string> userProperties;
     public Dictionary<string, string> UserProperties { get { if (userProperties == null) { Dictionary<string, string> t = new Dictionary<string, string>(); userProperties = t; } return userProperties; } }
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
       internal InvokeEventArgs(Argument[] args)  : base(args) {
         // Slot 0 must hold a table reference, since a direct cast is used here and any other value
         // throws.
-        _SyCurrentResources = SyCurrentResourcesTable._Instance.Clone((TableReferenceValue) args[0].Value);
+        _SyCurrentResources = DynamicsDictionary.SyCurrentResourcesTable._Instance.Clone((TableReferenceValue) args[0].Value);
         // Slot 1 is coerced with Convert.ChangeType, so any value convertible to Boolean is
         // accepted.
         _LAvailLmtdUsrs = (System.Boolean) Convert.ChangeType(args[1].Value, typeof(System.Boolean));
