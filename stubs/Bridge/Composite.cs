@@ -6,33 +6,32 @@ using System.ComponentModel;
 namespace Microsoft.Dexterity.Bridge
 {
     // A composite field in a buffer; its parts sit in the same buffer as "composite:part".
-    public partial class CompositeField : FieldBase
+    public partial class CompositeField : FieldWithEvents<Composite>
     {
-        private BaseNamedCollection<FieldBase> parts;
+        private Composite parts;
 
         internal CompositeField() { }
-
-        internal override Type DataType { get { return typeof(ComponentValueCollection); } }
-
-        internal override object BoxedValue { get { return null; } }
 
         internal DictionaryRoot Owner;
         internal FieldTypes Types;
 
-        public BaseNamedCollection<FieldBase> Value
+        public new Composite Value
         {
             get
             {
-                if (parts == null)
-                    parts = new BaseNamedCollection<FieldBase>(p =>
-                    {
-                        FieldBase part = Types.Create(Name, p, FieldKind.Window, null);
-                        part.Anchor(Name + ":" + p, Buffer);
-                        part.Container = this;
-                        return part;
-                    });
+                if (parts == null) parts = new Composite(this);
                 return parts;
             }
+        }
+
+        internal override object ReadValue() { return Value; }
+
+        internal FieldBase MakePart(string part)
+        {
+            FieldBase field = Types.Create(Name, part, FieldKind.Window, null);
+            field.Anchor(Name + ":" + part, Buffer ?? new Dictionary<string, object>());
+            field.Container = this;
+            return field;
         }
 
         public string FullName { get { return Name; } }
@@ -43,7 +42,7 @@ namespace Microsoft.Dexterity.Bridge
         {
             get
             {
-                foreach (FieldBase part in Value.Existing)
+                foreach (FieldBase part in Value.Parts.Existing)
                     if (!part.IsEmptyValue) return false;
                 return true;
             }
@@ -51,25 +50,14 @@ namespace Microsoft.Dexterity.Bridge
 
         public bool IsFilled { get { return !IsEmpty; } }
 
-        public event EventHandler Change;
-        public event CancelEventHandler ValidateBeforeOriginal;
-        public event EventHandler ValidateAfterOriginal;
-        public event CancelEventHandler EnterBeforeOriginal;
-        public event EventHandler EnterAfterOriginal;
-        public event CancelEventHandler LeaveBeforeOriginal;
-        public event EventHandler LeaveAfterOriginal;
-
         // A part's value was set: the composite changed.
-        internal void PartChanged() { Acts.After(Change, this); }
+        internal void PartChanged() { RaiseChange(); }
 
-        public void RunValidate() { if (!Acts.Before(ValidateBeforeOriginal, this)) Acts.After(ValidateAfterOriginal, this); }
-        public void Focus() { if (!Acts.Before(EnterBeforeOriginal, this)) Acts.After(EnterAfterOriginal, this); }
-        public void Leave() { if (!Acts.Before(LeaveBeforeOriginal, this)) Acts.After(LeaveAfterOriginal, this); }
         public void ForceValidate(bool force) { }
 
         public void Clear()
         {
-            foreach (FieldBase part in Value.Existing) part.RawValue = null;
+            foreach (FieldBase part in Value.Parts.Existing) part.RawValue = null;
         }
 
         // Window-state acts; the stand-in keeps no screen, so they only need to exist.
@@ -80,6 +68,19 @@ namespace Microsoft.Dexterity.Bridge
         public void Hide() { }
         public void Lock() { }
         public void Unlock() { }
+    }
+
+    // The value of a composite field: its parts by name.
+    public partial class Composite
+    {
+        internal readonly BaseNamedCollection<FieldBase> Parts;
+
+        internal Composite(CompositeField field)
+        {
+            Parts = new BaseNamedCollection<FieldBase>(field.MakePart);
+        }
+
+        public FieldBase this[string part] { get { return Parts[part]; } }
     }
 
     // A loose composite value: component name to value.

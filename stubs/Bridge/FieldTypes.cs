@@ -50,7 +50,8 @@ namespace Microsoft.Dexterity.Bridge
         // a composite wrapper (built from a CompositeField) reads a CompositeField.
         private static Type Made(Type propertyType)
         {
-            if (typeof(FieldBase).IsAssignableFrom(propertyType)) return propertyType;
+            if (typeof(FieldBase).IsAssignableFrom(propertyType))
+                return propertyType.IsGenericType && propertyType.GetGenericArguments()[0] == typeof(Composite) ? typeof(CompositeField) : propertyType;
             for (Type t = propertyType; t != null; t = t.BaseType)
                 if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(FieldArrayReadOnly<>)) return typeof(ArrayField);
             if (propertyType.GetConstructor(new[] { typeof(CompositeField) }) != null) return typeof(CompositeField);

@@ -73,7 +73,12 @@ namespace Microsoft.Dexterity.Bridge
 
         public T Value
         {
-            get { return ValueOf(RawValue); }
+            get { return ValueOf(ReadValue()); }
+        }
+
+        internal virtual object ReadValue()
+        {
+            return RawValue;
         }
 
         // An empty field reads as the type's default (a string as "").
@@ -137,6 +142,11 @@ namespace Microsoft.Dexterity.Bridge
 
         // Setting the value, as the user or a script would, raises the change event.
         internal override void OnValueSet()
+        {
+            Acts.After(Change, this);
+        }
+
+        internal void RaiseChange()
         {
             Acts.After(Change, this);
         }
