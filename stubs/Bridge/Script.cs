@@ -55,11 +55,11 @@ namespace Microsoft.Dexterity.Bridge
             }
             List<Attached> now = new List<Attached>(attached);
             foreach (Attached a in now)
-                if (a.When == AttachType.Before) a.Proxy.Fire(args, parameters, returnValue, a.Handler);
+                if (a.When == AttachType.Before) a.Proxy.Fire(parameters, returnValue, a.Handler);
             foreach (Attached a in now)
-                if (a.When == AttachType.After) a.Proxy.Fire(args, parameters, returnValue, a.Handler);
+                if (a.When == AttachType.After) a.Proxy.Fire(parameters, returnValue, a.Handler);
             foreach (Argument a in args)
-                if (a != null && a.Source != null && a.Source.IsAnchored && !Equals(a.Source.RawValue, a.Value))
+                if (a != null && a.Source != null && a.Source.IsAnchored && !Equals(a.Source.BoxedValue, a.Value))
                     a.Source.RawValue = a.Value;
             return new ReturnValueBase(returnValue == null ? null : returnValue.Value);
         }

@@ -48,9 +48,9 @@ namespace Microsoft.Dexterity.Bridge
             return Table.ToArgument(table);
         }
 
-        internal virtual void Fire(Argument[] all, Argument[] parameters, Argument returnValue, Delegate handler)
+        internal virtual void Fire(Argument[] parameters, Argument returnValue, Delegate handler)
         {
-            FireInvokeEvent(all, handler);
+            FireInvokeEvent(parameters, handler);
         }
     }
 
@@ -60,20 +60,14 @@ namespace Microsoft.Dexterity.Bridge
 
     public abstract partial class FunctionBase : ProxyBase
     {
-        // Proxies that take the result apart override this one; the others get the full array (result first).
+        // Function proxies override this one: the parameters, and the result apart.
         protected virtual void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
         {
         }
 
-        internal override void Fire(Argument[] all, Argument[] parameters, Argument returnValue, Delegate handler)
+        internal override void Fire(Argument[] parameters, Argument returnValue, Delegate handler)
         {
-            System.Reflection.MethodInfo split = GetType().GetMethod("FireInvokeEvent",
-                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null,
-                new[] { typeof(Argument[]), typeof(Argument), typeof(Delegate) }, null);
-            if (split.DeclaringType != typeof(FunctionBase))
-                FireInvokeEvent(parameters, returnValue ?? new Argument(), handler);
-            else
-                FireInvokeEvent(all, handler);
+            FireInvokeEvent(parameters, returnValue ?? new Argument(), handler);
         }
     }
 
