@@ -69,22 +69,22 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// _CompositeField is not set by these constructors, so the calls would fail.
 		/// </summary>
 		public new void Enable() {
-			((Field<Composite>)_CompositeField).Enable();
+			_CompositeField.Enable();
 		}
 		public new void Disable() {
-			((Field<Composite>)_CompositeField).Disable();
+			_CompositeField.Disable();
 		}
 		public new void Show() {
-			((Field<Composite>)_CompositeField).Show();
+			_CompositeField.Show();
 		}
 		public new void Hide() {
-			((Field<Composite>)_CompositeField).Hide();
+			_CompositeField.Hide();
 		}
 		public new void Lock() {
-			((Field<Composite>)_CompositeField).Lock();
+			_CompositeField.Lock();
 		}
 		public new void Unlock() {
-			((Field<Composite>)_CompositeField).Unlock();
+			_CompositeField.Unlock();
 		}
 		/// <summary>
 		/// Clear and Fill act on the anchored field without a cast to the read-write field type.
@@ -173,37 +173,37 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		public new FieldReadWrite<int> OsVersionInfoSize {
 			get {
 				if (!IsAnchored) return new FieldReadWrite<int>(_CompositeStruct.OsVersionInfoSize, new ValueSynchronizer<int>(synchronize_OsVersionInfoSize, null));
-				return (FieldReadWrite<int>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoSize"];
+				return (FieldReadWrite<int>)_CompositeField.Value["OSVersionInfoSize"];
 			}
 		}
 		public new FieldReadWrite<int> OsVersionInfoMajor {
 			get {
 				if (!IsAnchored) return new FieldReadWrite<int>(_CompositeStruct.OsVersionInfoMajor, new ValueSynchronizer<int>(synchronize_OsVersionInfoMajor, null));
-				return (FieldReadWrite<int>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoMajor"];
+				return (FieldReadWrite<int>)_CompositeField.Value["OSVersionInfoMajor"];
 			}
 		}
 		public new FieldReadWrite<int> OsVersionInfoMinor {
 			get {
 				if (!IsAnchored) return new FieldReadWrite<int>(_CompositeStruct.OsVersionInfoMinor, new ValueSynchronizer<int>(synchronize_OsVersionInfoMinor, null));
-				return (FieldReadWrite<int>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoMinor"];
+				return (FieldReadWrite<int>)_CompositeField.Value["OSVersionInfoMinor"];
 			}
 		}
 		public new FieldReadWrite<int> OsVersionInfoBuild {
 			get {
 				if (!IsAnchored) return new FieldReadWrite<int>(_CompositeStruct.OsVersionInfoBuild, new ValueSynchronizer<int>(synchronize_OsVersionInfoBuild, null));
-				return (FieldReadWrite<int>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoBuild"];
+				return (FieldReadWrite<int>)_CompositeField.Value["OSVersionInfoBuild"];
 			}
 		}
 		public new FieldReadWrite<int> OsVersionInfoPlatform {
 			get {
 				if (!IsAnchored) return new FieldReadWrite<int>(_CompositeStruct.OsVersionInfoPlatform, new ValueSynchronizer<int>(synchronize_OsVersionInfoPlatform, null));
-				return (FieldReadWrite<int>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoPlatform"];
+				return (FieldReadWrite<int>)_CompositeField.Value["OSVersionInfoPlatform"];
 			}
 		}
 		public new FieldReadWrite<string> OsVersionInfoString {
 			get {
 				if (!IsAnchored) return new FieldReadWrite<string>(_CompositeStruct.OsVersionInfoString, new ValueSynchronizer<string>(synchronize_OsVersionInfoString, null));
-				return (FieldReadWrite<string>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoString"];
+				return (FieldReadWrite<string>)_CompositeField.Value["OSVersionInfoString"];
 			}
 		}
 		/// <summary>
@@ -239,17 +239,17 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			return new OsVersionInfoCompositeWithEvents(composite);
 		}
 		public new void Focus() {
-			((FieldWithEvents<Composite>)_CompositeField).Focus();
+			_CompositeField.Focus();
 		}
 		public new void RunValidate() {
-			((FieldWithEvents<Composite>)_CompositeField).RunValidate();
+			_CompositeField.RunValidate();
 		}
 		/// <summary>
 		/// Passes the force flag straight to the underlying field's ForceValidate, with no added
 		/// logic in this wrapper.
 		/// </summary>
 		public new void ForceValidate(bool force) {
-			((FieldWithEvents<Composite>)_CompositeField).ForceValidate(force);
+			_CompositeField.ForceValidate(force);
 		}
 		/// <summary>
 		/// The events are pass-through: handlers are attached directly to the underlying field, and
@@ -258,58 +258,58 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// </summary>
 		public new event CancelEventHandler EnterBeforeOriginal {
 			add {
-				((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal += value;
+				_CompositeField.EnterBeforeOriginal += value;
 			}
 			remove {
-				((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal -= value;
+				_CompositeField.EnterBeforeOriginal -= value;
 			}
 		}
 		public new event EventHandler EnterAfterOriginal {
 			add {
-				((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal += value;
+				_CompositeField.EnterAfterOriginal += value;
 			}
 			remove {
-				((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal -= value;
+				_CompositeField.EnterAfterOriginal -= value;
 			}
 		}
 		public new event CancelEventHandler LeaveBeforeOriginal {
 			add {
-				((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal += value;
+				_CompositeField.LeaveBeforeOriginal += value;
 			}
 			remove {
-				((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal -= value;
+				_CompositeField.LeaveBeforeOriginal -= value;
 			}
 		}
 		public new event EventHandler LeaveAfterOriginal {
 			add {
-				((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal += value;
+				_CompositeField.LeaveAfterOriginal += value;
 			}
 			remove {
-				((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal -= value;
+				_CompositeField.LeaveAfterOriginal -= value;
 			}
 		}
 		public new event CancelEventHandler ValidateBeforeOriginal {
 			add {
-				((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal += value;
+				_CompositeField.ValidateBeforeOriginal += value;
 			}
 			remove {
-				((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal -= value;
+				_CompositeField.ValidateBeforeOriginal -= value;
 			}
 		}
 		public new event EventHandler ValidateAfterOriginal {
 			add {
-				((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal += value;
+				_CompositeField.ValidateAfterOriginal += value;
 			}
 			remove {
-				((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal -= value;
+				_CompositeField.ValidateAfterOriginal -= value;
 			}
 		}
 		public new event EventHandler Change {
 			add {
-				((FieldWithEvents<Composite>)_CompositeField).Change += value;
+				_CompositeField.Change += value;
 			}
 			remove {
-				((FieldWithEvents<Composite>)_CompositeField).Change -= value;
+				_CompositeField.Change -= value;
 			}
 		}
 		/// <summary>
@@ -381,37 +381,37 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		public new FieldWithEvents<int> OsVersionInfoSize {
 			get {
 				if (!IsAnchored) return new FieldWithEvents<int>(_CompositeStruct.OsVersionInfoSize, new ValueSynchronizer<int>(synchronize_OsVersionInfoSize, null));
-				return (FieldWithEvents<int>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoSize"];
+				return (FieldWithEvents<int>)_CompositeField.Value["OSVersionInfoSize"];
 			}
 		}
 		public new FieldWithEvents<int> OsVersionInfoMajor {
 			get {
 				if (!IsAnchored) return new FieldWithEvents<int>(_CompositeStruct.OsVersionInfoMajor, new ValueSynchronizer<int>(synchronize_OsVersionInfoMajor, null));
-				return (FieldWithEvents<int>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoMajor"];
+				return (FieldWithEvents<int>)_CompositeField.Value["OSVersionInfoMajor"];
 			}
 		}
 		public new FieldWithEvents<int> OsVersionInfoMinor {
 			get {
 				if (!IsAnchored) return new FieldWithEvents<int>(_CompositeStruct.OsVersionInfoMinor, new ValueSynchronizer<int>(synchronize_OsVersionInfoMinor, null));
-				return (FieldWithEvents<int>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoMinor"];
+				return (FieldWithEvents<int>)_CompositeField.Value["OSVersionInfoMinor"];
 			}
 		}
 		public new FieldWithEvents<int> OsVersionInfoBuild {
 			get {
 				if (!IsAnchored) return new FieldWithEvents<int>(_CompositeStruct.OsVersionInfoBuild, new ValueSynchronizer<int>(synchronize_OsVersionInfoBuild, null));
-				return (FieldWithEvents<int>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoBuild"];
+				return (FieldWithEvents<int>)_CompositeField.Value["OSVersionInfoBuild"];
 			}
 		}
 		public new FieldWithEvents<int> OsVersionInfoPlatform {
 			get {
 				if (!IsAnchored) return new FieldWithEvents<int>(_CompositeStruct.OsVersionInfoPlatform, new ValueSynchronizer<int>(synchronize_OsVersionInfoPlatform, null));
-				return (FieldWithEvents<int>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoPlatform"];
+				return (FieldWithEvents<int>)_CompositeField.Value["OSVersionInfoPlatform"];
 			}
 		}
 		public new FieldWithEvents<string> OsVersionInfoString {
 			get {
 				if (!IsAnchored) return new FieldWithEvents<string>(_CompositeStruct.OsVersionInfoString, new ValueSynchronizer<string>(synchronize_OsVersionInfoString, null));
-				return (FieldWithEvents<string>)((FieldReadWrite<Composite>)_CompositeField).Value["OSVersionInfoString"];
+				return (FieldWithEvents<string>)_CompositeField.Value["OSVersionInfoString"];
 			}
 		}
 	}
