@@ -36,35 +36,35 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     {
       return new ParameterObjectCompositeWithEvents(composite);
     }
-    public void Focus(){    ((FieldWithEvents<Composite>)_CompositeField).Focus();}
-    public void RunValidate(){    ((FieldWithEvents<Composite>)_CompositeField).RunValidate();}
+    public void Focus(){    _CompositeField.Focus();}
+    public void RunValidate(){    _CompositeField.RunValidate();}
     public void ForceValidate(bool
-       force){    ((FieldWithEvents<Composite>)_CompositeField).ForceValidate(force);}
+       force){    _CompositeField.ForceValidate(force);}
     /// <summary>
     /// Each event accessor casts the stored field to FieldWithEvents&lt;Composite&gt;, so
     /// subscribing or unsubscribing throws InvalidCastException when the wrapper was built over a
     /// field of any other type; Focus and the validate methods share this requirement.
     /// </summary>
-    public event System.ComponentModel.CancelEventHandler EnterBeforeOriginal{    add    {      ((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal
-       += value;    }    remove    {      ((FieldWithEvents<Composite>)_CompositeField).EnterBeforeOriginal
+    public event System.ComponentModel.CancelEventHandler EnterBeforeOriginal{    add    {      _CompositeField.EnterBeforeOriginal
+       += value;    }    remove    {      _CompositeField.EnterBeforeOriginal
        -= value;    }  }
-    public event System.EventHandler EnterAfterOriginal{    add    {      ((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal
-       += value;    }    remove    {      ((FieldWithEvents<Composite>)_CompositeField).EnterAfterOriginal
+    public event System.EventHandler EnterAfterOriginal{    add    {      _CompositeField.EnterAfterOriginal
+       += value;    }    remove    {      _CompositeField.EnterAfterOriginal
        -= value;    }  }
-    public event System.ComponentModel.CancelEventHandler LeaveBeforeOriginal{    add    {      ((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal
-       += value;    }    remove    {      ((FieldWithEvents<Composite>)_CompositeField).LeaveBeforeOriginal
+    public event System.ComponentModel.CancelEventHandler LeaveBeforeOriginal{    add    {      _CompositeField.LeaveBeforeOriginal
+       += value;    }    remove    {      _CompositeField.LeaveBeforeOriginal
        -= value;    }  }
-    public event System.EventHandler LeaveAfterOriginal{    add    {      ((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal
-       += value;    }    remove    {      ((FieldWithEvents<Composite>)_CompositeField).LeaveAfterOriginal
+    public event System.EventHandler LeaveAfterOriginal{    add    {      _CompositeField.LeaveAfterOriginal
+       += value;    }    remove    {      _CompositeField.LeaveAfterOriginal
        -= value;    }  }
-    public event System.ComponentModel.CancelEventHandler ValidateBeforeOriginal{    add    {      ((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal
-       += value;    }    remove    {      ((FieldWithEvents<Composite>)_CompositeField).ValidateBeforeOriginal
+    public event System.ComponentModel.CancelEventHandler ValidateBeforeOriginal{    add    {      _CompositeField.ValidateBeforeOriginal
+       += value;    }    remove    {      _CompositeField.ValidateBeforeOriginal
        -= value;    }  }
-    public event System.EventHandler ValidateAfterOriginal{    add    {      ((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal
-       += value;    }    remove    {      ((FieldWithEvents<Composite>)_CompositeField).ValidateAfterOriginal
+    public event System.EventHandler ValidateAfterOriginal{    add    {      _CompositeField.ValidateAfterOriginal
+       += value;    }    remove    {      _CompositeField.ValidateAfterOriginal
        -= value;    }  }
-    public event System.EventHandler Change{    add    {      ((FieldWithEvents<Composite>)_CompositeField).Change
-       += value;    }    remove    {      ((FieldWithEvents<Composite>)_CompositeField).Change
+    public event System.EventHandler Change{    add    {      _CompositeField.Change
+       += value;    }    remove    {      _CompositeField.Change
        -= value;    }  }
 #pragma warning restore 109
 
