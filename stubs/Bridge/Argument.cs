@@ -5,6 +5,9 @@ namespace Microsoft.Dexterity.Bridge
 {
     public partial class Argument
     {
+        // A function's result travels first, its parameters after it.
+        public const int _returnValueIndex = 0;
+
         public Argument() { }
 
         public Argument(object value) { Value = value; }
@@ -26,13 +29,20 @@ namespace Microsoft.Dexterity.Bridge
         None = 0,
         Default = 0,
         Normal = 0,
+        Standard = 0,
+        Invoke = 0,
+        InvokeOnly = 0,
     }
 
     public enum AttachType
     {
         Before = 0,
         BeforeOriginal = 0,
+        Pre = 0,
+        InvokeBeforeOriginal = 0,
         After = 1,
         AfterOriginal = 1,
+        Post = 1,
+        InvokeAfterOriginal = 1,
     }
 }

@@ -17,6 +17,11 @@ namespace Microsoft.Dexterity.Bridge
             return new RootReference(proxyType.Assembly);
         }
 
+        internal static RootReference For(Assembly assembly)
+        {
+            return new RootReference(assembly);
+        }
+
         public DictionaryRoot Dictionary
         {
             get
@@ -27,6 +32,13 @@ namespace Microsoft.Dexterity.Bridge
             }
         }
     }
+
+}
+
+// In namespace Microsoft.Dexterity so that files under Microsoft.Dexterity.Applications see it without a using directive.
+namespace Microsoft.Dexterity
+{
+    using Microsoft.Dexterity.Bridge;
 
     // Forms, windows and tables build themselves from `root.Dictionary` in their constructor
     // initializers (where the name must reach the assembly's own `root` class), and read
