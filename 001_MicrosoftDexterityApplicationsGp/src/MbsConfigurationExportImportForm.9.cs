@@ -116,11 +116,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// The three SY tables are the system's user, company and user-company access tables,
             /// reached through this form like the add-in's own tables.
             /// </summary>
-            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable _SyUsersMstr;
+            private global::Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUsersMstrTable _SyUsersMstr;
             
-            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable _SyCompanyMstr;
+            private global::Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCompanyMstrTable _SyCompanyMstr;
             
-            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable _SyUserCompanyAccessRel;
+            private global::Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable _SyUserCompanyAccessRel;
             
             /// <summary>
             /// Only this assembly or a derived class can construct FormTables, so callers reach the
@@ -653,10 +653,10 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// System users table with no TEMP copy here; lazily created and bound to this form.
             /// </summary>
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Users_MSTR")]
-            public global::Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable SyUsersMstr {
+            public global::Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUsersMstrTable SyUsersMstr {
                 get {
                     if ((this._SyUsersMstr == null)) {
-                        this._SyUsersMstr = new global::Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable("MBS_Configuration_Export_Import");
+                        this._SyUsersMstr = new global::Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUsersMstrTable("MBS_Configuration_Export_Import");
                     }
                     return this._SyUsersMstr;
                 }
@@ -666,10 +666,10 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// System company table with no TEMP copy here; lazily created and bound to this form.
             /// </summary>
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Company_MSTR")]
-            public global::Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable SyCompanyMstr {
+            public global::Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCompanyMstrTable SyCompanyMstr {
                 get {
                     if ((this._SyCompanyMstr == null)) {
-                        this._SyCompanyMstr = new global::Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable("MBS_Configuration_Export_Import");
+                        this._SyCompanyMstr = new global::Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCompanyMstrTable("MBS_Configuration_Export_Import");
                     }
                     return this._SyCompanyMstr;
                 }
@@ -679,10 +679,10 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// User-to-company access table; lazily created and bound to this form.
             /// </summary>
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_User_Company_Access_REL")]
-            public global::Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable SyUserCompanyAccessRel {
+            public global::Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable SyUserCompanyAccessRel {
                 get {
                     if ((this._SyUserCompanyAccessRel == null)) {
-                        this._SyUserCompanyAccessRel = new global::Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable("MBS_Configuration_Export_Import");
+                        this._SyUserCompanyAccessRel = new global::Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable("MBS_Configuration_Export_Import");
                     }
                     return this._SyUserCompanyAccessRel;
                 }

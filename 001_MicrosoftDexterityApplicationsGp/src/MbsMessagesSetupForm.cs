@@ -963,7 +963,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
       /// The order of the table arguments must match the script's parameter list; the bridge passes
       /// them by position.
       /// </summary>
-      public void Invoke(Microsoft.Dexterity.Applications.DynamicsDictionary.SyLanguageMstrTable SyLanguageMstr, DictionaryPath2.MbsLanguageTempTable MbsLanguageTemp)
+      public void Invoke(DictionaryPath1.SyLanguageMstrTable SyLanguageMstr, DictionaryPath2.MbsLanguageTempTable MbsLanguageTemp)
       {
         Argument[] in_args = new Argument[]
         {
@@ -975,19 +975,19 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
       public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
       public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
       {
-        private Microsoft.Dexterity.Applications.DynamicsDictionary.SyLanguageMstrTable _SyLanguageMstr;
+        private DictionaryPath1.SyLanguageMstrTable _SyLanguageMstr;
         private DictionaryPath2.MbsLanguageTempTable _MbsLanguageTemp;
         internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args)
           : base(args)
         {
           // The event args hold clones bound to the live buffers, so a handler reads and moves
           // through the same rows the script uses.
-          this._SyLanguageMstr=Microsoft.Dexterity.Applications.DynamicsDictionary.SyLanguageMstrTable.
+          this._SyLanguageMstr=DictionaryPath1.SyLanguageMstrTable.
           _Instance.Clone((TableReferenceValue)args[0].Value);
           this._MbsLanguageTemp=DictionaryPath2.MbsLanguageTempTable.
           _Instance.Clone((TableReferenceValue)args[1].Value);
         }
-        public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.SyLanguageMstrTable inoutParam1
+        public virtual DictionaryPath1.SyLanguageMstrTable inoutParam1
         {
           get
           {

@@ -14,11 +14,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public bool Invoke(MbsProductSelectionUserTempTable MbsProductSelectionUserTemp, SyUserCompanyAccessRelTable SyUserCompanyAccessRel, SyClassMainSetpTable SyClassMainSetp, SySecurityMstrModAltTable SySecurityMstrModAlt, SySecurityMstrRoleTable SySecurityMstrRole, SySecurityMstrTaskTable SySecurityMstrTask, string InId, short InDict, short InType, short InResid, short InAltDict, bool InModified, string InUser, short InCompany, string InClass, string InModAlt, string InRole, string InTask, out short OutStatus) {
                 Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsProductSelectionUserTempTable userTemp = MbsProductSelectionUserTemp;
-                Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable userCompanyAccess = SyUserCompanyAccessRel;
+                Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable userCompanyAccess = SyUserCompanyAccessRel;
                 Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyClassMainSetpTable classMain = SyClassMainSetp;
-                Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrModAltTable securityModAlt = SySecurityMstrModAlt;
-                Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrRoleTable securityRole = SySecurityMstrRole;
-                Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrTaskTable securityTask = SySecurityMstrTask;
+                Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrModAltTable securityModAlt = SySecurityMstrModAlt;
+                Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrRoleTable securityRole = SySecurityMstrRole;
+                Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrTaskTable securityTask = SySecurityMstrTask;
                 Microsoft.Dexterity.Bridge.FieldReadOnly<string> id = ((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InId));
                 Microsoft.Dexterity.Bridge.FieldReadOnly<short> dict = ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(InDict));
                 Microsoft.Dexterity.Bridge.FieldReadOnly<short> type = ((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(InType));
@@ -51,15 +51,15 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 
                 private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsProductSelectionUserTempTable _MbsProductSelectionUserTemp;
                 
-                private Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable _SyUserCompanyAccessRel;
+                private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable _SyUserCompanyAccessRel;
                 
                 private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyClassMainSetpTable _SyClassMainSetp;
                 
-                private Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrModAltTable _SySecurityMstrModAlt;
+                private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrModAltTable _SySecurityMstrModAlt;
                 
-                private Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrRoleTable _SySecurityMstrRole;
+                private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrRoleTable _SySecurityMstrRole;
                 
-                private Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrTaskTable _SySecurityMstrTask;
+                private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrTaskTable _SySecurityMstrTask;
                 
                 private string _InId;
                 
@@ -103,11 +103,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                     // using the script's table reference. A handler therefore works with the table
                     // buffer the script passed rather than a separate one.
                     this._MbsProductSelectionUserTemp = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsProductSelectionUserTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
-                    this._SyUserCompanyAccessRel = Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                    this._SyUserCompanyAccessRel = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
                     this._SyClassMainSetp = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyClassMainSetpTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[2].Value)));
-                    this._SySecurityMstrModAlt = Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrModAltTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[3].Value)));
-                    this._SySecurityMstrRole = Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrRoleTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[4].Value)));
-                    this._SySecurityMstrTask = Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrTaskTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[5].Value)));
+                    this._SySecurityMstrModAlt = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrModAltTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[3].Value)));
+                    this._SySecurityMstrRole = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrRoleTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[4].Value)));
+                    this._SySecurityMstrTask = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrTaskTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[5].Value)));
                     this._InId = ((string)(System.Convert.ChangeType((object)(args[6].Value), typeof(string))));
                     this._InDict = ((short)(System.Convert.ChangeType((object)(args[7].Value), typeof(short))));
                     this._InType = ((short)(System.Convert.ChangeType((object)(args[8].Value), typeof(short))));
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                     }
                 }
                 
-                public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable inoutParam2 {
+                public virtual Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable inoutParam2 {
                     get {
                         return this._SyUserCompanyAccessRel;
                     }
@@ -158,19 +158,19 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                     }
                 }
                 
-                public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrModAltTable inoutParam4 {
+                public virtual Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrModAltTable inoutParam4 {
                     get {
                         return this._SySecurityMstrModAlt;
                     }
                 }
                 
-                public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrRoleTable inoutParam5 {
+                public virtual Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrRoleTable inoutParam5 {
                     get {
                         return this._SySecurityMstrRole;
                     }
                 }
                 
-                public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrTaskTable inoutParam6 {
+                public virtual Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrTaskTable inoutParam6 {
                     get {
                         return this._SySecurityMstrTask;
                     }
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 
                 private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsProductSelectionUserTempTable _MbsProductSelectionUserTemp;
                 
-                private Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable _SyUserCompanyAccessRel;
+                private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable _SyUserCompanyAccessRel;
                 
                 private string _InId;
                 
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                     // return slot held at that point.
                     this._OutError = ((short)(System.Convert.ChangeType((object)(returnValue.Value), typeof(short))));
                     this._MbsProductSelectionUserTemp = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsProductSelectionUserTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
-                    this._SyUserCompanyAccessRel = Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                    this._SyUserCompanyAccessRel = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
                     this._InId = ((string)(System.Convert.ChangeType((object)(args[2].Value), typeof(string))));
                     this._InDict = ((short)(System.Convert.ChangeType((object)(args[3].Value), typeof(short))));
                     this._InType = ((short)(System.Convert.ChangeType((object)(args[4].Value), typeof(short))));
@@ -473,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                     }
                 }
                 
-                public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable inoutParam2 {
+                public virtual Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable inoutParam2 {
                     get {
                         return this._SyUserCompanyAccessRel;
                     }
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 
                 private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsProductSelectionUserTempTable _MbsProductSelectionUserTemp;
                 
-                private Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable _SyUserCompanyAccessRel;
+                private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable _SyUserCompanyAccessRel;
                 
                 private string _InId;
                 
@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                     // return slot held at that point.
                     this._OutError = ((short)(System.Convert.ChangeType((object)(returnValue.Value), typeof(short))));
                     this._MbsProductSelectionUserTemp = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsProductSelectionUserTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
-                    this._SyUserCompanyAccessRel = Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                    this._SyUserCompanyAccessRel = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
                     this._InId = ((string)(System.Convert.ChangeType((object)(args[2].Value), typeof(string))));
                     this._InDict = ((short)(System.Convert.ChangeType((object)(args[3].Value), typeof(short))));
                     this._InType = ((short)(System.Convert.ChangeType((object)(args[4].Value), typeof(short))));
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                     }
                 }
                 
-                public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable inoutParam2 {
+                public virtual Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable inoutParam2 {
                     get {
                         return this._SyUserCompanyAccessRel;
                     }

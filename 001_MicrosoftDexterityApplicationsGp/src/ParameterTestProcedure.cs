@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// is copied back; the read-only inputs, the array, the account and the table are never
         /// written back.
         /// </summary>
-        public void Invoke(ref System.Boolean InBoolean, ref System.Int16 InInteger, ref System.Int32 InLong, ref System.Decimal InCurrency, System.Decimal InVcurrency, ref System.DateTime InDate, ref System.DateTime InTime, System.DateTime InDateTime, ref System.String InString, System.String InText, System.String[] InStringArray, Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData InAccount, Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrTable RmCustomerMstr, System.Boolean InVerbose)
+        public void Invoke(ref System.Boolean InBoolean, ref System.Int16 InInteger, ref System.Int32 InLong, ref System.Decimal InCurrency, System.Decimal InVcurrency, ref System.DateTime InDate, ref System.DateTime InTime, System.DateTime InDateTime, ref System.String InString, System.String InText, System.String[] InStringArray, Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeData InAccount, Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmCustomerMstrTable RmCustomerMstr, System.Boolean InVerbose)
         {
             Field<System.Boolean> __InBoolean = (Field<System.Boolean>)(InBoolean);
             Field<System.Int16> __InInteger = (Field<System.Int16>)(InInteger);
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // call below throws ArgumentException.
             FieldArrayReadOnly<System.String> __InStringArray = (FieldArrayReadOnly<System.String>)(InStringArray);
             AccountNumberCompositeReadOnly __InAccount = (AccountNumberCompositeReadOnly)(InAccount);
-            Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrTable __RmCustomerMstr = (Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrTable)(RmCustomerMstr);
+            Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmCustomerMstrTable __RmCustomerMstr = (Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmCustomerMstrTable)(RmCustomerMstr);
             FieldReadOnly<System.Boolean> __InVerbose = (FieldReadOnly<System.Boolean>)(InVerbose);
             // The wrapped fields are passed in the same order as the script's parameters; the
             // seven ref ones come back out below.
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             private System.String _InText;
             private ReadOnlyCollection<System.String> _InStringArray;
             private Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeReadOnly _InAccount;
-            private Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrTable _RmCustomerMstr;
+            private Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmCustomerMstrTable _RmCustomerMstr;
             private System.Boolean _InVerbose;
             
             /// <summary>
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 this._InAccount = new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeReadOnly(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[11].Value)));
                 // The table instance is cloned around the reference that was passed, so a handler
                 // reaches the same record buffer the script uses.
-                this._RmCustomerMstr = Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[12].Value)));
+                this._RmCustomerMstr = Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmCustomerMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[12].Value)));
                 this._InVerbose = ((System.Boolean)(Convert.ChangeType(args[13].Value, typeof(System.Boolean))));
             }
             
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// Named inout but read-only: a handler cannot replace the table, though it can still
             /// work on the record it refers to.
             /// </summary>
-            public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrTable inoutParam13
+            public virtual Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmCustomerMstrTable inoutParam13
             {
                 get
                 {

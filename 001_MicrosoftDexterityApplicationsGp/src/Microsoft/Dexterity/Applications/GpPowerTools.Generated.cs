@@ -151,30 +151,30 @@ namespace Microsoft.Dexterity.Applications {
             /// shared-instance pattern.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_Account_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountMstrTable GlAccountMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GlAccountMstrTable GlAccountMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GlAccountMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Company_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable SyCompanyMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCompanyMstrTable SyCompanyMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCompanyMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_User_Company_Access_REL")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable SyUserCompanyAccessRel {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable SyUserCompanyAccessRel {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyUserCompanyAccessRelTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUserCompanyAccessRelTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Users_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable SyUsersMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUsersMstrTable SyUsersMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyUsersMstrTable._Instance;
                 }
             }
             
@@ -183,44 +183,44 @@ namespace Microsoft.Dexterity.Applications {
             /// tables. The attribute keeps that spelling, while the property names use Pascal case.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("sySecurityMSTRRole")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrRoleTable SySecurityMstrRole {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrRoleTable SySecurityMstrRole {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrRoleTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrRoleTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("sySecurityAssignTaskRole")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityAssignTaskRoleTable SySecurityAssignTaskRole {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityAssignTaskRoleTable SySecurityAssignTaskRole {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityAssignTaskRoleTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityAssignTaskRoleTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("sySecurityMSTRTask")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrTaskTable SySecurityMstrTask {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrTaskTable SySecurityMstrTask {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityMstrTaskTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityMstrTaskTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("sySecurityAssignTaskOperations")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityAssignTaskOperationsTable SySecurityAssignTaskOperations {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityAssignTaskOperationsTable SySecurityAssignTaskOperations {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SySecurityAssignTaskOperationsTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SySecurityAssignTaskOperationsTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Transaction_Source_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyTransactionSourceMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyTransactionSourceMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("syCurrentResources")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyCurrentResourcesTable SyCurrentResources {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCurrentResourcesTable SyCurrentResources {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyCurrentResourcesTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyCurrentResourcesTable._Instance;
                 }
             }
             
@@ -309,79 +309,79 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Location_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyLocationMstrTable SyLocationMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyLocationMstrTable SyLocationMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyLocationMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyLocationMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("RM_Customer_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrTable RmCustomerMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmCustomerMstrTable RmCustomerMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.RmCustomerMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmCustomerMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("PM_Vendor_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.PmVendorMstrTable PmVendorMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.PmVendorMstrTable PmVendorMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.PmVendorMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.PmVendorMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Item_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvItemMstrTable IvItemMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvItemMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Period_SETP")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodSetpTable SyPeriodSetp {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyPeriodSetpTable SyPeriodSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyPeriodSetpTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Period_HDR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodHdrTable SyPeriodHdr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyPeriodHdrTable SyPeriodHdr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodHdrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SyPeriodHdrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_Account_Index_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountIndexMstrTable GlAccountIndexMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GlAccountIndexMstrTable GlAccountIndexMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountIndexMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.GlAccountIndexMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Location_SETP")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable IvLocationSetp {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvLocationSetpTable IvLocationSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvLocationSetpTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("RM_Class_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.RmClassMstrTable RmClassMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmClassMstrTable RmClassMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.RmClassMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.RmClassMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("PM_Class_MSTR")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.PmClassMstrTable PmClassMstr {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.PmClassMstrTable PmClassMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.PmClassMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.PmClassMstrTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Item_Class_SETP")]
-            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemClassSetpTable IvItemClassSetp {
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvItemClassSetpTable IvItemClassSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemClassSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.IvItemClassSetpTable._Instance;
                 }
             }
             
