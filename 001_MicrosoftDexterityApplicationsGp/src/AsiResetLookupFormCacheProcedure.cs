@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				Microsoft.Dexterity.Bridge.Parent parent = this.root.Dictionary;
+				Microsoft.Dexterity.Bridge.DictionaryRoot parent = this.root.Dictionary;
 				Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script> baseNamedCollection = parent.Procedures;
 				string value = "ASI_Reset_Lookup_Form_Cache";
 				return baseNamedCollection[value];

@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				Microsoft.Dexterity.Bridge.Parent parent = this.root.Dictionary;
+				Microsoft.Dexterity.Bridge.DictionaryRoot parent = this.root.Dictionary;
 				Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script> baseNamedCollection = parent.Procedures;
 				string value = "Dex_Launch_Configuration_Override";
 				return baseNamedCollection[value];

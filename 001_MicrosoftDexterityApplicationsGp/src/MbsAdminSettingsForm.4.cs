@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// generic one. The type argument must agree with the dictionary type in the
 				// summary: BOOLEAN is bool, SMALLINT is short and STRING is string. A wrong
 				// argument compiles and only fails when this getter runs.
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings"].ScrollingWindows["MBS_Admin_Settings_Tab2"].Fields["CompanySwitchWidth"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings"].ScrollingWindows["MBS_Admin_Settings_Tab2"].Fields["CompanySwitchWidth"]); }
 			}
 			
 			///<summary>Window Status<para />-- String (STRING[20])</summary>
@@ -107,14 +107,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public FieldWithEvents<string> LocalWindowStatus
 			{
 				// STRING[20] limits the value held by the field to 20 characters.
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings"].ScrollingWindows["MBS_Admin_Settings_Tab2"].Fields["(L) Window Status"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings"].ScrollingWindows["MBS_Admin_Settings_Tab2"].Fields["(L) Window Status"]); }
 			}
 			
 			///<summary>Check Password Expiry<para />-- Boolean (BOOLEAN)</summary>
 			[OriginalNameAttribute("PasswordExpiryCheck")]
 			public FieldWithEvents<bool> PasswordExpiryCheck
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings"].ScrollingWindows["MBS_Admin_Settings_Tab2"].Fields["PasswordExpiryCheck"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings"].ScrollingWindows["MBS_Admin_Settings_Tab2"].Fields["PasswordExpiryCheck"]); }
 			}
 			
 			///<summary>Password Expiry Period<para />-- Integer (SMALLINT)</summary>
@@ -122,14 +122,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public FieldWithEvents<short> PasswordExpiryDays
 			{
 				// SMALLINT maps to short, so the period is limited to -32768 through 32767 days.
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings"].ScrollingWindows["MBS_Admin_Settings_Tab2"].Fields["PasswordExpiryDays"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings"].ScrollingWindows["MBS_Admin_Settings_Tab2"].Fields["PasswordExpiryDays"]); }
 			}
 			
 			///<summary>Password Cache<para />-- Boolean (BOOLEAN)</summary>
 			[OriginalNameAttribute("PasswordCache")]
 			public FieldWithEvents<bool> PasswordCache
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings"].ScrollingWindows["MBS_Admin_Settings_Tab2"].Fields["PasswordCache"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings"].ScrollingWindows["MBS_Admin_Settings_Tab2"].Fields["PasswordCache"]); }
 			}
 		}
 		/// <summary>Provides access to the &quot;MBS_Admin_Settings_Lookup_Scroll&quot; window<para /></summary>
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public FieldWithEvents<string> CompanyName
 			{
 				// STRING[30] limits the company name to 30 characters.
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["Company Name"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["Company Name"]); }
 			}
 			
 			///<summary>Company ID<para />-- Integer (SMALLINT)</summary>
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public FieldWithEvents<short> CompanyId
 			{
 				// Company ID is a SMALLINT, so it is read and written as short.
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["Company ID"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["Company ID"]); }
 			}
 			
 			///<summary>Intercompany ID<para />-- String (STRING[15])</summary>
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public FieldWithEvents<string> IntercompanyId
 			{
 				// STRING[15] limits the intercompany ID to 15 characters.
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["Intercompany ID"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["Intercompany ID"]); }
 			}
 			
 			///<summary>Colors[1]<para />-- String (STRING[8])</summary>
@@ -284,42 +284,42 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				// Each colour field is STRING[8]. The numbers in the property names follow the
 				// dictionary array index, starting at 1, not at 0.
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[1]"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[1]"]); }
 			}
 			
 			///<summary>Colors[2]<para />-- String (STRING[8])</summary>
 			[OriginalNameAttribute("(L) Colors[2]")]
 			public FieldWithEvents<string> LocalColors2
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[2]"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[2]"]); }
 			}
 			
 			///<summary>Colors[3]<para />-- String (STRING[8])</summary>
 			[OriginalNameAttribute("(L) Colors[3]")]
 			public FieldWithEvents<string> LocalColors3
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[3]"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[3]"]); }
 			}
 			
 			///<summary>Colors[4]<para />-- String (STRING[8])</summary>
 			[OriginalNameAttribute("(L) Colors[4]")]
 			public FieldWithEvents<string> LocalColors4
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[4]"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[4]"]); }
 			}
 			
 			///<summary>Colors[5]<para />-- String (STRING[8])</summary>
 			[OriginalNameAttribute("(L) Colors[5]")]
 			public FieldWithEvents<string> LocalColors5
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[5]"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[5]"]); }
 			}
 			
 			///<summary>Colors[6]<para />-- String (STRING[8])</summary>
 			[OriginalNameAttribute("(L) Colors[6]")]
 			public FieldWithEvents<string> LocalColors6
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[6]"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[6]"]); }
 			}
 			
 			///<summary>Invert<para />-- Boolean (BOOLEAN)</summary>
@@ -328,35 +328,35 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				// Invert is declared between Colors[6] and Colors[7]. Each property is matched to
 				// its field by name, so this order does not affect which field a property reaches.
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Invert"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Invert"]); }
 			}
 			
 			///<summary>Colors[7]<para />-- String (STRING[8])</summary>
 			[OriginalNameAttribute("(L) Colors[7]")]
 			public FieldWithEvents<string> LocalColors7
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[7]"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[7]"]); }
 			}
 			
 			///<summary>Colors[8]<para />-- String (STRING[8])</summary>
 			[OriginalNameAttribute("(L) Colors[8]")]
 			public FieldWithEvents<string> LocalColors8
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[8]"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[8]"]); }
 			}
 			
 			///<summary>Colors[9]<para />-- String (STRING[8])</summary>
 			[OriginalNameAttribute("(L) Colors[9]")]
 			public FieldWithEvents<string> LocalColors9
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[9]"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[9]"]); }
 			}
 			
 			///<summary>Colors[10]<para />-- String (STRING[8])</summary>
 			[OriginalNameAttribute("(L) Colors[10]")]
 			public FieldWithEvents<string> LocalColors10
 			{
-				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.FieldWithEvents)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[10]"]); }
+				get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["MBS_Admin_Settings"].Windows["MBS_Admin_Settings_Lookup"].ScrollingWindows["MBS_Admin_Settings_Lookup_Scroll"].Fields["(L) Colors[10]"]); }
 			}
 		}
 	}

@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				Microsoft.Dexterity.Bridge.Parent parent = this.root.Dictionary;
+				Microsoft.Dexterity.Bridge.DictionaryRoot parent = this.root.Dictionary;
 				Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script> baseNamedCollection = parent.Procedures;
 				string value = "MBS_Field_ParseText";
 				return baseNamedCollection[value];

@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// "MBS_Note_Fix" inside the form of the same name.
 			/// </summary>
 			protected internal MbsNoteFixWindow() : 
-					base((WindowBase)((BaseNamedCollection<Window>)root.Dictionary.Forms["MBS_Note_Fix"].Windows)["MBS_Note_Fix"])
+					base(((BaseNamedCollection<Window>)root.Dictionary.Forms["MBS_Note_Fix"].Windows)["MBS_Note_Fix"])
 			{
 			}
 

@@ -18,38 +18,38 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("Zoom Button")]
             public PushButton ZoomButton {
                 get {
-                    // The cast to IBaseField and then to PushButton throws at run time if the
+                    // The cast to PushButton throws at run time if the
                     // dictionary field is of another kind. The compiler cannot check the field
                     // type against this declaration.
-                    return ((PushButton)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Zoom Button"]))));
+                    return ((PushButton)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Zoom Button"]))));
                 }
             }
             
             [OriginalNameAttribute("Location ID")]
             public FieldWithEvents<string> LocationId {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Location ID"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Location ID"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Default Button")]
             public PushButton LocalDefaultButton {
                 get {
-                    return ((PushButton)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["(L) Default Button"]))));
+                    return ((PushButton)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["(L) Default Button"]))));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Lookup Button 1"]))));
+                    return ((PushButton)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Lookup Button 1"]))));
                 }
             }
             
             [OriginalNameAttribute("Save Record")]
             public FieldWithEvents<bool> SaveRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Save Record"]))));
+                    return ((FieldWithEvents<bool>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Save Record"]))));
                 }
             }
             
@@ -61,14 +61,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("(L) WIN_PRE")]
             public FieldWithEvents<short> LocalWinPre {
                 get {
-                    return ((FieldWithEvents<short>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["(L) WIN_PRE"]))));
+                    return ((FieldWithEvents<short>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["(L) WIN_PRE"]))));
                 }
             }
             
             [OriginalNameAttribute("RegisterCustomerID")]
             public FieldWithEvents<string> RegisterCustomerId {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["RegisterCustomerID"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["RegisterCustomerID"]))));
                 }
             }
             
@@ -79,49 +79,49 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("(L) WIN_PRE2")]
             public FieldWithEvents<short> LocalWinPrE2 {
                 get {
-                    return ((FieldWithEvents<short>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["(L) WIN_PRE2"]))));
+                    return ((FieldWithEvents<short>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["(L) WIN_PRE2"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) EMail")]
             public FieldWithEvents<string> LocalEMail {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["(L) EMail"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["(L) EMail"]))));
                 }
             }
             
             [OriginalNameAttribute("RegisterAffiliateID")]
             public FieldWithEvents<string> RegisterAffiliateId {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["RegisterAffiliateID"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["RegisterAffiliateID"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Dummy String")]
             public FieldWithEvents<string> LocalDummyString {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["(L) Dummy String"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["(L) Dummy String"]))));
                 }
             }
             
             [OriginalNameAttribute("Zoom Button 2")]
             public PushButton ZoomButton2 {
                 get {
-                    return ((PushButton)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Zoom Button 2"]))));
+                    return ((PushButton)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Zoom Button 2"]))));
                 }
             }
             
             [OriginalNameAttribute("Sub Site Mode")]
             public FieldWithEvents<bool> SubSiteMode {
                 get {
-                    return ((FieldWithEvents<bool>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Sub Site Mode"]))));
+                    return ((FieldWithEvents<bool>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Sub Site Mode"]))));
                 }
             }
             
             [OriginalNameAttribute("Expansion Button")]
             public PushButton ExpansionButton {
                 get {
-                    return ((PushButton)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Expansion Button"]))));
+                    return ((PushButton)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Contact"].Fields["Expansion Button"]))));
                 }
             }
         }
@@ -147,49 +147,49 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("RegisterProductName")]
             public FieldWithEvents<string> RegisterProductName {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductName"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductName"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Activation Mode")]
             public FieldWithEvents<short> LocalActivationMode {
                 get {
-                    return ((FieldWithEvents<short>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["(L) Activation Mode"]))));
+                    return ((FieldWithEvents<short>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["(L) Activation Mode"]))));
                 }
             }
             
             [OriginalNameAttribute("RegisterProductKey")]
             public FieldWithEvents<string> RegisterProductKey {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductKey"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductKey"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Computer ID")]
             public FieldWithEvents<string> LocalComputerId {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["(L) Computer ID"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["(L) Computer ID"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Computer Name")]
             public FieldWithEvents<string> LocalComputerName {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["(L) Computer Name"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["(L) Computer Name"]))));
                 }
             }
             
             [OriginalNameAttribute("RegisterComputerKey")]
             public FieldWithEvents<string> RegisterComputerKey {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterComputerKey"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterComputerKey"]))));
                 }
             }
             
             [OriginalNameAttribute("RegisterProductStatusStr")]
             public FieldWithEvents<string> RegisterProductStatusStr {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductStatusStr"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductStatusStr"]))));
                 }
             }
             
@@ -200,14 +200,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["OK Button"]))));
+                    return ((PushButton)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["OK Button"]))));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["Cancel Button"]))));
+                    return ((PushButton)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["Cancel Button"]))));
                 }
             }
             
@@ -219,21 +219,21 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("RegisterProductStatus")]
             public FieldWithEvents<int> RegisterProductStatus {
                 get {
-                    return ((FieldWithEvents<int>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductStatus"]))));
+                    return ((FieldWithEvents<int>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductStatus"]))));
                 }
             }
             
             [OriginalNameAttribute("RegisterProductMode")]
             public FieldWithEvents<short> RegisterProductMode {
                 get {
-                    return ((FieldWithEvents<short>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductMode"]))));
+                    return ((FieldWithEvents<short>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductMode"]))));
                 }
             }
             
             [OriginalNameAttribute("RegisterProductVersion")]
             public FieldWithEvents<string> RegisterProductVersion {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductVersion"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductVersion"]))));
                 }
             }
             
@@ -244,21 +244,21 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("RegisterProductExpiry")]
             public FieldWithEvents<DateTime> RegisterProductExpiry {
                 get {
-                    return ((FieldWithEvents<DateTime>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductExpiry"]))));
+                    return ((FieldWithEvents<DateTime>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductExpiry"]))));
                 }
             }
             
             [OriginalNameAttribute("RegisterComputerID")]
             public FieldWithEvents<string> RegisterComputerId {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterComputerID"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterComputerID"]))));
                 }
             }
             
             [OriginalNameAttribute("RegisterProductError")]
             public FieldWithEvents<int> RegisterProductError {
                 get {
-                    return ((FieldWithEvents<int>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductError"]))));
+                    return ((FieldWithEvents<int>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Product"].Fields["RegisterProductError"]))));
                 }
             }
         }
@@ -281,42 +281,42 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("(L) CB_ProxyUser")]
             public FieldWithEvents<bool> LocalCbProxyUser {
                 get {
-                    return ((FieldWithEvents<bool>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["(L) CB_ProxyUser"]))));
+                    return ((FieldWithEvents<bool>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["(L) CB_ProxyUser"]))));
                 }
             }
             
             [OriginalNameAttribute("ProxyUser")]
             public FieldWithEvents<string> ProxyUser {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["ProxyUser"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["ProxyUser"]))));
                 }
             }
             
             [OriginalNameAttribute("ProxyDomain")]
             public FieldWithEvents<string> ProxyDomain {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["ProxyDomain"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["ProxyDomain"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Password")]
             public FieldWithEvents<string> LocalPassword {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["(L) Password"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["(L) Password"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) CB_ProxyHost")]
             public FieldWithEvents<bool> LocalCbProxyHost {
                 get {
-                    return ((FieldWithEvents<bool>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["(L) CB_ProxyHost"]))));
+                    return ((FieldWithEvents<bool>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["(L) CB_ProxyHost"]))));
                 }
             }
             
             [OriginalNameAttribute("ProxyHost")]
             public FieldWithEvents<string> ProxyHost {
                 get {
-                    return ((FieldWithEvents<string>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["ProxyHost"]))));
+                    return ((FieldWithEvents<string>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["ProxyHost"]))));
                 }
             }
             
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("ProxyPort")]
             public FieldWithEvents<short> ProxyPort {
                 get {
-                    return ((FieldWithEvents<short>)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["ProxyPort"]))));
+                    return ((FieldWithEvents<short>)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["ProxyPort"]))));
                 }
             }
             
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(((IBaseField)(root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["OK Button"]))));
+                    return ((PushButton)(((root.Dictionary.Forms["MBS_Registration"].Windows["MBS_Registration_Proxy"].Fields["OK Button"]))));
                 }
             }
         }

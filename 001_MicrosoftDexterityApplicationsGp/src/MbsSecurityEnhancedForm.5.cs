@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // match the Dexterity function, or values land in the wrong parameters.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
                 // The result starts as false, so false is returned if the function never sets it.
-                Microsoft.Dexterity.Bridge.Field<bool> OutChildren = ((Microsoft.Dexterity.Bridge.ParameterBool)(false));
+                Microsoft.Dexterity.Bridge.Field<bool> OutChildren = false;
                 args[0] = base.PrimitiveToArgument<bool>(OutChildren);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsResourceExplorerTemp);
                 args[2] = base.PrimitiveToArgument<short>(InDictId);
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[6];
                 // The state starts at 0, which is the value returned if the function leaves it
                 // unset.
-                Microsoft.Dexterity.Bridge.Field<short> OutState = ((Microsoft.Dexterity.Bridge.ParameterShort)(0));
+                Microsoft.Dexterity.Bridge.Field<short> OutState = ((short)(0));
                 args[0] = base.PrimitiveToArgument<short>(OutState);
                 args[1] = base.PrimitiveToArgument<string>(LUser);
                 args[2] = base.PrimitiveToArgument<short>(LCompany);
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // type, in the function's declared order.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
                 // This returns false unless the function sets the result slot.
-                Microsoft.Dexterity.Bridge.Field<bool> OutChildren = ((Microsoft.Dexterity.Bridge.ParameterBool)(false));
+                Microsoft.Dexterity.Bridge.Field<bool> OutChildren = false;
                 args[0] = base.PrimitiveToArgument<bool>(OutChildren);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsResourceExplorerScriptTemp);
                 args[2] = base.PrimitiveToArgument<short>(InFormId);
@@ -629,7 +629,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public bool Invoke(MbsResourceExplorerScriptTempTable MbsResourceExplorerScriptTemp, Microsoft.Dexterity.Bridge.FieldReadOnly<short> InDictId) {
                 // There are 3 slots: result, the script temp table and the dictionary ID.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-                Microsoft.Dexterity.Bridge.Field<bool> OutChildren = ((Microsoft.Dexterity.Bridge.ParameterBool)(false));
+                Microsoft.Dexterity.Bridge.Field<bool> OutChildren = false;
                 args[0] = base.PrimitiveToArgument<bool>(OutChildren);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsResourceExplorerScriptTemp);
                 args[2] = base.PrimitiveToArgument<short>(InDictId);
@@ -784,7 +784,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // There are 2 slots: the result and the script temp table, which is the function's
                 // only input.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-                Microsoft.Dexterity.Bridge.Field<bool> OutChildren = ((Microsoft.Dexterity.Bridge.ParameterBool)(false));
+                Microsoft.Dexterity.Bridge.Field<bool> OutChildren = false;
                 args[0] = base.PrimitiveToArgument<bool>(OutChildren);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsResourceExplorerScriptTemp);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
@@ -931,7 +931,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // function's declared order.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
                 // This returns false unless the function sets the result slot.
-                Microsoft.Dexterity.Bridge.Field<bool> OutChildren = ((Microsoft.Dexterity.Bridge.ParameterBool)(false));
+                Microsoft.Dexterity.Bridge.Field<bool> OutChildren = false;
                 args[0] = base.PrimitiveToArgument<bool>(OutChildren);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsResourceExplorerScriptTemp);
                 args[2] = base.PrimitiveToArgument<short>(InDictId);

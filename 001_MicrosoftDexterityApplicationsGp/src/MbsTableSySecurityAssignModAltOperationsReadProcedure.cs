@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				Microsoft.Dexterity.Bridge.Parent parent = this.root.Dictionary;
+				Microsoft.Dexterity.Bridge.DictionaryRoot parent = this.root.Dictionary;
 				Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script> baseNamedCollection = parent.Procedures;
 				string value = "MBS_Table_sySecurityAssignModAltOperations_READ";
 				return baseNamedCollection[value];

@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				// The lookup runs on every access rather than being cached, so each call reflects
 				// the functions currently loaded in the dictionary.
-				Microsoft.Dexterity.Bridge.FunctionCollection functions = root.Dictionary.Functions;
+				var functions = root.Dictionary.Functions;
 				// The name must match the dictionary's script exactly; a rename in the dictionary
 				// is not caught at compile time.
 				return functions["VSIT_getmsg"];
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				Microsoft.Dexterity.Bridge.FunctionCollection functions = root.Dictionary.Functions;
+				var functions = root.Dictionary.Functions;
 				return functions["VSIT_Is_VSIT_Installed"];
 			}
 		}
@@ -550,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				Microsoft.Dexterity.Bridge.FunctionCollection functions = root.Dictionary.Functions;
+				var functions = root.Dictionary.Functions;
 				return functions["MBS_VSIT_EventHandler_POST"];
 			}
 		}
@@ -780,7 +780,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				Microsoft.Dexterity.Bridge.FunctionCollection functions = root.Dictionary.Functions;
+				var functions = root.Dictionary.Functions;
 				return functions["Tag_Unregister_VSIT_MENU"];
 			}
 		}
@@ -1010,7 +1010,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				Microsoft.Dexterity.Bridge.FunctionCollection functions = root.Dictionary.Functions;
+				var functions = root.Dictionary.Functions;
 				return functions["MBS_Copy_From_Clipboard"];
 			}
 		}
@@ -1274,7 +1274,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				Microsoft.Dexterity.Bridge.FunctionCollection functions = root.Dictionary.Functions;
+				var functions = root.Dictionary.Functions;
 				return functions["MBS_Copy_To_Clipboard"];
 			}
 		}
@@ -1501,7 +1501,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			get
 			{
-				Microsoft.Dexterity.Bridge.FunctionCollection functions = root.Dictionary.Functions;
+				var functions = root.Dictionary.Functions;
 				return functions["MBS_Trim"];
 			}
 		}
