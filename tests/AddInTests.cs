@@ -9,7 +9,7 @@ using Dict = Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-namespace GpPowerTools.Tests
+namespace Tests
 {
     // Parts 003 and 004: the handlers the host's events call, answered by handlers on the
     // dictionary scripts' proxies, as the scripts themselves would answer.

@@ -25,7 +25,8 @@ namespace Host
 
             var procs = GpPowerTools.Procedures;
             procs.TriggerHandlerFocus.InvokeAfterOriginal += (s, e) => Console.WriteLine("  script Trigger_Handler_Focus ran");
-            GpPowerTools.Functions.TriggerHandlerFocus.InvokeAfterOriginal += (s, e) => e.result = 1;
+            short reject = 0;
+            GpPowerTools.Functions.TriggerHandlerFocus.InvokeAfterOriginal += (s, e) => e.result = reject;
             procs.TriggerHandlerModalDialog.InvokeAfterOriginal += (s, e) =>
             {
                 Console.WriteLine("  script Trigger_Handler_Modal_Dialog saw type {0}, prompt \"{1}\", answer {2}", e.inParam1, e.inoutParam2, e.inoutParam6);
@@ -44,6 +45,8 @@ namespace Host
             field.EnterAfterOriginal += VC.GPCallbackClass.Trigger_Handler_Focus_After;
             field.EnterAfterOriginal += (s, e) => Console.WriteLine("focus after ran");
             field.EnterBeforeOriginal += (s, e) => Console.WriteLine("focus before: cancel = {0}", e.Cancel);
+            field.Focus();
+            reject = 1;
             field.Focus();
 
             // A window's modal dialog.
