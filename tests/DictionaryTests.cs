@@ -51,11 +51,11 @@ namespace Tests
         [Fact]
         public void D2_FunctionResult()
         {
-            var func = GpPowerTools.Functions.MbsFormatMacroPath;
-            Assert.Equal("", func.Invoke("c:\\log"));
-            Dict.MbsFormatMacroPathFunction.InvokeEventHandler h = (s, e) => e.result = e.inParam1 + "\\";
+            var func = GpPowerTools.Functions.MacroLoggingPath;
+            Assert.Equal("", func.Invoke((short)1, "c:\\log"));
+            Dict.MacroLoggingPathFunction.InvokeEventHandler h = (s, e) => e.result = e.inParam2 + "\\" + e.inParam1;
             func.InvokeAfterOriginal += h;
-            try { Assert.Equal("c:\\log\\", func.Invoke("c:\\log")); }
+            try { Assert.Equal("c:\\log\\1", func.Invoke((short)1, "c:\\log")); }
             finally { func.InvokeAfterOriginal -= h; }
         }
 

@@ -562,7 +562,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
 			// The login ID is the function's only output and it goes in slot 0. No inputs follow
 			// it.
-			Microsoft.Dexterity.Bridge.Field<string> _OutSqlLoginId = null;
+			Microsoft.Dexterity.Bridge.Field<string> _OutSqlLoginId = default(string);
 			arguments[0] = PrimitiveToArgument(_OutSqlLoginId);
 			
 			WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);

@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		public string Invoke(ref global::Microsoft.Dexterity.Bridge.Field<string> OutDescription, ref global::Microsoft.Dexterity.Bridge.Field<bool> OutDisabled)
 		{
 			var args = new global::Microsoft.Dexterity.Bridge.Argument[3];
-			global::Microsoft.Dexterity.Bridge.Field<string> OutSegment = null;
+			global::Microsoft.Dexterity.Bridge.Field<string> OutSegment = default(string);
 			args[0] = base.PrimitiveToArgument(OutSegment);
 			args[1] = base.PrimitiveToArgument(OutDescription);
 			args[2] = base.PrimitiveToArgument(OutDisabled);

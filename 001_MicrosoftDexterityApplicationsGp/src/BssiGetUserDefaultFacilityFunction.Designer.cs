@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		public string Invoke([global::System.Runtime.InteropServices.Optional] global::Microsoft.Dexterity.Bridge.FieldReadOnly<string> InUserId)
 		{
 			var args = new global::Microsoft.Dexterity.Bridge.Argument[2];
-			global::Microsoft.Dexterity.Bridge.Field<string> OutFacilityId = null;
+			global::Microsoft.Dexterity.Bridge.Field<string> OutFacilityId = default(string);
 			args[0] = base.PrimitiveToArgument(OutFacilityId);
 			args[1] = base.PrimitiveToArgument(InUserId);
 			global::Microsoft.Dexterity.Bridge.Script script = WrappedScript;

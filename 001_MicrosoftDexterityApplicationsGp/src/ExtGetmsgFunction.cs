@@ -137,8 +137,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			// Slot 0 receives the message text and slot 1 carries the message number.
 			Argument[] args = new Argument[2];
-			// Starts as null, so the result stays null if nothing assigns it.
-			Field<string> __Dex_RetVal_Local__ = null;
+			// Starts empty, so the result stays empty if nothing assigns it.
+			Field<string> __Dex_RetVal_Local__ = default(string);
 			args[0] = PrimitiveToArgument(__Dex_RetVal_Local__);
 			args[1] = PrimitiveToArgument(InId);
 			WrappedScript.Invoke(args, InvokeOptions.Normal);

@@ -150,11 +150,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
          var _OutBottom = (Field<int>)(0);
          // The device name starts as an empty string rather than null.
          var _OutDevice = (Field<string>)(string.Empty);
-         // The four monitor-bound fields start as null instead of zero-valued fields.
-         Field<int> __OutMonitorLeft = null;
-         Field<int> __OutMonitorTop = null;
-         Field<int> __OutMonitorRight = null;
-         Field<int> __OutMonitorBottom = null;
+         // The four monitor-bound fields start as zero-valued fields.
+         Field<int> __OutMonitorLeft = default(int);
+         Field<int> __OutMonitorTop = default(int);
+         Field<int> __OutMonitorRight = default(int);
+         Field<int> __OutMonitorBottom = default(int);
          
          bool _returnValue = Invoke(_InHandle, ref _OutLeft, ref _OutTop, ref _OutRight, ref _OutBottom, ref _OutDevice, ref __OutMonitorLeft, ref __OutMonitorTop, ref __OutMonitorRight, ref __OutMonitorBottom);
          OutLeft = (int)_OutLeft;

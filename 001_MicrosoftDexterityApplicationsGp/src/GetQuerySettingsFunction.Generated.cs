@@ -130,9 +130,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // declared order, so 21 + 1 = 22. Any reordering here must also be made in
                 // InvokeEventArgs, which reads the parameters shifted down by one.
                 Argument[] args = new Argument[22];
-                // Starts as a null field and is only wrapped so the script has a return slot; the
+                // Starts as an empty field and is only wrapped so the script has a return slot; the
                 // real value is read back from args[0] after the call.
-                global::Microsoft.Dexterity.Bridge.Field<string> _tmpResult = ((global::Microsoft.Dexterity.Bridge.Field<string>)(null));
+                global::Microsoft.Dexterity.Bridge.Field<string> _tmpResult = ((global::Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
                 args[0] = PrimitiveToArgument(((global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(_tmpResult)));
                 args[1] = PrimitiveToArgument(InQuery);
                 args[2] = PrimitiveToArgument(InSummary);

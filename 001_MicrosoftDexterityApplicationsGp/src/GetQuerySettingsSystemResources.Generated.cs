@@ -112,9 +112,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // parameters plus the return slot at 0, for 20 in all; every later index is two
                 // lower than in GetQuerySettingsFunction.
                 Argument[] args = new Argument[20];
-                // A null placeholder field reserves the return slot; its value is filled from
+                // An empty placeholder field reserves the return slot; its value is filled from
                 // args[0] after the call.
-                global::Microsoft.Dexterity.Bridge.Field<string> _tmpResult = ((global::Microsoft.Dexterity.Bridge.Field<string>)(null));
+                global::Microsoft.Dexterity.Bridge.Field<string> _tmpResult = ((global::Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
                 args[0] = PrimitiveToArgument(((global::Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(_tmpResult)));
                 args[1] = PrimitiveToArgument(InQuery);
                 args[2] = PrimitiveToArgument(InSummary);

@@ -86,9 +86,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         // GetUserName();
         public string Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
-            // Starts as null. It stays null only if the script leaves args[0] unset and the field
+            // Starts empty. It stays empty only if the script leaves args[0] unset and the field
             // is not anchored.
-            Microsoft.Dexterity.Bridge.Field<string> OutUserId = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> OutUserId = ((Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
             args[0] = this.PrimitiveToArgument(OutUserId);
             this.WrappedScript.Invoke(args);
             // The copy is skipped for an anchored field.

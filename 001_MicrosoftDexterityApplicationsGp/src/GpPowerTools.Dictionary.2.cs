@@ -577,9 +577,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // Three slots: slot 0 for the returned user ID, slot 1 for the checkbook ID, slot 2
             // for the user name passed back by reference.
             Argument[] tmpArguments = new Argument[3];
-            // Starts as null; after the call it holds whatever the script put in slot 0, unless
+            // Starts empty; after the call it holds whatever the script put in slot 0, unless
             // the field is anchored.
-            Microsoft.Dexterity.Bridge.Field<string> OutUserId = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> OutUserId = ((Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
 
 
 
@@ -808,8 +808,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> InString) {
             // Two slots: slot 0 for the returned string and slot 1 for the input text.
             Argument[] tmpArguments = new Argument[2];
-            // Starts as null; if the script leaves slot 0 unset, the caller gets null back.
-            Microsoft.Dexterity.Bridge.Field<string> OutString = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            // Starts empty; if the script leaves slot 0 unset, the caller gets it back empty.
+            Microsoft.Dexterity.Bridge.Field<string> OutString = ((Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
 
 
             tmpArguments[0] = PrimitiveToArgument(OutString);
@@ -987,7 +987,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> InDatatype) {
             // Two slots: slot 0 for the returned name and slot 1 for the short data type number.
             Argument[] tmpArguments = new Argument[2];
-            Microsoft.Dexterity.Bridge.Field<string> OutString = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> OutString = ((Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
 
 
             tmpArguments[0] = PrimitiveToArgument(OutString);

@@ -367,9 +367,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 Argument[] args = new Argument[5];
 
-                // Starts as null, so if the script never assigns its result the returned string
-                // may stay null.
-                Field<string> outString = (Field<string>)null;
+                // Starts empty, so if the script never assigns its result the returned string
+                // stays empty.
+                Field<string> outString = (Field<string>)default(string);
                 args[0] = this.PrimitiveToArgument(outString);
                 args[1] = Me.ToArgument();
                 // Read-only fields go through PrimitiveToArgument as inputs; the script's changes

@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 FieldReadOnly<string> InInScriptTemp = InScript;
                 FieldReadOnly<string> InInProjectIdTemp = InProjectId;
-                Field<int> OutOutCountTemp = null;
+                Field<int> OutOutCountTemp = default(int);
                 Field<string> OutOutTextTemp = string.Empty;
                 FieldReadOnly<string> InInProjectTemp = InProject;
 

@@ -87,8 +87,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> InMode, Microsoft.Dexterity.Bridge.FieldReadOnly<string> InPath) {
             // Three slots: slot 0 is the returned path, slot 1 is InMode, slot 2 is InPath.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-            // The returned path starts as null until the script fills args[0].
-            Microsoft.Dexterity.Bridge.Field<string> OutPath = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            // The returned path starts empty until the script fills args[0].
+            Microsoft.Dexterity.Bridge.Field<string> OutPath = ((Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
             args[0] = this.PrimitiveToArgument(OutPath);
             args[1] = this.PrimitiveToArgument(InMode);
             args[2] = this.PrimitiveToArgument(InPath);

@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
       // Four slots: the return text at 0, then OutCount, InTimed and InCrlf. Invoke reads the
       // count back from index 1, so this order must match.
       Argument[] args = new Argument[4];
-      Field<string> _OutText = null;
+      Field<string> _OutText = default(string);
       args[0] = PrimitiveToArgument(_OutText);
       args[1] = PrimitiveToArgument(OutCount);
       args[2] = PrimitiveToArgument(InTimed);
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     /// script receives the parameter as omitted.
     /// </summary>
     public string Invoke([Optional] out Nullable<int> OutCount, [Optional] Nullable<bool> InTimed, [Optional] string InCrlf) {
-Field<int> OutCount_out = null;
+Field<int> OutCount_out = default(int);
 FieldReadOnly<bool> InTimed_fr = (InTimed.HasValue ? (FieldReadOnly<bool>) InTimed.GetValueOrDefault() : null);
 FieldReadOnly<string> InCrlf_fr = (FieldReadOnly<string>) InCrlf;
 // OutCount_out begins as null and is filled by the ref overload; the cast below relies on that

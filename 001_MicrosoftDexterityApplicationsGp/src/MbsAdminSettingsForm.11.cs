@@ -375,9 +375,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             public string Invoke(FieldReadOnly<short> InIndex)
             {
                 Argument[] arguments = new Argument[2];
-                // A Field<string> built from null. The cast back on return yields null when the
+                // A Field<string> built from a null string. The cast back on return yields "" when the
                 // script leaves slot 0 unset.
-                Field<string> result = null;
+                Field<string> result = default(string);
                 arguments[0] = PrimitiveToArgument(result);
                 arguments[1] = PrimitiveToArgument(InIndex);
 
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // Slot order is return, index, company. The script's parameter order must match,
                 // or the values land in the wrong parameters.
                 Argument[] arguments = new Argument[3];
-                Field<string> result = null;
+                Field<string> result = default(string);
                 arguments[0] = PrimitiveToArgument(result);
                 arguments[1] = PrimitiveToArgument(InIndex);
                 arguments[2] = PrimitiveToArgument(InCompany);

@@ -195,9 +195,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public System.String Invoke(FieldReadOnly<short> InDataType)
 			{
 				Argument[] args = new Argument[2];
-				// The result field starts out null and takes the script's return value from slot 0
+				// The result field starts out empty and takes the script's return value from slot 0
 				// after the call.
-				Field<string> _result = null;
+				Field<string> _result = default(string);
 				args[0] = PrimitiveToArgument(_result);
 				args[1] = PrimitiveToArgument(InDataType);
 				
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				Argument[] args = new Argument[3];
 				// As in GetCleared, slot 0 holds the returned string, and the data type and length
 				// follow in that order.
-				Field<string> _result = null;
+				Field<string> _result = default(string);
 				args[0] = PrimitiveToArgument(_result);
 				args[1] = PrimitiveToArgument(InDataType);
 				args[2] = PrimitiveToArgument(InFieldLength);
@@ -766,7 +766,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// There are seven slots: the returned field name, buffer, position, then the four
 				// output values in script order.
 				Argument[] args = new Argument[7];
-				Field<string> _result = null;
+				Field<string> _result = default(string);
 				args[0] = PrimitiveToArgument(_result);
 				args[1] = PrimitiveToArgument(InBuffer);
 				args[2] = PrimitiveToArgument(InFieldPos);

@@ -595,10 +595,10 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				FieldReadOnly<Int16> convertedInFieldCount = InFieldCount;
 				FieldReadOnly<Boolean> convertedInInsertMode = InInsertMode;
 				FieldReadOnly<Boolean> convertedInUpdateMode = InUpdateMode;
-				// The optional outputs start as null fields. The casts below convert whatever the
+				// The optional outputs start as default fields. The casts below convert whatever the
 				// function wrote, so both outputs always come back with a value, never null.
-				Field<Boolean> convertedOutRecordChanged = null;
-				Field<Int16> convertedOutFieldsChanged = null;
+				Field<Boolean> convertedOutRecordChanged = default(Boolean);
+				Field<Int16> convertedOutFieldsChanged = default(Int16);
 				Boolean returnValue = this.Invoke(ref convertedOutScript, ref convertedLIndex, convertedInBuffer, convertedInFieldCount, convertedInInsertMode, convertedInUpdateMode, ref convertedOutRecordChanged, ref convertedOutFieldsChanged);
 				OutScript = convertedOutScript;
 				LIndex = convertedLIndex;

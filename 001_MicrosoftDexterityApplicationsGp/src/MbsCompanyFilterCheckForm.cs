@@ -941,9 +941,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public string Invoke(FieldReadOnly<string> InUser, FieldReadOnly<short> InCompany, FieldReadOnly<string> InProfile)
 			{
 				Argument[] args = new Argument[4];
-				// The result slot starts as a null string field. The script fills slot 0, and the
+				// The result slot starts as an empty string field. The script fills slot 0, and the
 				// value is copied out below unless the field is anchored.
-				Field<string> _out = (Field<string>)null;
+				Field<string> _out = (Field<string>)default(string);
 				args[0] = PrimitiveToArgument(_out);
 				args[1] = PrimitiveToArgument(InUser);
 				args[2] = PrimitiveToArgument(InCompany);

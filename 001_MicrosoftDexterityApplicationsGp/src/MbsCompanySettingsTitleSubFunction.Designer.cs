@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// </summary>
 		public string Invoke(FieldReadOnly<string> InString) {
 			Argument[] arguments = new Argument[2];
-			Field<string> outString = null;
+			Field<string> outString = default(string);
 			arguments[0] = PrimitiveToArgument(outString);
 			arguments[1] = PrimitiveToArgument(InString);
 			WrappedScript.Invoke(arguments, InvokeOptions.Synchronous);

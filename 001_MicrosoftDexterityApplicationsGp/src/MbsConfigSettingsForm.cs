@@ -1426,9 +1426,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public string Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
-                // The return slot starts as a null string field and is filled from arguments[0]
+                // The return slot starts as an empty string field and is filled from arguments[0]
                 // after the script runs.
-                Field<string> SPath = ((Field<string>)(null));
+                Field<string> SPath = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument<string>(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(SPath)));
                 this.WrappedScript.Invoke(arguments, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
                 if ((SPath.IsAnchored == false)) {

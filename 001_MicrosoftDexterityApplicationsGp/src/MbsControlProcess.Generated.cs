@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // this array is always one longer than the parameter list: nine inputs plus
                 // OutText make ten.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[10];
-                Microsoft.Dexterity.Bridge.Field<string> _OutText = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Microsoft.Dexterity.Bridge.Field<string> _OutText = ((Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
                 // The result slot must come first. Moving it shifts every input one place and the
                 // script would read each value from the wrong parameter.
                 args[0] = PrimitiveToArgument<string>(_OutText);
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> InControlId, Microsoft.Dexterity.Bridge.FieldReadOnly<int> InSequence) {
                 // Three slots: the result first, then InControlId and InSequence.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-                Microsoft.Dexterity.Bridge.Field<string> _OutText = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                Microsoft.Dexterity.Bridge.Field<string> _OutText = ((Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
                 args[0] = PrimitiveToArgument<string>(_OutText);
                 args[1] = PrimitiveToArgument<string>(InControlId);
                 args[2] = PrimitiveToArgument<int>(InSequence);

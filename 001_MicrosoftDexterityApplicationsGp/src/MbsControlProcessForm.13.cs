@@ -886,9 +886,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Slot 0 is the returned text and slots 1 to 4 hold the four inputs, giving 5
                 // slots (1 + 4).
                 Microsoft.Dexterity.Bridge.Argument[] _local1 = new Microsoft.Dexterity.Bridge.Argument[5];
-                // The null is only an initial placeholder for the output slot. The caller should
-                // expect null back if the script leaves its result unset.
-                Microsoft.Dexterity.Bridge.Field<string> _local2 = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+                // The empty field is only an initial placeholder for the output slot. The caller should
+                // expect "" back if the script leaves its result unset.
+                Microsoft.Dexterity.Bridge.Field<string> _local2 = ((Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
                 _local1[0] = this.PrimitiveToArgument<string>(_local2);
                 _local1[1] = this.PrimitiveToArgument<short>(InDict);
                 _local1[2] = this.PrimitiveToArgument<string>(InForm);

@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public String Invoke(Dic.FieldReadOnly<String> InControlId, Dic.FieldReadOnly<Int32> InSequence)
 			{
 				Dic.Argument[] args = new Dic.Argument[3];
-				Dic.Field<String> OutText = null;
+				Dic.Field<String> OutText = default(String);
 				args[0] = this.PrimitiveToArgument(OutText);
 				args[1] = this.PrimitiveToArgument(InControlId);
 				args[2] = this.PrimitiveToArgument(InSequence);
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public String Invoke(Dic.FieldReadOnly<Int16> InDict, Dic.FieldReadOnly<String> InForm, Dic.FieldReadOnly<Int16> InAltDictId, Dic.FieldReadOnly<Boolean> InModified)
 			{
 				Dic.Argument[] args = new Dic.Argument[5];
-				Dic.Field<String> OutText = null;
+				Dic.Field<String> OutText = default(String);
 				args[0] = this.PrimitiveToArgument(OutText);
 				args[1] = this.PrimitiveToArgument(InDict);
 				args[2] = this.PrimitiveToArgument(InForm);
@@ -944,7 +944,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public String Invoke(Dic.FieldReadOnly<String> InControlId, Dic.FieldReadOnly<Int32> InSequence, Dic.FieldReadOnly<Int16> InDict, Dic.FieldReadOnly<String> InForm)
 			{
 				Dic.Argument[] args = new Dic.Argument[5];
-				Dic.Field<String> OutText = null;
+				Dic.Field<String> OutText = default(String);
 				args[0] = this.PrimitiveToArgument(OutText);
 				args[1] = this.PrimitiveToArgument(InControlId);
 				args[2] = this.PrimitiveToArgument(InSequence);

@@ -856,7 +856,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             public string Invoke(FieldReadOnly<string> InText, FieldReadOnly<string> InFormat, FieldReadOnly<bool> InUppercase, FieldReadOnly<bool> InFormatApplied)
             {
                 Argument[] invokeArgs = new Argument[5];
-                Field<string> OutText = ((Field<string>)(null));
+                Field<string> OutText = ((Field<string>)(default(string)));
                 invokeArgs[0] = this.PrimitiveToArgument(OutText);
                 invokeArgs[1] = this.PrimitiveToArgument(InText);
                 invokeArgs[2] = this.PrimitiveToArgument(InFormat);

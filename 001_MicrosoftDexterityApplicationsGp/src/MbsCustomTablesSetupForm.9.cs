@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Slot 0 receives the script's string result and slot 1 carries the input,
                 // matching the script's parameter order.
                 Argument[] arguments = new Argument[2];
-                Field<String> _string = null;
+                Field<String> _string = default(String);
                 arguments[0] = this.PrimitiveToArgument(_string);
                 arguments[1] = this.PrimitiveToArgument(InString);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Slot 0 receives the formatted string and slot 1 carries the input, in the
                 // script's parameter order.
                 Argument[] arguments = new Argument[2];
-                Field<String> _string = null;
+                Field<String> _string = default(String);
                 arguments[0] = this.PrimitiveToArgument(_string);
                 arguments[1] = this.PrimitiveToArgument(InString);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);
@@ -335,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Slot 0 receives the formatted string and slot 1 carries the input, in the
                 // script's parameter order.
                 Argument[] arguments = new Argument[2];
-                Field<String> _string = null;
+                Field<String> _string = default(String);
                 arguments[0] = this.PrimitiveToArgument(_string);
                 arguments[1] = this.PrimitiveToArgument(InString);
                 WrappedScript.Invoke(arguments, InvokeOptions.None);

@@ -1169,7 +1169,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // N-parameter function needs an array of N + 1. Here one input gives a length of
                 // 2.
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(default(string)));
                 // Slot 0 receives the return value. It must be filled before the input so that
                 // InProduct lands at index 1, where the script expects its first parameter.
                 arguments[0] = this.PrimitiveToArgument(result);
@@ -1333,7 +1333,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Slot 0 holds the return value and slot 1 the product, so the array length is one
                 // parameter plus one.
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
                 this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
@@ -1493,7 +1493,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // There are three parameters plus the return value, so four slots: 0 result, 1
                 // product, 2 mode, 3 override.
                 Argument[] arguments = new Argument[4];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
                 arguments[2] = this.PrimitiveToArgument(InMode);
@@ -1677,7 +1677,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public string Invoke(FieldReadOnly<short> InProduct) {
                 // This takes one input plus the return slot, so a length of 2.
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
                 this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
@@ -2008,7 +2008,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Layout: 0 result, 1 product, 2 modified name (out), 3 metadata name (optional
                 // out), 4 override (optional in).
                 Argument[] arguments = new Argument[5];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
                 arguments[2] = this.PrimitiveToArgument(OutModifiedName);
@@ -2253,7 +2253,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public string Invoke(FieldReadOnly<short> InProduct, FieldReadOnly<short> InMode, [Optional()] FieldReadOnly<bool> InOverride) {
                 // Four slots: 0 returned path, 1 product, 2 mode, 3 optional override.
                 Argument[] arguments = new Argument[4];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
                 arguments[2] = this.PrimitiveToArgument(InMode);
@@ -2438,7 +2438,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Layout: 0 returned path, 1 product, 2 modified path (out), 3 metadata path
                 // (optional out), 4 override (optional in).
                 Argument[] arguments = new Argument[5];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
                 arguments[2] = this.PrimitiveToArgument(OutModifiedPath);
@@ -2833,7 +2833,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public string Invoke(FieldReadOnly<string> InName) {
                 // This takes one string input plus the return slot.
                 Argument[] arguments = new Argument[2];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InName);
                 this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);

@@ -347,12 +347,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
             
             /// <summary>
-            /// Runs the script and returns the resource name it writes. The field starts as null,
-            /// so null comes back if the script leaves it unset and the field is unanchored.
+            /// Runs the script and returns the resource name it writes. The field starts empty,
+            /// so "" comes back if the script leaves it unset and the field is unanchored.
             /// </summary>
             public string Invoke() {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
-                global::Microsoft.Dexterity.Bridge.Field<string> OutResource = ((global::Microsoft.Dexterity.Bridge.Field<string>)(null));
+                global::Microsoft.Dexterity.Bridge.Field<string> OutResource = ((global::Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
                 args[0] = this.PrimitiveToArgument<string>(OutResource);
                 this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutResource.IsAnchored == false)) {
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public string Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> InAttach) {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
-                global::Microsoft.Dexterity.Bridge.Field<string> OutAttachType = ((global::Microsoft.Dexterity.Bridge.Field<string>)(null));
+                global::Microsoft.Dexterity.Bridge.Field<string> OutAttachType = ((global::Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
                 args[0] = this.PrimitiveToArgument<string>(OutAttachType);
                 args[1] = this.PrimitiveToArgument<short>(InAttach);
                 this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -641,7 +641,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public string Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> InEvent) {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
-                global::Microsoft.Dexterity.Bridge.Field<string> OutFocusType = ((global::Microsoft.Dexterity.Bridge.Field<string>)(null));
+                global::Microsoft.Dexterity.Bridge.Field<string> OutFocusType = ((global::Microsoft.Dexterity.Bridge.Field<string>)(default(string)));
                 args[0] = this.PrimitiveToArgument<string>(OutFocusType);
                 args[1] = this.PrimitiveToArgument<short>(InEvent);
                 this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The function takes no parameters, so the single slot holds only the return value.
             Argument[] _arguments = ((Argument[])(new Argument[1]));
             // Starts with no value; the script's result is copied into it after the call.
-            Field<string> _returnValue = ((Field<string>)(null));
+            Field<string> _returnValue = ((Field<string>)(default(string)));
             _arguments[0] = PrimitiveToArgument(((FieldReadOnly<string>)(_returnValue)));
             this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
             // Only an unanchored field gets the value copied back from the return slot; an

@@ -153,11 +153,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             Microsoft.Dexterity.Bridge.FieldReadOnly<short> fldInDict = InDict;
             Microsoft.Dexterity.Bridge.FieldReadOnly<string> fldInForm = InForm;
             Microsoft.Dexterity.Bridge.FieldReadOnly<string> fldInWindow = InWindow;
-            // The optional outputs start out null rather than as fields holding 0.
-            Microsoft.Dexterity.Bridge.Field<short> fldOutHPos = null;
-            Microsoft.Dexterity.Bridge.Field<short> fldOutVPos = null;
-            Microsoft.Dexterity.Bridge.Field<short> fldOutHSize = null;
-            Microsoft.Dexterity.Bridge.Field<short> fldOutVSize = null;
+            // The optional outputs start out as fields holding 0.
+            Microsoft.Dexterity.Bridge.Field<short> fldOutHPos = default(short);
+            Microsoft.Dexterity.Bridge.Field<short> fldOutVPos = default(short);
+            Microsoft.Dexterity.Bridge.Field<short> fldOutHSize = default(short);
+            Microsoft.Dexterity.Bridge.Field<short> fldOutVSize = default(short);
             // Locals are passed by ref so that any field the inner call replaces is the one read
             // back below.
             string OutField = Invoke(fldInDict, fldInForm, fldInWindow, ref fldOutHPos, ref fldOutVPos, ref fldOutHSize, ref fldOutVSize);

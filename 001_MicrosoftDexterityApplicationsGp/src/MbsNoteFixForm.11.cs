@@ -445,8 +445,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				// Ten slots: the generated script text in slot 0, then nine caller parameters, two
 				// of which are temp tables passed by reference.
 				Argument[] arguments = new Argument[10];
-				// Starts as null; if the script never sets slot 0, the caller gets null back.
-				Field<string> OutScript = null;
+				// Starts empty; if the script never sets slot 0, the caller gets "" back.
+				Field<string> OutScript = default(string);
 				arguments[0] = PrimitiveToArgument(OutScript);
 				arguments[1] = MbsNoteFixTemp.ToArgument();
 				arguments[2] = PrimitiveToArgument(LCompanyId);

@@ -214,9 +214,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // dictionary function relies on this order, so the parameters must not be
                 // reordered.
                 Argument[] args = new Argument[4];
-                // A string result starts as null. When the field is not anchored, the value read
+                // A string result starts empty. When the field is not anchored, the value read
                 // back after the call replaces it.
-                Field<String> result = ((Field<String>)(null));
+                Field<String> result = ((Field<String>)(default(String)));
                 args[0] = this.PrimitiveToArgument(result);
                 args[1] = this.PrimitiveToArgument(InPosition);
                 args[2] = this.PrimitiveToArgument(InFrom);
@@ -903,9 +903,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // The slot layout matches ParameterPlaceholder: result first, then InPosition,
                 // InFrom and InLanguage.
                 Argument[] args = new Argument[4];
-                // A string result starts as null and is replaced from slot 0 only when the field
+                // A string result starts empty and is replaced from slot 0 only when the field
                 // is not anchored.
-                Field<String> result = ((Field<String>)(null));
+                Field<String> result = ((Field<String>)(default(String)));
                 args[0] = this.PrimitiveToArgument(result);
                 args[1] = this.PrimitiveToArgument(InPosition);
                 args[2] = this.PrimitiveToArgument(InFrom);

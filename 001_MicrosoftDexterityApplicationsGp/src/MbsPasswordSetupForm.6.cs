@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 FieldReadOnly<string> dexInPassword = InPassword;
                 FieldReadOnly<string> dexInProjectId = InProjectId;
-                Field<int> dexOutCount = null;
+                Field<int> dexOutCount = default(int);
                 // OutText starts as an empty string, so it holds a value even if the script never
                 // sets it.
                 Field<string> dexOutText = string.Empty;

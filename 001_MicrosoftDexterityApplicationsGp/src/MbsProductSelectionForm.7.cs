@@ -344,9 +344,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short/* 6.0:INTEGER */> InSeries) {
                 Microsoft.Dexterity.Bridge.Argument[] p_args = new Microsoft.Dexterity.Bridge.Argument [2];
-                // The output string starts as null. If the script leaves slot 0 as null, the
-                // caller receives null rather than an empty string.
-                Microsoft.Dexterity.Bridge.Field<string/* 6.0:CHAR */> p_OutString = null;
+                // The output string starts empty. If the script leaves slot 0 unset, the
+                // caller receives an empty string.
+                Microsoft.Dexterity.Bridge.Field<string/* 6.0:CHAR */> p_OutString = default(string);
                 p_args[0] = PrimitiveToArgument(p_OutString);
                 p_args[1] = PrimitiveToArgument(InSeries);
                 this.WrappedScript.Invoke(p_args);

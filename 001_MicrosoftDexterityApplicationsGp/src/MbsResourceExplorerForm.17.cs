@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> InSeries) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 // The caller gets the string the script leaves in slot 0.
-                Microsoft.Dexterity.Bridge.Field<string> OutString = null;
+                Microsoft.Dexterity.Bridge.Field<string> OutString = default(string);
                 args[0] = this.PrimitiveToArgument(OutString);
                 args[1] = this.PrimitiveToArgument(InSeries);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -367,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<bool> InTempMode, Microsoft.Dexterity.Bridge.FieldReadOnly<string> InFileExtension) {
                 // Three slots: the path output, then the flag, then the extension.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-                Microsoft.Dexterity.Bridge.Field<string> OutPath = null;
+                Microsoft.Dexterity.Bridge.Field<string> OutPath = default(string);
                 args[0] = this.PrimitiveToArgument(OutPath);
                 args[1] = this.PrimitiveToArgument(InTempMode);
                 args[2] = this.PrimitiveToArgument(InFileExtension);
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public string Invoke() {
                 // A single slot, because the function only returns a value.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
-                Microsoft.Dexterity.Bridge.Field<string> OutPath = null;
+                Microsoft.Dexterity.Bridge.Field<string> OutPath = default(string);
                 args[0] = this.PrimitiveToArgument(OutPath);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutPath.IsAnchored == false)) {
@@ -943,7 +943,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public string Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 // Known_Security_Types takes no inputs and returns one string.
-                Microsoft.Dexterity.Bridge.Field<string> OutTypes = null;
+                Microsoft.Dexterity.Bridge.Field<string> OutTypes = default(string);
                 args[0] = this.PrimitiveToArgument(OutTypes);
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutTypes.IsAnchored == false)) {

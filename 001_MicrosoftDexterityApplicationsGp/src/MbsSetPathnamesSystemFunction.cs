@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     public string Invoke(FieldReadOnly<bool> LInstall, FieldReadOnly<bool> LRemove, FieldReadOnly<short> LAltDictId)
     {
       Argument[] args = new Argument[4];
-      Field<string> OutPath = null;
+      Field<string> OutPath = default(string);
       args[0] = PrimitiveToArgument(OutPath);
       args[1] = PrimitiveToArgument(LInstall);
       args[2] = PrimitiveToArgument(LRemove);

@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public string Invoke(FieldReadOnly<bool> InTempMode, FieldReadOnly<string> InFileExtension)
 			{
 				Argument[] args = new Argument[3];
-				Field<string> result = null;		// OutPath
+				Field<string> result = default(string);		// OutPath
 				args[0] = PrimitiveToArgument(result);
 				args[1] = PrimitiveToArgument(InTempMode);
 				args[2] = PrimitiveToArgument(InFileExtension);
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public string Invoke()
 			{
 				Argument[] args = new Argument[1];
-				Field<string> result = null;		// OutPath
+				Field<string> result = default(string);		// OutPath
 				args[0] = PrimitiveToArgument(result);
 				
 				

@@ -514,9 +514,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				// Six inputs plus the return slot makes 7 arguments.
 				global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[7];
-				// The starting value of the result is null. If an anchored Field somehow skipped
-				// the copy below, a null string would come back to the caller.
-				global::Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+				// The starting value of the result is empty. If an anchored Field somehow skipped
+				// the copy below, an empty string would come back to the caller.
+				global::Microsoft.Dexterity.Bridge.Field<string> returnValue = default(string);
 				args[0] = PrimitiveToArgument(returnValue);
 				args[1] = PrimitiveToArgument(InDict);
 				args[2] = PrimitiveToArgument(InForm);
@@ -1165,7 +1165,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// Two inputs plus the return slot makes 3. Each input goes one index higher than
 				// its parameter position.
 				global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[3];
-				global::Microsoft.Dexterity.Bridge.Field<string> returnValue = null;
+				global::Microsoft.Dexterity.Bridge.Field<string> returnValue = default(string);
 				args[0] = PrimitiveToArgument(returnValue);
 				args[1] = PrimitiveToArgument(InDict);
 				args[2] = PrimitiveToArgument(InForm);

@@ -1509,7 +1509,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> InSeries)
 			{
 				Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[2];
-				var OutString = (Field<string>)null;
+				var OutString = (Field<string>)default(string);
 				_args[0] = PrimitiveToArgument(OutString);
 				_args[1] = PrimitiveToArgument(InSeries);
 				WrappedScript.Invoke(_args);

@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		public string Invoke(global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> InBoolean)
 		{
 			var args = new global::Microsoft.Dexterity.Bridge.Argument[2];
-			global::Microsoft.Dexterity.Bridge.Field<string> OutString = null;
+			global::Microsoft.Dexterity.Bridge.Field<string> OutString = default(string);
 			args[0] = base.PrimitiveToArgument(OutString);
 			args[1] = base.PrimitiveToArgument(InBoolean);
 			global::Microsoft.Dexterity.Bridge.Script script = WrappedScript;

@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // the script's signature.
             Argument[] _arguments = ((Argument[])(new Argument[2]));
             // Starts with no value; the script's result is copied into it after the call.
-            Field<string> _returnValue = ((Field<string>)(null));
+            Field<string> _returnValue = ((Field<string>)(default(string)));
             _arguments[0] = PrimitiveToArgument(((FieldReadOnly<string>)(_returnValue)));
             _arguments[1] = PrimitiveToArgument(((FieldReadOnly<short>)(InEvent)));
             this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);

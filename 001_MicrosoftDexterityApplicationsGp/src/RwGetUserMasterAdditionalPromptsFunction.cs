@@ -123,9 +123,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
     public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
     public string Invoke(FieldReadOnly<short> InPosition) {
-      // Slot 0 receives the string result, which starts as null; slot 1 carries InPosition.
+      // Slot 0 receives the string result, which starts empty; slot 1 carries InPosition.
       Argument[] args = new Argument[2];
-      Field<string> _OutString = null;
+      Field<string> _OutString = default(string);
       args[0] = PrimitiveToArgument(_OutString);
       args[1] = PrimitiveToArgument(InPosition);
       this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
