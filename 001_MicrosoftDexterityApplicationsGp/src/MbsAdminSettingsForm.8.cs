@@ -36,6 +36,22 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #endregion
 
             /// <summary>
+            /// Occurs before the original script.
+            /// </summary>
+            public event InvokeEventHandler InvokeBeforeOriginal {
+                add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
+                remove { base.RemoveEventHandler(value); }
+            }
+
+            /// <summary>
+            /// Occurs after the original script.
+            /// </summary>
+            public event InvokeEventHandler InvokeAfterOriginal {
+                add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
+                remove { base.RemoveEventHandler(value); }
+            }
+
+            /// <summary>
             /// Represents the method that will handle the InvokeBeforeOriginal and
             /// InvokeAfterOriginal events.
             /// </summary>
