@@ -250,24 +250,25 @@ namespace Tests
         [Fact]
         public void D9_CompositeParts()
         {
-            var proc = GpPowerTools.Procedures.GetCursorPosUser32Dll;
-            int seenX = 0;
-            Dict.GetCursorPosUser32DllProcedure.InvokeEventHandler h = (s, e) =>
+            // The parts are named apart from the composite's components (UllTotalPhysLow, "ullTotalPhys_low").
+            var proc = GpPowerTools.Procedures.GlobalMemoryStatusExKernel32Dll;
+            int seen = 0;
+            Dict.GlobalMemoryStatusExKernel32DllProcedure.InvokeEventHandler h = (s, e) =>
             {
-                seenX = e.inoutParam2.MousePointX.Value;
-                e.inoutParam2.MousePointY.Value = 20;
+                seen = e.inoutParam2.UllTotalPhysLow.Value;
+                e.inoutParam2.UllAvailPhysLow.Value = 20;
                 e.outParam1 = true;
             };
             proc.InvokeAfterOriginal += h;
             try
             {
                 bool ok;
-                var point = new Dict.MousePointCompositeData { MousePointX = 10, MousePointY = 1 };
-                proc.Invoke(out ok, ref point);
+                var memory = new Dict.MemorystatusexCompositeData { UllTotalPhysLow = 10, UllAvailPhysLow = 1 };
+                proc.Invoke(out ok, ref memory);
                 Assert.True(ok);
-                Assert.Equal(10, seenX);
-                Assert.Equal(10, point.MousePointX);
-                Assert.Equal(20, point.MousePointY);
+                Assert.Equal(10, seen);
+                Assert.Equal(10, memory.UllTotalPhysLow);
+                Assert.Equal(20, memory.UllAvailPhysLow);
             }
             finally { proc.InvokeAfterOriginal -= h; }
         }

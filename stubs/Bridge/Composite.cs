@@ -83,17 +83,18 @@ namespace Microsoft.Dexterity.Bridge
         public FieldBase this[string part] { get { return Parts[part]; } }
     }
 
-    // A loose composite value: component name to value.
+    // A loose composite value: component name to value. The proxies name a component by its
+    // dictionary name ("Table ResID") or by their part name ("TableResId"): both reach it.
     public partial class ComponentValueCollection
     {
-        private readonly Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
-        public void Add(string name, object value) { values[name] = value; }
+        public void Add(string name, object value) { values[FieldTypes.Plain(name)] = value; }
 
         public object this[string name]
         {
-            get { object v; return values.TryGetValue(name, out v) ? v : null; }
-            set { values[name] = value; }
+            get { object v; return values.TryGetValue(FieldTypes.Plain(name), out v) ? v : null; }
+            set { values[FieldTypes.Plain(name)] = value; }
         }
     }
 

@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Bridge
             return found.Length == 0 ? null : ((OriginalNameAttribute)found[0]).Name;
         }
 
-        private static string Plain(string name)
+        internal static string Plain(string name)
         {
             StringBuilder b = new StringBuilder();
             foreach (char c in name) if (char.IsLetterOrDigit(c)) b.Append(char.ToLowerInvariant(c));
