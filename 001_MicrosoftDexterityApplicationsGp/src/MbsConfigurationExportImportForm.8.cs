@@ -750,5 +750,74 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 }
             }
         }
+
+
+        public partial class CheckTriggerProjectChildrenFunction : Microsoft.Dexterity.Bridge.FunctionBase {
+            
+            private static CheckTriggerProjectChildrenFunction instance;
+            
+            private System.Collections.Generic.Dictionary<string, string> userProperties;
+            
+            private string documentation;
+            
+            /// <summary>
+            /// Before handlers run ahead of the trigger check script and After handlers run behind
+            /// it. Remove ignores which kind was attached.
+            /// </summary>
+            public event InvokeEventHandler InvokeBeforeOriginal {
+                add {
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                }
+                remove {
+                    this.RemoveEventHandler(value);
+                }
+            }
+            
+            public event InvokeEventHandler InvokeAfterOriginal {
+                add {
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                }
+                remove {
+                    this.RemoveEventHandler(value);
+                }
+            }
+            
+            /// <summary>
+            /// Private so that the shared instance is the only one.
+            /// </summary>
+            private CheckTriggerProjectChildrenFunction() {
+            }
+            
+            protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+                get {
+                    return root.Dictionary.Forms["MBS_Configuration_Export_Import"].Functions["Check_Trigger_Project_Children"];
+                }
+            }
+            
+            [System.CLSCompliant(false)]
+            public static CheckTriggerProjectChildrenFunction _Instance {
+                get {
+                    if ((instance == null)) {
+                        instance = new CheckTriggerProjectChildrenFunction();
+                    }
+                    return instance;
+                }
+            }
+            
+            protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler) {
+                ((InvokeEventHandler)(handler))(this, new InvokeEventArgs(args, returnValue));
+            }
+            
+            /// <summary>
+            /// Carries no parameters: no caller in this library passes any.
+            /// </summary>
+            public class InvokeEventArgs : Microsoft.Dexterity.Bridge.FunctionEventArgs {
+                internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue) : 
+                        base(args, returnValue) {
+                }
+            }
+            
+            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        }
     }
 }

@@ -12,6 +12,174 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     public partial class MbsConfigurationExportImportForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         
         /// <summary>
+        /// The replacement for the function Set_Project_Children.
+        /// </summary>
+        public partial class SetProjectChildrenFunction : Microsoft.Dexterity.Bridge.FunctionBase {
+            
+            private static SetProjectChildrenFunction instance;
+            
+            public event InvokeEventHandler InvokeBeforeOriginal {
+                add {
+                    this.AddEventHandler((Delegate)value, AttachType.Before);
+                }
+                remove {
+                    this.RemoveEventHandler((Delegate)value);
+                }
+            }
+            
+            public event InvokeEventHandler InvokeAfterOriginal {
+                add {
+                    this.AddEventHandler((Delegate)value, AttachType.After);
+                }
+                remove {
+                    this.RemoveEventHandler((Delegate)value);
+                }
+            }
+            
+            private SetProjectChildrenFunction() {
+            }
+            
+            protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+                get {
+                    return root.Dictionary.Forms["MBS_Configuration_Export_Import"].Functions["Set_Project_Children"];
+                }
+            }
+            
+            [CLSCompliant(false)]
+            public static SetProjectChildrenFunction _Instance {
+                get {
+                    if ((instance == null)) {
+                        instance = new SetProjectChildrenFunction();
+                    }
+                    return instance;
+                }
+            }
+            
+            protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
+                InvokeEventHandler specificHandler = ((InvokeEventHandler)(handler));
+                specificHandler(this, new InvokeEventArgs(args, returnValue));
+            }
+            
+            /// <summary>
+            /// Event arguments for the Invoke event.
+            /// </summary>
+            public class InvokeEventArgs : Microsoft.Dexterity.Bridge.FunctionEventArgs {
+                
+                private short _OutError;
+                
+                private MbsProjectSetupTempTable _MbsProjectSetupTemp;
+                
+                private MbsTriggerSetupTempTable _MbsTriggerSetupTemp;
+                
+                private MbsUserSetupTempTable _MbsUserSetupTemp;
+                
+                private MbsDexExecuteSetupTempTable _MbsDexExecuteSetupTemp;
+                
+                private MbsSqlExecuteSetupTempTable _MbsSqlExecuteSetupTemp;
+                
+                private MbsNetExecuteSetupTempTable _MbsNetExecuteSetupTemp;
+                
+                private MbsParameterSetupTempTable _MbsParameterSetupTemp;
+                
+                private MbsParameterSetupListTempTable _MbsParameterSetupListTemp;
+                
+                private bool _InSelected;
+                
+                private bool _InAuto;
+                
+                internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
+                        base(args, returnValue) {
+                    _OutError = ((short)(Convert.ChangeType(returnValue.Value, typeof(short))));
+                    _MbsProjectSetupTemp = MbsProjectSetupTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+                    _MbsTriggerSetupTemp = MbsTriggerSetupTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                    _MbsUserSetupTemp = MbsUserSetupTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[2].Value)));
+                    _MbsDexExecuteSetupTemp = MbsDexExecuteSetupTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[3].Value)));
+                    _MbsSqlExecuteSetupTemp = MbsSqlExecuteSetupTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[4].Value)));
+                    _MbsNetExecuteSetupTemp = MbsNetExecuteSetupTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[5].Value)));
+                    _MbsParameterSetupTemp = MbsParameterSetupTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[6].Value)));
+                    _MbsParameterSetupListTemp = MbsParameterSetupListTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[7].Value)));
+                    _InSelected = ((bool)(Convert.ChangeType(args[8].Value, typeof(bool))));
+                    _InAuto = ((bool)(Convert.ChangeType(args[9].Value, typeof(bool))));
+                }
+
+                public virtual short result {
+                    get {
+                        return _OutError;
+                    }
+                    set {
+                        _OutError = value;
+                        _returnValue.Value = value;
+                    }
+                }
+                
+                public virtual MbsProjectSetupTempTable inoutParam1 {
+                    get {
+                        return _MbsProjectSetupTemp;
+                    }
+                }
+                
+                public virtual MbsTriggerSetupTempTable inoutParam2 {
+                    get {
+                        return _MbsTriggerSetupTemp;
+                    }
+                }
+                
+                public virtual MbsUserSetupTempTable inoutParam3 {
+                    get {
+                        return _MbsUserSetupTemp;
+                    }
+                }
+                
+                public virtual MbsDexExecuteSetupTempTable inoutParam4 {
+                    get {
+                        return _MbsDexExecuteSetupTemp;
+                    }
+                }
+                
+                public virtual MbsSqlExecuteSetupTempTable inoutParam5 {
+                    get {
+                        return _MbsSqlExecuteSetupTemp;
+                    }
+                }
+                
+                public virtual MbsNetExecuteSetupTempTable inoutParam6 {
+                    get {
+                        return _MbsNetExecuteSetupTemp;
+                    }
+                }
+                
+                public virtual MbsParameterSetupTempTable inoutParam7 {
+                    get {
+                        return _MbsParameterSetupTemp;
+                    }
+                }
+                
+                public virtual MbsParameterSetupListTempTable inoutParam8 {
+                    get {
+                        return _MbsParameterSetupListTemp;
+                    }
+                }
+                
+                public virtual bool inParam9 {
+                    get {
+                        return _InSelected;
+                    }
+                }
+                
+                public virtual bool inOptionalParam10 {
+                    get {
+                        return _InAuto;
+                    }
+                }
+            }
+            
+            /// <summary>
+            /// Event handler for the Invoke event.
+            /// </summary>
+            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        }
+        
+        /// <summary>
         /// The replacement for the function Set_SQL_Project_Children.
         /// </summary>
         public class SetSqlProjectChildrenFunction : Microsoft.Dexterity.Bridge.FunctionBase {
@@ -718,6 +886,56 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public CheckSqlProjectChildrenFunction CheckSqlProjectChildren {
                 get {
                     return CheckSqlProjectChildrenFunction._Instance;
+                }
+            }
+            
+            /// <summary>
+            /// The replacement for the function Check_Trigger_Project_Children.
+            /// </summary>
+            [OriginalName("Check_Trigger_Project_Children")]
+            public CheckTriggerProjectChildrenFunction CheckTriggerProjectChildren {
+                get {
+                    return CheckTriggerProjectChildrenFunction._Instance;
+                }
+            }
+            
+            /// <summary>
+            /// The replacement for the function Set_Dex_Project_Children.
+            /// </summary>
+            [OriginalName("Set_Dex_Project_Children")]
+            public SetDexProjectChildrenFunction SetDexProjectChildren {
+                get {
+                    return SetDexProjectChildrenFunction._Instance;
+                }
+            }
+            
+            /// <summary>
+            /// The replacement for the function Set_Net_Project_Children.
+            /// </summary>
+            [OriginalName("Set_Net_Project_Children")]
+            public SetNetProjectChildrenFunction SetNetProjectChildren {
+                get {
+                    return SetNetProjectChildrenFunction._Instance;
+                }
+            }
+            
+            /// <summary>
+            /// The replacement for the function Set_Parameter_Project_Children.
+            /// </summary>
+            [OriginalName("Set_Parameter_Project_Children")]
+            public SetParameterProjectChildrenFunction SetParameterProjectChildren {
+                get {
+                    return SetParameterProjectChildrenFunction._Instance;
+                }
+            }
+            
+            /// <summary>
+            /// The replacement for the function Set_Project_Children.
+            /// </summary>
+            [OriginalName("Set_Project_Children")]
+            public SetProjectChildrenFunction SetProjectChildren {
+                get {
+                    return SetProjectChildrenFunction._Instance;
                 }
             }
             

@@ -312,6 +312,18 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			[OriginalName("Get_Table_Used_Script_Dex")]
 			public GetTableUsedScriptDexFunction GetTableUsedScriptDex { get { return GetTableUsedScriptDexFunction._Instance; } }
 
+			[OriginalName("Get_Table_Used_Script_Net")]
+			public GetTableUsedScriptNetFunction GetTableUsedScriptNet { get { return GetTableUsedScriptNetFunction._Instance; } }
+
+			[OriginalName("Handle_Changes")]
+			public HandleChangesFunction HandleChanges { get { return HandleChangesFunction._Instance; } }
+
+			[OriginalName("Is_Table_Open")]
+			public IsTableOpenFunction IsTableOpen { get { return IsTableOpenFunction._Instance; } }
+
+			[OriginalName("Is_Table_Used")]
+			public IsTableUsedFunction IsTableUsed { get { return IsTableUsedFunction._Instance; } }
+
 			[OriginalName("Is_Table_Used_Closed")]
 			public IsTableUsedClosedFunction IsTableUsedClosed { get { return IsTableUsedClosedFunction._Instance; } }
 

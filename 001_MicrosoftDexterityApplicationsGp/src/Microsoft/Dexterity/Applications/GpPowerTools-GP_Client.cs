@@ -274,6 +274,81 @@ namespace Microsoft.Dexterity.Applications
             }
 
             /// <summary>
+            /// Represents the ConvertText function.
+            /// </summary>
+            [OriginalName("Convert_Text")]
+            public GpPowerToolsDictionary.ConvertTextFunction ConvertText
+            {
+                get
+                {
+                    return GpPowerToolsDictionary.ConvertTextFunction._Instance;
+                }
+            }
+
+            /// <summary>
+            /// Represents the MbsCheckInstalledVersion function.
+            /// </summary>
+            [OriginalName("MBS_Check_Installed_Version")]
+            public GpPowerToolsDictionary.MbsCheckInstalledVersionFunction MbsCheckInstalledVersion
+            {
+                get
+                {
+                    return GpPowerToolsDictionary.MbsCheckInstalledVersionFunction._Instance;
+                }
+            }
+
+            /// <summary>
+            /// Represents the MbsRwReportEnd function.
+            /// </summary>
+            [OriginalName("MBS_rw_ReportEnd")]
+            public GpPowerToolsDictionary.MbsRwReportEndFunction MbsRwReportEnd
+            {
+                get
+                {
+                    // The report-writing members (ReportStart, the table header and line calls,
+                    // and ReportEnd) are exposed as independent properties. Nothing in this class
+                    // enforces the order in which callers use them.
+                    return GpPowerToolsDictionary.MbsRwReportEndFunction._Instance;
+                }
+            }
+
+            /// <summary>
+            /// Represents the MbsRwReportStart function.
+            /// </summary>
+            [OriginalName("MBS_rw_ReportStart")]
+            public GpPowerToolsDictionary.MbsRwReportStartFunction MbsRwReportStart
+            {
+                get
+                {
+                    return GpPowerToolsDictionary.MbsRwReportStartFunction._Instance;
+                }
+            }
+
+            /// <summary>
+            /// Represents the MbsRwTableHeaderCurrency function.
+            /// </summary>
+            [OriginalName("MBS_rw_TableHeaderCurrency")]
+            public GpPowerToolsDictionary.MbsRwTableHeaderCurrencyFunction MbsRwTableHeaderCurrency
+            {
+                get
+                {
+                    return GpPowerToolsDictionary.MbsRwTableHeaderCurrencyFunction._Instance;
+                }
+            }
+
+            /// <summary>
+            /// Represents the MbsRwTableHeaderString function.
+            /// </summary>
+            [OriginalName("MBS_rw_TableHeaderString")]
+            public GpPowerToolsDictionary.MbsRwTableHeaderStringFunction MbsRwTableHeaderString
+            {
+                get
+                {
+                    return GpPowerToolsDictionary.MbsRwTableHeaderStringFunction._Instance;
+                }
+            }
+
+            /// <summary>
             /// Represents the MbsRwTableLineCurrency function.
             /// </summary>
             [OriginalName("MBS_rw_TableLineCurrency")]

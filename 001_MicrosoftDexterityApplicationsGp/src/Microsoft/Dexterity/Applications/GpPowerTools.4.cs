@@ -4,6 +4,78 @@ namespace Microsoft.Dexterity.Applications {
 	public sealed partial class GpPowerTools {
 		public partial class GpPowerToolsProcedures {
 			/// <summary>
+			/// Each property hands back the procedure wrapper's shared _Instance, so every read
+			/// yields the same object and holds no per-call state. The attribute keeps the
+			/// procedure's name exactly as the dictionary spells it, underscores and case included.
+			/// Renaming the C# property changes nothing, but altering the attribute text breaks the
+			/// match with the script.
+			/// </summary>
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Command_NavBar_TRIGGER_CreateAreaPageContent_POST")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCommandNavBarTriggerCreateAreaPageContentPostProcedure MbsCommandNavBarTriggerCreateAreaPageContentPost {
+				get {
+					// The getter creates nothing, so reading it repeatedly in a loop costs only a
+					// static field read.
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCommandNavBarTriggerCreateAreaPageContentPostProcedure._Instance;
+				}
+			}
+			/// <summary>
+			/// The attribute holds the dictionary spelling and the property holds the .NET
+			/// spelling. Keep both in step with the dictionary rather than with each other.
+			/// </summary>
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_CreateDefaultNavButtonMenuStructure_POST")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCreateDefaultNavButtonMenuStructurePostProcedure MbsCreateDefaultNavButtonMenuStructurePost {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCreateDefaultNavButtonMenuStructurePostProcedure._Instance;
+				}
+			}
+			/// <summary>
+			/// This entry and the one above differ only by "MenuStructure" versus "Buttons". They
+			/// are two separate procedures, each with its own wrapper type.
+			/// </summary>
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_CreateDefaultNavBarButtons_POST")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCreateDefaultNavBarButtonsPostProcedure MbsCreateDefaultNavBarButtonsPost {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCreateDefaultNavBarButtonsPostProcedure._Instance;
+				}
+			}
+			/// <summary>
+			/// The name without "_Sub" is a separate procedure from the "_Sub" entry further down.
+			/// Callers must pick the one they mean, because the two share no wrapper.
+			/// </summary>
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Install_Security_Update")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallSecurityUpdateProcedure MbsInstallSecurityUpdate {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallSecurityUpdateProcedure._Instance;
+				}
+			}
+			/// <summary>
+			/// The trailing "11" is part of the dictionary name and must stay in the attribute
+			/// unchanged. The property keeps it as well, so it does not clash with the
+			/// "_TRIGGER_..._POST" entry at the top.
+			/// </summary>
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Command_NavBar_CreateAreaPageContent11")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCommandNavBarCreateAreaPageContent11Procedure MbsCommandNavBarCreateAreaPageContent11 {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCommandNavBarCreateAreaPageContent11Procedure._Instance;
+				}
+			}
+			/// <summary>
+			/// The count and name lookups below are two separate procedures. Code that walks
+			/// parameters needs both wrappers.
+			/// </summary>
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_SLB_GetRunProcedureParameterCount_POST")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSlbGetRunProcedureParameterCountPostProcedure MbsSlbGetRunProcedureParameterCountPost {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSlbGetRunProcedureParameterCountPostProcedure._Instance;
+				}
+			}
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_SLB_GetRunProcedureParameterName_POST")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSlbGetRunProcedureParameterNamePostProcedure MbsSlbGetRunProcedureParameterNamePost {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsSlbGetRunProcedureParameterNamePostProcedure._Instance;
+				}
+			}
+			/// <summary>
 			/// The repeated "MBS" inside the attribute string is part of the dictionary name, not a
 			/// typo. Keep it when editing.
 			/// </summary>
@@ -78,6 +150,61 @@ namespace Microsoft.Dexterity.Applications {
 			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallSecurityUpdateSubProcedure MbsInstallSecurityUpdateSub {
 				get {
 					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallSecurityUpdateSubProcedure._Instance;
+				}
+			}
+			/// <summary>
+			/// The install entries from here on each stand alone. This class imposes no call order
+			/// among them.
+			/// </summary>
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Install_Progress")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallProgressProcedure MbsInstallProgress {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallProgressProcedure._Instance;
+				}
+			}
+			/// <summary>
+			/// The Company and System pairs here and below are distinct procedures. Passing work
+			/// meant for one to the other's wrapper is not caught at compile time unless the
+			/// wrapper types' parameters differ.
+			/// </summary>
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Install_Tables_Company")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallTablesCompanyProcedure MbsInstallTablesCompany {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallTablesCompanyProcedure._Instance;
+				}
+			}
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Install_Tables_System")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallTablesSystemProcedure MbsInstallTablesSystem {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallTablesSystemProcedure._Instance;
+				}
+			}
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Install_Version_Info_Company")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallVersionInfoCompanyProcedure MbsInstallVersionInfoCompany {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallVersionInfoCompanyProcedure._Instance;
+				}
+			}
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Install_Version_Info_System")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallVersionInfoSystemProcedure MbsInstallVersionInfoSystem {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallVersionInfoSystemProcedure._Instance;
+				}
+			}
+			/// <summary>
+			/// The attribute reads "Set_Environment_Custom" while the property drops the
+			/// underscores. Search for the attribute string when tracing calls into the dictionary.
+			/// </summary>
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("Set_Environment_Custom")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SetEnvironmentCustomProcedure SetEnvironmentCustom {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SetEnvironmentCustomProcedure._Instance;
+				}
+			}
+			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Install_Named_Printers")]
+			public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallNamedPrintersProcedure MbsInstallNamedPrinters {
+				get {
+					return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsInstallNamedPrintersProcedure._Instance;
 				}
 			}
 			/// <summary>

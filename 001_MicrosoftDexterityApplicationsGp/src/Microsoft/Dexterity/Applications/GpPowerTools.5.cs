@@ -333,8 +333,62 @@ namespace Microsoft.Dexterity.Applications
                 }
             }
             
+            [OriginalNameAttribute("MBS_SQLSaUser")]
+            public MbsSqlSaUserFunction MbsSqlSaUser
+            {
+                get
+                {
+                    return MbsSqlSaUserFunction._Instance;
+                }
+            }
+            
+            [OriginalNameAttribute("MBS_Remove_From_Launch_File")]
+            public MbsRemoveFromLaunchFileFunction MbsRemoveFromLaunchFile
+            {
+                get
+                {
+                    return MbsRemoveFromLaunchFileFunction._Instance;
+                }
+            }
+            
             /// <summary>
-            /// The dictionary name here is lowercase: the attribute value must stay as it is.
+            /// The PRE and POST names differ only by suffix. A copy-paste slip in the attribute
+            /// would silently bind both properties to the same resource.
+            /// </summary>
+            [OriginalNameAttribute("Security_Profiler_PRE")]
+            public SecurityProfilerPreProcedure SecurityProfilerPre
+            {
+                get
+                {
+                    return SecurityProfilerPreProcedure._Instance;
+                }
+            }
+            
+            [OriginalNameAttribute("Security_Profiler_POST")]
+            public SecurityProfilerPostFunction SecurityProfilerPost
+            {
+                get
+                {
+                    return SecurityProfilerPostFunction._Instance;
+                }
+            }
+            
+            /// <summary>
+            /// The dictionary name here is lowercase, unlike the underscore-separated upper-case
+            /// names elsewhere. Keep it as written rather than normalising it to the C# property's
+            /// casing.
+            /// </summary>
+            [OriginalNameAttribute("left")]
+            public LeftFunction Left
+            {
+                get
+                {
+                    return LeftFunction._Instance;
+                }
+            }
+            
+            /// <summary>
+            /// Same rule as `Left`: the lowercase attribute value must stay as it is.
             /// </summary>
             [OriginalNameAttribute("right")]
             public RightFunction Right
@@ -599,6 +653,73 @@ namespace Microsoft.Dexterity.Applications
                 get
                 {
                     return IifdFunction._Instance;
+                }
+            }
+            
+            [OriginalNameAttribute("iifi")]
+            public IifiFunction Iifi
+            {
+                get
+                {
+                    return IifiFunction._Instance;
+                }
+            }
+            
+            [OriginalNameAttribute("iifl")]
+            public IiflFunction Iifl
+            {
+                get
+                {
+                    return IiflFunction._Instance;
+                }
+            }
+            
+            [OriginalNameAttribute("iifs")]
+            public IifsFunction Iifs
+            {
+                get
+                {
+                    return IifsFunction._Instance;
+                }
+            }
+            
+            [OriginalNameAttribute("iift")]
+            public IiftFunction Iift
+            {
+                get
+                {
+                    return IiftFunction._Instance;
+                }
+            }
+            
+            /// <summary>
+            /// As with every entry here, the property only exposes the wrapper object and makes no
+            /// call itself.
+            /// </summary>
+            [OriginalNameAttribute("MBS_Runtime_Version_Check")]
+            public MbsRuntimeVersionCheckFunction MbsRuntimeVersionCheck
+            {
+                get
+                {
+                    return MbsRuntimeVersionCheckFunction._Instance;
+                }
+            }
+            
+            [OriginalNameAttribute("RW_GetProdName")]
+            public RwGetProdNameFunction RwGetProdName
+            {
+                get
+                {
+                    return RwGetProdNameFunction._Instance;
+                }
+            }
+            
+            [OriginalNameAttribute("RW_GetTriggerType")]
+            public RwGetTriggerTypeFunction RwGetTriggerType
+            {
+                get
+                {
+                    return RwGetTriggerTypeFunction._Instance;
                 }
             }
             

@@ -37,6 +37,8 @@ namespace Microsoft.Dexterity.Applications
 			public GpPowerToolsDictionary.MbsProjectSetupForm MbsProjectSetup { get { return GpPowerToolsDictionary.MbsProjectSetupForm.Instance; } }
 			[OriginalName(@"MBS_SQL_Results")]
 			public GpPowerToolsDictionary.MbsSqlResultsForm MbsSqlResults { get { return GpPowerToolsDictionary.MbsSqlResultsForm.Instance; } }
+			[OriginalName(@"NORVENOR_BlackBox")]
+			public GpPowerToolsDictionary.NorvenorBlackBoxForm NorvenorBlackBox { get { return GpPowerToolsDictionary.NorvenorBlackBoxForm.Instance; } }
 			[OriginalName(@"MBS_Debugger_Context")]
 			public GpPowerToolsDictionary.MbsDebuggerContextForm MbsDebuggerContext { get { return GpPowerToolsDictionary.MbsDebuggerContextForm.Instance; } }
 			[OriginalName(@"MBS_Registration_Wait")]

@@ -146,6 +146,16 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             /// <summary>
+            /// This temp table is another with no permanent counterpart in this class.
+            /// </summary>
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Debugger_Context_TEMP")]
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsDebuggerContextTempTable MbsDebuggerContextTemp {
+                get {
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsDebuggerContextTempTable._Instance;
+                }
+            }
+            
+            /// <summary>
             /// From here on, the tables are core system and master-data tables of the host
             /// dictionary, not add-on tables. They are still reached through the same
             /// shared-instance pattern.

@@ -233,6 +233,10 @@ namespace Microsoft.Dexterity.Applications {
             public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SellarioUpdateCheckForm MbsUpdateCheck {
                 get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.SellarioUpdateCheckForm.Instance; }
 }
+            [OriginalName("MBS_Registration_Product")]
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsRegistrationProductForm MbsRegistrationProduct {
+                get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsRegistrationProductForm.Instance; }
+}
             [OriginalName("MBS_Email_Settings")]
             public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsEmailSettingsForm MbsEmailSettings {
                 get { return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsEmailSettingsForm.Instance; }

@@ -477,6 +477,53 @@ namespace Microsoft.Dexterity.Applications {
                 }
             }
             
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Check_Installed_System")]
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCheckInstalledSystemFunction MbsCheckInstalledSystem {
+                get {
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCheckInstalledSystemFunction._Instance;
+                }
+            }
+            
+            /// <summary>
+            /// The Create, Delete, Get_Version_Info and Set_Pathnames functions each come as a
+            /// Company/System pair with separate wrapper types. A caller has to pick the member
+            /// that matches the database it is targeting.
+            /// </summary>
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Create_Tables_Sub_Company")]
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCreateTablesSubCompanyFunction MbsCreateTablesSubCompany {
+                get {
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCreateTablesSubCompanyFunction._Instance;
+                }
+            }
+            
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Create_Tables_Sub_System")]
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCreateTablesSubSystemFunction MbsCreateTablesSubSystem {
+                get {
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsCreateTablesSubSystemFunction._Instance;
+                }
+            }
+            
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Delete_Tables_Sub_Company")]
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsDeleteTablesSubCompanyFunction MbsDeleteTablesSubCompany {
+                get {
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsDeleteTablesSubCompanyFunction._Instance;
+                }
+            }
+            
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Delete_Tables_Sub_System")]
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsDeleteTablesSubSystemFunction MbsDeleteTablesSubSystem {
+                get {
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsDeleteTablesSubSystemFunction._Instance;
+                }
+            }
+            
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Get_Version_Info_Company")]
+            public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsGetVersionInfoCompanyFunction MbsGetVersionInfoCompany {
+                get {
+                    return Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsGetVersionInfoCompanyFunction._Instance;
+                }
+            }
+            
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("MBS_Get_Version_Info_System")]
             public Microsoft.Dexterity.Applications.GpPowerToolsDictionary.MbsGetVersionInfoSystemFunction MbsGetVersionInfoSystem {
                 get {
