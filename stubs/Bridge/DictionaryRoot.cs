@@ -36,7 +36,18 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    public partial class DictionaryRoot : Dictionary
+    // What holds scripts: the dictionary or a form.
+    public partial interface Parent
+    {
+        BaseNamedCollection<Script> Procedures { get; }
+    }
+
+    public partial class FunctionCollection : BaseNamedCollection<Script>
+    {
+        internal FunctionCollection(Func<string, Script> create) : base(create) { }
+    }
+
+    public partial class DictionaryRoot : Dictionary, Parent
     {
         private readonly Dictionary<string, object> globalValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
@@ -46,7 +57,7 @@ namespace Microsoft.Dexterity.Bridge
             FieldTypes = new FieldTypes { Root = this };
             Forms = new BaseNamedCollection<DictionaryForm>(name => new DictionaryForm(this, name));
             Procedures = new BaseNamedCollection<Script>(name => new Script(name, false));
-            Functions = new BaseNamedCollection<Script>(name => new Script(name, true));
+            Functions = new FunctionCollection(name => new Script(name, true));
             Tables = new BaseNamedCollection<Table>(name => new Table(this, name, null));
             Globals = new BaseNamedCollection<FieldBase>(name => FieldTypes.Create("", name, FieldKind.Global, globalValues));
         }
@@ -59,7 +70,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public new BaseNamedCollection<Script> Procedures { get; private set; }
 
-        public new BaseNamedCollection<Script> Functions { get; private set; }
+        public new FunctionCollection Functions { get; private set; }
 
         public new BaseNamedCollection<Table> Tables { get; private set; }
 
@@ -81,7 +92,7 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    public partial class DictionaryForm
+    public partial class DictionaryForm : Parent
     {
         internal DictionaryForm(DictionaryRoot dictionary, string name)
         {
@@ -90,7 +101,7 @@ namespace Microsoft.Dexterity.Bridge
             Windows = new BaseNamedCollection<Window>(w => new Window(this, w));
             // A form's scripts and commands keep their handlers when the form is removed and looked up again.
             Procedures = new BaseNamedCollection<Script>(p => dictionary.Kept(name + "/procedure/" + p, () => new Script(p, false)));
-            Functions = new BaseNamedCollection<Script>(f => dictionary.Kept(name + "/function/" + f, () => new Script(f, true)));
+            Functions = new FunctionCollection(f => dictionary.Kept(name + "/function/" + f, () => new Script(f, true)));
             Tables = new BaseNamedCollection<Table>(t => new Table(dictionary, t, this));
             Commands = new BaseNamedCollection<Command>(c => dictionary.Kept(name + "/command/" + c, () => new Command(c)));
         }
@@ -103,7 +114,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public BaseNamedCollection<Script> Procedures { get; private set; }
 
-        public BaseNamedCollection<Script> Functions { get; private set; }
+        public FunctionCollection Functions { get; private set; }
 
         public BaseNamedCollection<Table> Tables { get; private set; }
 

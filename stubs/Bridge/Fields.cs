@@ -5,7 +5,16 @@ using System.ComponentModel;
 
 namespace Microsoft.Dexterity.Bridge
 {
-    public abstract partial class FieldBase
+    // Some proxies cast a field through these before casting it to its class.
+    public partial interface IBaseField
+    {
+    }
+
+    public partial interface FieldWithEvents
+    {
+    }
+
+    public abstract partial class FieldBase : IBaseField
     {
         private Dictionary<string, object> buffer;
         private object loose;
@@ -126,7 +135,7 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    public partial class FieldWithEvents<T> : FieldReadWrite<T>
+    public partial class FieldWithEvents<T> : FieldReadWrite<T>, FieldWithEvents
     {
         internal FieldWithEvents() { }
 
@@ -186,6 +195,21 @@ namespace Microsoft.Dexterity.Bridge
         {
             return new Field<T>(value);
         }
+    }
+
+    // Loose values of a given type, as some proxies write them.
+    public partial class ParameterBool : Field<bool>
+    {
+        public ParameterBool(bool value) : base(value) { }
+
+        public static implicit operator ParameterBool(bool value) { return new ParameterBool(value); }
+    }
+
+    public partial class ParameterShort : Field<short>
+    {
+        public ParameterShort(short value) : base(value) { }
+
+        public static implicit operator ParameterShort(short value) { return new ParameterShort(value); }
     }
 
     public partial class PushButton : FieldWithEvents<short>

@@ -34,6 +34,10 @@ namespace Microsoft.Dexterity.Bridge
             this.window = window;
         }
 
+        protected WindowProxy(WindowBase window) : this((Window)window)
+        {
+        }
+
         protected BaseNamedCollection<FieldBase> Fields { get { return window.Fields; } }
 
         protected FieldBase this[string field] { get { return window.Fields[field]; } }

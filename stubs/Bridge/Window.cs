@@ -5,7 +5,11 @@ using System.ComponentModel;
 
 namespace Microsoft.Dexterity.Bridge
 {
-    public partial class Window
+    public abstract partial class WindowBase
+    {
+    }
+
+    public partial class Window : WindowBase
     {
         // The window's field values: one set per form object.
         internal readonly Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
