@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Bridge
             [MethodImpl(MethodImplOptions.NoInlining)] get { return Of(Assembly.GetCallingAssembly()).Procedures; }
         }
 
-        public static BaseNamedCollection<Script> Functions
+        public static FunctionCollection Functions
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return Of(Assembly.GetCallingAssembly()).Functions; }
         }

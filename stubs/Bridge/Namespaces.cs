@@ -1,4 +1,4 @@
-// Stand-in for the host runtime: namespaces the project's files name in using directives (nothing in them is called).
+// Stand-in for the host runtime (Microsoft.Dexterity.Bridge): namespaces the project's files name in using directives (nothing in them is called).
 namespace Microsoft.Dexterity.Bridge.Extended { internal static class NamespaceMarker { } }
 namespace Microsoft.Dexterity.Bridge.SmartList { internal static class NamespaceMarker { } }
 namespace Microsoft.Dexterity.Bridge.SmartList.Lookup { internal static class NamespaceMarker { } }
