@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Bridge
             items[index].Value = item;
         }
 
-        public new System.Collections.ObjectModel.ReadOnlyCollection<T> AsReadOnly()
+        public System.Collections.ObjectModel.ReadOnlyCollection<T> AsReadOnly()
         {
             return new System.Collections.ObjectModel.ReadOnlyCollection<T>(this);
         }

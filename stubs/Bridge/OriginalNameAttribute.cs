@@ -1,6 +1,9 @@
 // Stand-in for the host runtime (Microsoft.Dexterity.Bridge): the attribute that keeps a resource's dictionary name.
 using System;
 
+// The proxies that use these types declare themselves CLS-compliant.
+[assembly: CLSCompliant(true)]
+
 namespace Microsoft.Dexterity.Bridge
 {
     // Pieces of one partial class may each carry it.
