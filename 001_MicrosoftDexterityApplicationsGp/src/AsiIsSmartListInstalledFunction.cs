@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.Invoke); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.InvokeFinally); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Before);
+                    AddEventHandler(value, AttachType.InvokeBefore);
                 }
                 remove
                 {
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.After);
+                    AddEventHandler(value, AttachType.InvokeAfter);
                 }
                 remove
                 {
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Before);
+                    AddEventHandler(value, AttachType.InvokeBefore);
                 }
                 remove
                 {
@@ -567,7 +567,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.After);
+                    AddEventHandler(value, AttachType.InvokeAfter);
                 }
                 remove
                 {
@@ -815,7 +815,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Before);
+                    AddEventHandler(value, AttachType.InvokeBefore);
                 }
                 remove
                 {
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.After);
+                    AddEventHandler(value, AttachType.InvokeAfter);
                 }
                 remove
                 {
@@ -921,7 +921,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Before);
+                    AddEventHandler(value, AttachType.InvokeBefore);
                 }
                 remove
                 {
@@ -935,7 +935,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.After);
+                    AddEventHandler(value, AttachType.InvokeAfter);
                 }
                 remove
                 {

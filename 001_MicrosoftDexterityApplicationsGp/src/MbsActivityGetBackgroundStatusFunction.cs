@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.Before);
+                AddEventHandler(value, AttachType.BeforeCallingOriginal);
             }
             remove
             {
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.After);
+                AddEventHandler(value, AttachType.AfterCallingOriginal);
             }
             remove
             {

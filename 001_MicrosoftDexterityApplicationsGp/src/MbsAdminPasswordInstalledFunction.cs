@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.Before);
+                AddEventHandler(value, AttachType.BeforeCallingOriginal);
             }
             remove
             {
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.After);
+                AddEventHandler(value, AttachType.AfterCallingOriginal);
             }
             remove
             {

@@ -16,13 +16,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.Invoke); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.InvokeFinally); }
             remove { RemoveEventHandler(value); }
         }
 

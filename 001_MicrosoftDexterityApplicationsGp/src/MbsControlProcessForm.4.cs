@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 add {
                     // Handlers added here are attached with AttachType.AfterSuccess, so they run
                     // after the procedure's own script and only when it has succeeded.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 add {
                     // Handlers attached with AttachType.AfterSuccess run only once
                     // Unrequired_Field has succeeded.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 add {
                     // Handlers attached with AttachType.AfterSuccess run only once
                     // AutoCompleteAdd_Field has succeeded.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 add {
                     // Handlers attached with AttachType.AfterSuccess run only once
                     // AutoComplete_Field has succeeded.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -997,7 +997,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 add {
                     // Handlers attached with AttachType.AfterSuccess run only once
                     // Background_Field has succeeded.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
                 }
                 remove {
                     this.RemoveEventHandler(value);

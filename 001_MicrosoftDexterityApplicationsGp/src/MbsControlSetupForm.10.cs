@@ -27,13 +27,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             private static GetControlUsedScriptDexFunction instance;
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -351,13 +351,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             private static GetControlUsedScriptNetFunction instance;
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -651,13 +651,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             private static HandleChangesFunction instance;
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -821,13 +821,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             private static IsControlOpenFunction instance;
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter); }
                 remove { RemoveEventHandler(value); }
             }
 

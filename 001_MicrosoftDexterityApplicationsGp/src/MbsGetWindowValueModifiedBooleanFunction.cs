@@ -13,12 +13,12 @@ public class MbsGetWindowValueModifiedBooleanFunction : FunctionBase {
 
     #region latest
     public event InvokeEventHandler InvokeBeforeOriginal {
-        add { base.AddEventHandler(value, AttachType.Before); }
+        add { base.AddEventHandler(value, AttachType.PreEvent); }
         remove { base.RemoveEventHandler(value); }
     }
     
     public event InvokeEventHandler InvokeAfterOriginal {
-        add { base.AddEventHandler(value, AttachType.After); }
+        add { base.AddEventHandler(value, AttachType.PostEvent); }
         remove { base.RemoveEventHandler(value); }
     }
 

@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
         }
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { base.AddEventHandler(value, AttachType.Before); }
+            add { base.AddEventHandler(value, AttachType.before); }
             remove { base.RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { base.AddEventHandler(value, AttachType.After); }
+            add { base.AddEventHandler(value, AttachType.after); }
             remove { base.RemoveEventHandler(value); }
         }
 

@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Before);
+                    AddEventHandler(value, AttachType.PreEvent);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.After);
+                    AddEventHandler(value, AttachType.PostEvent);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -640,7 +640,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Before);
+                    AddEventHandler(value, AttachType.PreEvent);
                 }
                 remove {
                     RemoveEventHandler(value);

@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // Before-handlers run ahead of the original procedure, and after-handlers run
                     // once it has finished.
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.InvokeBefore);
                 }
                 remove
                 {
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.InvokeAfter);
                 }
                 remove
                 {
@@ -695,7 +695,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.InvokeBefore);
                 }
                 remove
                 {
@@ -707,7 +707,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.InvokeAfter);
                 }
                 remove
                 {

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.Before);
+				AddEventHandler(value, AttachType.PreProcIntercept);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.After);
+				AddEventHandler(value, AttachType.PostProcIntercept);
 			}
 			remove {
 				RemoveEventHandler(value);

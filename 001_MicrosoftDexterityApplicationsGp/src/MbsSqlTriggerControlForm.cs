@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
                 }
                 // Removal does not name a phase, so the same method removes a handler added
                 // through either event.
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -424,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -653,7 +653,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -662,7 +662,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -773,7 +773,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.Before);
+                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -782,7 +782,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.After);
+                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
                 }
                 remove {
                     base.RemoveEventHandler(value);

@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			add {
 				// A handler added here runs before the procedure's own script each time the
 				// procedure is called, whoever calls it.
-				AddEventHandler(value, AttachType.Before);
+				AddEventHandler(value, AttachType.PreProcIntercept);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.After);
+				AddEventHandler(value, AttachType.PostProcIntercept);
 			}
 			remove {
 				RemoveEventHandler(value);

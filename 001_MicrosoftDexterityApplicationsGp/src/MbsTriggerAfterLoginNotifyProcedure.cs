@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.Before);
+				AddEventHandler(value, AttachType.PreProcIntercept);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.After);
+				AddEventHandler(value, AttachType.PostProcIntercept);
 			}
 			remove {
 				RemoveEventHandler(value);

@@ -17,12 +17,12 @@ public class MbsTriggerRegisterFocusByNameFunction : FunctionBase {
     /// base call for both attach types.
     /// </summary>
     public event InvokeEventHandler InvokeBeforeOriginal {
-        add { base.AddEventHandler(value, AttachType.Before); }
+        add { base.AddEventHandler(value, AttachType.PreEvent); }
         remove { base.RemoveEventHandler(value); }
     }
     
     public event InvokeEventHandler InvokeAfterOriginal {
-        add { base.AddEventHandler(value, AttachType.After); }
+        add { base.AddEventHandler(value, AttachType.PostEvent); }
         remove { base.RemoveEventHandler(value); }
     }
 

@@ -55,13 +55,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -141,13 +141,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -227,13 +227,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -306,13 +306,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -392,13 +392,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -478,13 +478,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -564,13 +564,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
                     remove { RemoveEventHandler(value); }
                 }
 
