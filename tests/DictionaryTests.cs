@@ -152,23 +152,25 @@ namespace Tests
         public void D6_FormProceduresFunctionsTablesAndCommands()
         {
             var form = GpPowerTools.Forms.MbsSecurityDeny;
+            var colors = GpPowerTools.Forms.MbsAdminSettings.Functions.CompanyColorRead;
             string user = null;
             bool ran = false;
             Dict.MbsSecurityDenyForm.DeleteSecurityDenyProcedure.InvokeEventHandler p = (s, e) => user = e.inParam1;
-            Dict.MbsSecurityDenyForm.ContinueProcessingFunction.InvokeEventHandler f = (s, e) => { e.outParam2 = true; e.result = true; };
+            Dict.MbsAdminSettingsForm.CompanyColorReadFunction.InvokeEventHandler f = (s, e) => { e.outParam8 = "Blue"; e.result = e.inParam1 == 2; };
             EventHandler c = (s, e) => ran = true;
             form.Procedures.DeleteSecurityDeny.InvokeAfterOriginal += p;
-            form.Functions.ContinueProcessing.InvokeAfterOriginal += f;
+            colors.InvokeAfterOriginal += f;
             form.Commands.Cancel.RunAfterOriginal += c;
             try
             {
                 form.Procedures.DeleteSecurityDeny.Invoke("sa", (short)1, (short)0, (short)2, 22);
                 Assert.Equal("sa", user);
 
-                bool foreground, background;
-                Assert.True(form.Functions.ContinueProcessing.Invoke(out foreground, out background));
-                Assert.False(foreground);
-                Assert.True(background);
+                int a, b, t, d, l;
+                string group, name;
+                Assert.True(colors.Invoke(2, out a, out b, out t, out d, out l, out group, out name));
+                Assert.Equal("Blue", name);
+                Assert.Equal("", group);
 
                 form.Commands.Cancel.Run();
                 Assert.True(ran);
@@ -179,7 +181,7 @@ namespace Tests
             finally
             {
                 form.Procedures.DeleteSecurityDeny.InvokeAfterOriginal -= p;
-                form.Functions.ContinueProcessing.InvokeAfterOriginal -= f;
+                colors.InvokeAfterOriginal -= f;
                 form.Commands.Cancel.RunAfterOriginal -= c;
                 form.Dispose();
             }
