@@ -993,7 +993,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				t2 =  InProjectMode.HasValue ? ((FieldReadOnly<System.Boolean>)(InProjectMode.Value)) : null;
 				// OutRefresh is out-only, so no input value is sent. The result is read back from
 				// the field after the call.
-				t3 = null;
+				t3 = default(System.Boolean);
 				this.Invoke(t1, t2, ref t3);
 				OutRefresh = new System.Nullable<System.Boolean>((bool)(t3));
 			}

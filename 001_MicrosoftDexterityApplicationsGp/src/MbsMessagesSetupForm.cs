@@ -1844,7 +1844,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
       {
         FieldReadOnly<string> in_InMessage = InMessage;
         FieldReadOnly<string> in_InProjectId = InProjectId;
-        Field<int> out_OutCount = default (Field<int>);
+        Field<int> out_OutCount = default (int);
         Field<string> out_OutText = (string)String.Empty;
         FieldReadOnly<string> in_InProject = InProject;
         bool returnValue = Invoke(in_InMessage, in_InProjectId,
