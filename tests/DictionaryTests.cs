@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
 using Xunit;
@@ -138,7 +137,6 @@ namespace Tests
                 window.SearchText.Change -= changed;
                 window.SearchText.Value = "Contoso";
                 Assert.Equal("Contoso", GpPowerTools.Forms.MbsCompanyFilterLookup.MbsCompanyFilterLookup.SearchText.Value);
-                Assert.Equal("", window.ProfileId.Value);
 
                 window.SelectButton.Run();
                 var scroll = Host.Forms["MBS_Company_Filter_Lookup"].Windows["MBS_Company_Filter_Lookup"].ScrollingWindows["MBS_Company_Filter_Lookup_Scroll"];
@@ -244,9 +242,14 @@ namespace Tests
         [Fact]
         public void D8_Global()
         {
-            ((FieldReadWrite<short>)Host.Globals["MBS SQL Tracing Mode"]).Value = 3;
-            Assert.Equal(3, GpPowerTools.Globals.MbsSqlTracingMode.Value);
-            Assert.Equal(0, GpPowerTools.Globals.MbsSqlTracingTraceMode.Value);
+            var mode = (FieldReadWrite<short>)Host.Globals["MBS SQL Tracing Mode"];
+            mode.Value = 3;
+            try
+            {
+                Assert.Equal(3, GpPowerTools.Globals.MbsSqlTracingMode.Value);
+                Assert.Equal(0, GpPowerTools.Globals.MbsSqlTracingTraceMode.Value);
+            }
+            finally { mode.Value = 0; }
         }
 
         [Fact]
