@@ -48,6 +48,23 @@ namespace Tests
         }
 
         [Fact]
+        public void D1_AnOmittedOptionalParameterStaysOmitted()
+        {
+            var func = GpPowerTools.Functions.MbsAutomaticWindowPosition;
+            Dict.MbsAutomaticWindowPositionFunction.InvokeEventHandler h = (s, e) => { e.inoutOptionalParam5 += 1; e.inoutOptionalParam6 = 9; e.result = true; };
+            func.InvokeAfterOriginal += h;
+            try
+            {
+                short? left = 10, top = null, width = null, height = null;
+                Assert.True(func.Invoke(1, 0, "form", "window", ref left, ref top, ref width, ref height));
+                Assert.Equal((short)11, left);
+                Assert.Null(top);
+                Assert.Null(width);
+            }
+            finally { func.InvokeAfterOriginal -= h; }
+        }
+
+        [Fact]
         public void D2_FunctionResult()
         {
             var func = GpPowerTools.Functions.MacroLoggingPath;

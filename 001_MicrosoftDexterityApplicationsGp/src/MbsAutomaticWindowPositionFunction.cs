@@ -220,18 +220,18 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
             WrappedScript.Invoke(args);
 
-            // Results are copied back only into fields not anchored to a live dictionary field;
-            // anchored ones presumably already hold the new value.
-            if (!InoutVSize.IsAnchored)
+            // Results are copied back only into fields given (an omitted optional is null) and not
+            // anchored to a live dictionary field; anchored ones presumably already hold the new value.
+            if (InoutVSize != null && !InoutVSize.IsAnchored)
                 InoutVSize.Value = (Int16)args[8].Value;
 
-            if (!InoutHSize.IsAnchored)
+            if (InoutHSize != null && !InoutHSize.IsAnchored)
                 InoutHSize.Value = (Int16)args[7].Value;
 
-            if (!InoutVPos.IsAnchored)
+            if (InoutVPos != null && !InoutVPos.IsAnchored)
                 InoutVPos.Value = (Int16)args[6].Value;
 
-            if (!InoutHPos.IsAnchored)
+            if (InoutHPos != null && !InoutHPos.IsAnchored)
                 InoutHPos.Value = (Int16)args[5].Value;
 
             if (!OutMoved.IsAnchored)
@@ -260,12 +260,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
             bool result = this.Invoke(tmpInHandle, tmpInDictid, tmpInFormName, tmpInWindowName, ref tmpInoutHPos, ref tmpInoutVPos, ref tmpInoutHSize, ref tmpInoutVSize);
 
-            // Casting back from Field assumes each field is set after the call; passing null for
-            // an optional may make this cast throw.
-            InoutHPos = (Int16)tmpInoutHPos;
-            InoutVPos = (Int16)tmpInoutVPos;
-            InoutHSize = (Int16)tmpInoutHSize;
-            InoutVSize = (Int16)tmpInoutVSize;
+            // An omitted optional comes back as it went, null.
+            if (tmpInoutHPos != null) InoutHPos = (Int16)tmpInoutHPos;
+            if (tmpInoutVPos != null) InoutVPos = (Int16)tmpInoutVPos;
+            if (tmpInoutHSize != null) InoutHSize = (Int16)tmpInoutHSize;
+            if (tmpInoutVSize != null) InoutVSize = (Int16)tmpInoutVSize;
             return result;
 
         }
