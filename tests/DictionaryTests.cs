@@ -62,6 +62,7 @@ namespace Tests
                 Assert.Null(width);
             }
             finally { func.InvokeAfterOriginal -= h; }
+            Assert.False(GpPowerTools.Functions.MbsModuleRegistered.Invoke(1, null, null, out _, out _));
         }
 
         [Fact]

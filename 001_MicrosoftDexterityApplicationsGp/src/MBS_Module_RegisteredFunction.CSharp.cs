@@ -101,12 +101,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             parameters[4] = this.PrimitiveToArgument(OutPreviewMode);
             parameters[5] = this.PrimitiveToArgument(OutDateDiff);
             this.WrappedScript.Invoke(parameters, InvokeOptions.None);
-            // Outputs are copied back only for unanchored fields; anchored fields are bound and
-            // already updated.
-            if ((OutDateDiff.IsAnchored == false)) {
+            // Outputs are copied back only for fields given (an omitted optional is null) and
+            // unanchored; anchored fields are bound and already updated.
+            if (((OutDateDiff != null) && (OutDateDiff.IsAnchored == false))) {
                 OutDateDiff.Value = ((System.Int32)(parameters[5].Value));
             }
-            if ((OutPreviewMode.IsAnchored == false)) {
+            if (((OutPreviewMode != null) && (OutPreviewMode.IsAnchored == false))) {
                 OutPreviewMode.Value = ((System.Boolean)(parameters[4].Value));
             }
             if ((OutRegistered.IsAnchored == false)) {
@@ -129,8 +129,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             Field<System.Int32> local_OutDateDiff = null;
             System.Boolean return_Renamed = this.Invoke(local_InModule, local_InVerbose, local_InPreviewAllowed, ref local_OutPreviewMode, ref local_OutDateDiff);
             // Each output nullable becomes null when its local field stays null after the call.
-            OutPreviewMode = local_OutPreviewMode;
-            OutDateDiff = local_OutDateDiff;
+            OutPreviewMode = local_OutPreviewMode?.Value;
+            OutDateDiff = local_OutDateDiff?.Value;
             return return_Renamed;
         }
         

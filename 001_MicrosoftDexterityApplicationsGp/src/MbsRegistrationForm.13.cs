@@ -344,9 +344,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         arguments[14] = PrimitiveToArgument(OutUserCount);
         WrappedScript.Invoke(arguments, InvokeOptions.None);
         // Outputs are copied back in reverse slot order, and the return value is read last.
-        // Anchored fields are left as they are.
-        if (!OutUserCount.IsAnchored) OutUserCount.Value = (System.Int16)arguments[14].Value;
-        if (!OutExpiryDate.IsAnchored) OutExpiryDate.Value = (System.DateTime)arguments[13].Value;
+        // Anchored fields, and omitted optionals (null), are left as they are.
+        if (OutUserCount != null && !OutUserCount.IsAnchored) OutUserCount.Value = (System.Int16)arguments[14].Value;
+        if (OutExpiryDate != null && !OutExpiryDate.IsAnchored) OutExpiryDate.Value = (System.DateTime)arguments[13].Value;
         if (!InoutResponse.IsAnchored) InoutResponse.Value = (string)arguments[12].Value;
         if (!InoutStatus.IsAnchored) InoutStatus.Value = (System.Int32)arguments[11].Value;
         if (!_OutValidated.IsAnchored) _OutValidated.Value = (System.Boolean)arguments[0].Value;
@@ -376,10 +376,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         var returnValue = Invoke(_InSiteName, _InAccountNumber, _InSubSiteNumber, _InMaxUsers, _InMaxCompanies, _InProductId, _InProductName, _InProductMajor, _InProductMinor, _InComputerKey, ref _InoutStatus, ref _InoutResponse, ref _OutExpiryDate, ref _OutUserCount);
         InoutStatus = _InoutStatus;
         InoutResponse = _InoutResponse;
-        // Both optional outputs are always assigned after the call, from whatever the script
-        // returned.
-        OutExpiryDate = (System.DateTime)_OutExpiryDate;
-        OutUserCount = (System.Int16)_OutUserCount;
+        // Both optional outputs started as null fields, so they come back null.
+        OutExpiryDate = _OutExpiryDate?.Value;
+        OutUserCount = _OutUserCount?.Value;
         return returnValue;
       }
 

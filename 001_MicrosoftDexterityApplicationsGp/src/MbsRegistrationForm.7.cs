@@ -369,11 +369,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 this.WrappedScript.Invoke(argumentArray1, InvokeOptions.Default);
                 // Each out value is copied back independently from its own slot, so the order of
                 // these blocks does not change the outcome.
-                if (!OUserCount.IsAnchored)
+                if (OUserCount != null && !OUserCount.IsAnchored)
                 {
                     OUserCount.Value = (short) argumentArray1[8].Value;
                 }
-                if (!OExpiryDate.IsAnchored)
+                if (OExpiryDate != null && !OExpiryDate.IsAnchored)
                 {
                     OExpiryDate.Value = (DateTime) argumentArray1[7].Value;
                 }
@@ -413,8 +413,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 bool flag = this.Invoke(iKey, iProdId, iProdCode, iProdName, ref errorCode, ref errorMsg, ref expiryDate, ref userCount);
                 IoErrorCode = errorCode;
                 IoErrorMsg = errorMsg;
-                OExpiryDate = expiryDate;
-                OUserCount = userCount;
+                OExpiryDate = expiryDate?.Value;
+                OUserCount = userCount?.Value;
                 return flag;
             }
 
@@ -659,11 +659,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Argument[] argumentArray1 = new Argument[] { base.PrimitiveToArgument<bool>(returnValue), base.PrimitiveToArgument<int>(OutDateDiff), base.PrimitiveToArgument<bool>(OutTrialMode), base.PrimitiveToArgument<short>(InModule), base.PrimitiveToArgument<short>(InResetMode), base.PrimitiveToArgument<bool>(InKeysOnly) };
                 this.WrappedScript.Invoke(argumentArray1, InvokeOptions.Default);
                 // Only unanchored out fields are overwritten by the script's values.
-                if (!OutTrialMode.IsAnchored)
+                if (OutTrialMode != null && !OutTrialMode.IsAnchored)
                 {
                     OutTrialMode.Value = (bool) argumentArray1[2].Value;
                 }
-                if (!OutDateDiff.IsAnchored)
+                if (OutDateDiff != null && !OutDateDiff.IsAnchored)
                 {
                     OutDateDiff.Value = (int) argumentArray1[1].Value;
                 }
@@ -688,8 +688,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 FieldReadOnly<bool> inKeysOnly = InKeysOnly.HasValue ? (FieldReadOnly<bool>) InKeysOnly.GetValueOrDefault() : null;
                 // dateDiff and trialMode start null, since the script only writes them.
                 bool flag = this.Invoke(ref dateDiff, ref trialMode, inModule, inResetMode, inKeysOnly);
-                OutDateDiff = dateDiff;
-                OutTrialMode = trialMode;
+                OutDateDiff = dateDiff?.Value;
+                OutTrialMode = trialMode?.Value;
                 return flag;
             }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dexterity.Application.Metadata;
 using Microsoft.Dexterity.Applications;
@@ -16,13 +17,14 @@ namespace Host
             string body = args.Length > 1 ? args[1] : "{\"Payload\":[\"a\",\"b\"]}";
 
             // The runtime-execute scripts have no bodies here: these handlers answer as the
-            // scripts would, with a status of 1 and, for Get and Post, the payload reversed.
+            // scripts would, with a status of 1 and, for Get and Post, the payload reversed (a
+            // missing payload as an empty one).
             var procs = GpPowerTools.Procedures;
             procs.ServiceCreateCustom.InvokeAfterOriginal += (s, e) => e.outParam3 = 1;
             procs.ServiceDeleteCustom.InvokeAfterOriginal += (s, e) => e.outParam3 = 1;
             procs.ServiceUpdateCustom.InvokeAfterOriginal += (s, e) => e.outParam3 = 1;
-            procs.ServiceGetCustom.InvokeAfterOriginal += (s, e) => { e.outParam3 = Enumerable.Reverse(e.inParam2).ToList(); e.outParam4 = 1; };
-            procs.ServicePostCustom.InvokeAfterOriginal += (s, e) => { e.outParam3 = Enumerable.Reverse(e.inParam2).ToList(); e.outParam4 = 1; };
+            procs.ServiceGetCustom.InvokeAfterOriginal += (s, e) => { e.outParam3 = Enumerable.Reverse(e.inParam2 ?? new List<string>()).ToList(); e.outParam4 = 1; };
+            procs.ServicePostCustom.InvokeAfterOriginal += (s, e) => { e.outParam3 = Enumerable.Reverse(e.inParam2 ?? new List<string>()).ToList(); e.outParam4 = 1; };
 
             foreach (ServiceProcedureMetadata metadata in new DictionaryProperties().DictionaryMetadata.ServiceProcedures)
             {
