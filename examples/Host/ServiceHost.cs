@@ -17,14 +17,13 @@ namespace Host
             string body = args.Length > 1 ? args[1] : "{\"Payload\":[\"a\",\"b\"]}";
 
             // The runtime-execute scripts have no bodies here: these handlers answer as the
-            // scripts would, with a status of 1 and, for Get and Post, the payload reversed (a
-            // missing payload as an empty one).
+            // scripts would, with a status of 1 and, for Get and Post, the payload reversed.
             var procs = GpPowerTools.Procedures;
             procs.ServiceCreateCustom.InvokeAfterOriginal += (s, e) => e.outParam3 = 1;
             procs.ServiceDeleteCustom.InvokeAfterOriginal += (s, e) => e.outParam3 = 1;
             procs.ServiceUpdateCustom.InvokeAfterOriginal += (s, e) => e.outParam3 = 1;
-            procs.ServiceGetCustom.InvokeAfterOriginal += (s, e) => { e.outParam3 = Enumerable.Reverse(e.inParam2 ?? new List<string>()).ToList(); e.outParam4 = 1; };
-            procs.ServicePostCustom.InvokeAfterOriginal += (s, e) => { e.outParam3 = Enumerable.Reverse(e.inParam2 ?? new List<string>()).ToList(); e.outParam4 = 1; };
+            procs.ServiceGetCustom.InvokeAfterOriginal += (s, e) => { e.outParam3 = Reversed(e.inParam2); e.outParam4 = 1; };
+            procs.ServicePostCustom.InvokeAfterOriginal += (s, e) => { e.outParam3 = Reversed(e.inParam2); e.outParam4 = 1; };
 
             foreach (ServiceProcedureMetadata metadata in new DictionaryProperties().DictionaryMetadata.ServiceProcedures)
             {
@@ -41,6 +40,12 @@ namespace Host
             }
             Console.WriteLine("service: no procedure serves the route " + route);
             return 1;
+        }
+
+        // What Get and Post's scripts answer: the payload reversed, a missing one as empty.
+        private static List<string> Reversed(List<string> payload)
+        {
+            return Enumerable.Reverse(payload ?? new List<string>()).ToList();
         }
     }
 }
