@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.Before);
+                this.AddEventHandler(value, AttachType.BeforeOriginal);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.After);
+                this.AddEventHandler(value, AttachType.AfterOriginal);
             }
             remove {
                 this.RemoveEventHandler(value);
