@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			{
 				// Before-handlers see the inputs but any result they set may be replaced by the
 				// script itself.
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 		{
 			add
 			{
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
