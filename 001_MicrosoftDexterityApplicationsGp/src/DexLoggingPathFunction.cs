@@ -21,13 +21,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // Before-handlers see the mode and path inputs and can replace the result through the
             // event args.
-            add { AddEventHandler(value, AttachType.Before); }
+            add { AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.After); }
+            add { AddEventHandler(value, AttachType.AfterOriginal); }
             remove { RemoveEventHandler(value); }
         }
 
