@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeCallingOriginal);
+                AddEventHandler(value, AttachType.BeforeOriginal);
             }
             remove
             {
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterCallingOriginal);
+                AddEventHandler(value, AttachType.AfterOriginal);
             }
             remove
             {
