@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
         }
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { base.AddEventHandler(value, AttachType.before); }
+            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { base.RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { base.AddEventHandler(value, AttachType.after); }
+            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
             remove { base.RemoveEventHandler(value); }
         }
 
