@@ -391,9 +391,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					this._OutKeyable = (short) Convert.ChangeType(args[4].Value, typeof(short));
 					this._OutStorage = (short) Convert.ChangeType(args[5].Value, typeof(short));
 					// The optional dictionary is read as a short; if the argument is empty,
-					// Convert.ChangeType turns a null value into 0, so inOptionalParam7 then reads
+					// a null value is taken as 0, so inOptionalParam7 then reads
 					// 0.
-					this._InDict = (short) Convert.ChangeType(args[6].Value, typeof(short));
+					this._InDict = args[6].Value is null ? (short) 0 : (short) Convert.ChangeType(args[6].Value, typeof(short));
 				}
 				public virtual bool result {
 					get { return this._OutFound; }
