@@ -81,12 +81,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.Before); }
+            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
             remove { base.RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.After); }
+            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
             remove { base.RemoveEventHandler(value); }
         }
 
