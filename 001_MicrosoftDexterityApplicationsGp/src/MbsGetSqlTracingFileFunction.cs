@@ -37,11 +37,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
         }
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { base.AddEventHandler(value, AttachType.before); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { base.AddEventHandler(value, AttachType.after); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
