@@ -13,12 +13,12 @@ public class MbsGetWindowValueModifiedBooleanFunction : FunctionBase {
 
     #region latest
     public event InvokeEventHandler InvokeBeforeOriginal {
-        add { base.AddEventHandler(value, AttachType.PreEvent); }
+        add { base.AddEventHandler(value, AttachType.Before); }
         remove { base.RemoveEventHandler(value); }
     }
     
     public event InvokeEventHandler InvokeAfterOriginal {
-        add { base.AddEventHandler(value, AttachType.PostEvent); }
+        add { base.AddEventHandler(value, AttachType.After); }
         remove { base.RemoveEventHandler(value); }
     }
 
