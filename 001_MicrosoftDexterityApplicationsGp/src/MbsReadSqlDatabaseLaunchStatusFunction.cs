@@ -13,16 +13,16 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     private string documentation;
     
     public event InvokeEventHandler InvokeBeforeOriginal {
-      add { AddEventHandler(value, AttachType.Pre); }
+      add { AddEventHandler(value, AttachType.Before); }
       remove { RemoveEventHandler(value); }
     }
     
     /// <summary>
-    /// Handlers added here are attached as Post, so they run after the host function and can change
+    /// Handlers added here are attached as After, so they run after the host function and can change
     /// its result.
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal {
-      add { AddEventHandler(value, AttachType.Post); }
+      add { AddEventHandler(value, AttachType.After); }
       remove { RemoveEventHandler(value); }
     }
     
