@@ -62,14 +62,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// <includesnippet snippet="EventNotifyValueIntro"/>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add    { AddEventHandler((Delegate)value, AttachType.Before); }
+			add    { AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
 			remove { RemoveEventHandler((Delegate)value); }
 		}
 
 		/// <summary>Event notifies attached event handlers after the original script (procedure or function or trigger) ends.</summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add    { AddEventHandler((Delegate)value, AttachType.After);    }
+			add    { AddEventHandler((Delegate)value, AttachType.AfterOriginal);    }
 			remove { RemoveEventHandler((Delegate)value); }
 		}
 
