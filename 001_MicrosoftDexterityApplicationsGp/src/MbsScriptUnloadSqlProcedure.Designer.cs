@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
             }
             remove
             {
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
             }
             remove
             {
