@@ -17,14 +17,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         private string documentation;
 
         /// <summary>
-        /// Handlers added here are attached with AttachType.Pre, so they run before the wrapped
+        /// Handlers added here are attached with AttachType.Before, so they run before the wrapped
         /// procedure; removal goes through the same call for either timing.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
