@@ -86,13 +86,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.Before); }
+			add { AddEventHandler(value, AttachType.BeforeOriginal); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.After); }
+			add { AddEventHandler(value, AttachType.AfterOriginal); }
 			remove { RemoveEventHandler(value); }
 		}
 
