@@ -110,9 +110,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                // Handlers added here run before the dictionary procedure, as a pre-method
+                // Handlers added here run before the dictionary procedure, as a before-original
                 // trigger.
-                AddEventHandler(value, AttachType.PreMethodOverridden);
+                AddEventHandler(value, AttachType.BeforeOriginal);
             }
             remove
             {
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             add
             {
                 // Handlers added here run after the dictionary procedure has finished.
-                AddEventHandler(value, AttachType.PostMethodOverridden);
+                AddEventHandler(value, AttachType.AfterOriginal);
             }
             remove
             {
