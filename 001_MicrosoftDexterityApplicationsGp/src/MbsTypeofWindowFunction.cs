@@ -12,12 +12,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     private string documentation;
     
     public event InvokeEventHandler InvokeBeforeOriginal {
-      add { AddEventHandler(value, AttachType.Pre); }
+      add { AddEventHandler(value, AttachType.Before); }
       remove { RemoveEventHandler(value); }
     }
     
     public event InvokeEventHandler InvokeAfterOriginal {
-      add { AddEventHandler(value, AttachType.Post); }
+      add { AddEventHandler(value, AttachType.After); }
       remove { RemoveEventHandler(value); }
     }
     
