@@ -943,10 +943,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[1] = PrimitiveToArgument(FormId);
                 args[2] = PrimitiveToArgument(WindowId);
                 args[3] = PrimitiveToArgument(WindowType);
-                // The ref field is passed down as a read-only value, so the script only sees its
-                // current value here; whatever the script leaves in the argument is read back
-                // below.
-                args[4] = PrimitiveToArgument((FieldReadOnly<Int16>)RibbonTag);
+                // The ref field is passed down as a writable value, so the script can change it;
+                // whatever the script leaves in the argument is read back below.
+                args[4] = PrimitiveToArgument(RibbonTag);
                 WrappedScript.Invoke(args, InvokeOptions.Default);
                 // An anchored field is bound to a live window or table field, so its value is not
                 // overwritten from the argument; only a free-standing field gets the script's
