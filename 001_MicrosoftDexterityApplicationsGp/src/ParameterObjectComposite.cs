@@ -428,16 +428,16 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
          synchronize(_CompositeStruct);
       }
       /// <summary>
-      /// The local data and the collection use the key ParameterScriptId. The anchored getter below
-      /// reads the host field as ParameterScriptID. The two spellings must stay as they are for
-      /// each side.
+      /// The local data uses the name ParameterScriptId. The collection and the anchored getter
+      /// below use the host field name ParameterScriptID. The two spellings must stay as they are
+      /// for each side.
       /// </summary>
       internal void synchronize_ParameterScriptId(string value, object synchKey)
       {
          _CompositeStruct.ParameterScriptId = value;
          if (_ComponentCollection != null)
          {
-            _ComponentCollection["ParameterScriptId"] = value;
+            _ComponentCollection["ParameterScriptID"] = value;
          }
          synchronize(_CompositeStruct);
       }
