@@ -128,8 +128,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // Prepend runs the handler before the wrapped script.
-                base.AddEventHandler(((Delegate)(value)), AttachType.Prepend);
+                // Before runs the handler before the wrapped script.
+                base.AddEventHandler(((Delegate)(value)), AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(((Delegate)(value)));
@@ -141,8 +141,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                // Append runs the handler after the wrapped script.
-                base.AddEventHandler(((Delegate)(value)), AttachType.Append);
+                // After runs the handler after the wrapped script.
+                base.AddEventHandler(((Delegate)(value)), AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(((Delegate)(value)));
