@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
             }
             remove
             {
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
             }
             remove
             {
