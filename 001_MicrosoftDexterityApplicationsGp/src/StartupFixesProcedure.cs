@@ -24,11 +24,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			// Pre handlers run before the script body and can change the prefix argument before
+			// Before handlers run before the script body and can change the prefix argument before
 			// the script reads it.
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			// Removal passes only the delegate, so the same delegate is matched whether it was
-			// added as Pre or Post.
+			// added as Before or After.
 			remove { RemoveEventHandler(value); }
 		}
 		
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		// Consumer may not create their own instance
