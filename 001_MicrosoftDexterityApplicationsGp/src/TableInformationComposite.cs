@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         internal void synchronize_TableResId(short value, object synchKey) {
             this._CompositeStruct.TableResId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["TableResId"] = value;
+                this._ComponentCollection["Table ResID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
