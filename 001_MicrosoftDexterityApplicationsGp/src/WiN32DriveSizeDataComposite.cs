@@ -540,7 +540,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The collection is set only by the constructor that takes a ComponentValueCollection.
             // Otherwise it is null and only the structure is updated.
             if (this._ComponentCollection != null) {
-                this._ComponentCollection["NFileSizeLow"] = value;
+                this._ComponentCollection["nFileSizeLow"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         internal void synchronize_NFileSizeHigh(int value, object synchKey) {
             _CompositeStruct.NFileSizeHigh = value;
             if (this._ComponentCollection != null) {
-                this._ComponentCollection["NFileSizeHigh"] = value;
+                this._ComponentCollection["nFileSizeHigh"] = value;
             }
             synchronize(this._CompositeStruct);
         }
