@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         internal void synchronize_TableDictId(short value, object synchKey) {
             this._CompositeStruct.TableDictId = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["TableDictId"] = value;
+                this._ComponentCollection["TableDictID"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
