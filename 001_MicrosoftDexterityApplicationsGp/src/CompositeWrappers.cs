@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		internal void synchronize_CbSize(int value, object synchKey) {
 			_CompositeStruct.CbSize = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["CbSize"] = value;
+				_ComponentCollection["cbSize"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		internal void synchronize_DwFlags(int value, object synchKey) {
 			_CompositeStruct.DwFlags = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["DwFlags"] = value;
+				_ComponentCollection["dwFlags"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		internal void synchronize_SzDevice(string value, object synchKey) {
 			_CompositeStruct.SzDevice = value;
 			if ((_ComponentCollection != null)) {
-				_ComponentCollection["SzDevice"] = value;
+				_ComponentCollection["szDevice"] = value;
 			}
 			synchronize(_CompositeStruct);
 		}

@@ -102,32 +102,32 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// </summary>
 		internal void synchronize_OsVersionInfoSize(int value, object synchKey) {
 			_CompositeStruct.OsVersionInfoSize = value;
-			if (_ComponentCollection != null) _ComponentCollection["OsVersionInfoSize"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["OSVersionInfoSize"] = value;
 			synchronize(_CompositeStruct);
 		}
 		internal void synchronize_OsVersionInfoMajor(int value, object synchKey) {
 			_CompositeStruct.OsVersionInfoMajor = value;
-			if (_ComponentCollection != null) _ComponentCollection["OsVersionInfoMajor"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["OSVersionInfoMajor"] = value;
 			synchronize(_CompositeStruct);
 		}
 		internal void synchronize_OsVersionInfoMinor(int value, object synchKey) {
 			_CompositeStruct.OsVersionInfoMinor = value;
-			if (_ComponentCollection != null) _ComponentCollection["OsVersionInfoMinor"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["OSVersionInfoMinor"] = value;
 			synchronize(_CompositeStruct);
 		}
 		internal void synchronize_OsVersionInfoBuild(int value, object synchKey) {
 			_CompositeStruct.OsVersionInfoBuild = value;
-			if (_ComponentCollection != null) _ComponentCollection["OsVersionInfoBuild"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["OSVersionInfoBuild"] = value;
 			synchronize(_CompositeStruct);
 		}
 		internal void synchronize_OsVersionInfoPlatform(int value, object synchKey) {
 			_CompositeStruct.OsVersionInfoPlatform = value;
-			if (_ComponentCollection != null) _ComponentCollection["OsVersionInfoPlatform"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["OSVersionInfoPlatform"] = value;
 			synchronize(_CompositeStruct);
 		}
 		internal void synchronize_OsVersionInfoString(string value, object synchKey) {
 			_CompositeStruct.OsVersionInfoString = value;
-			if (_ComponentCollection != null) _ComponentCollection["OsVersionInfoString"] = value;
+			if (_ComponentCollection != null) _ComponentCollection["OSVersionInfoString"] = value;
 			synchronize(_CompositeStruct);
 		}
 		public OsVersionInfoComposite(CompositeField compositeField)

@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// The collection key here is the property name, not the dictionary name used
 					// by FromResult.
-					_ComponentCollection["DwLength"] = value;
+					_ComponentCollection["dwLength"] = value;
 				}
 				// The parent always receives the full struct, not just the changed field.
 				synchronize(_CompositeStruct);
@@ -625,7 +625,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.DwMemoryLoad = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["DwMemoryLoad"] = value;
+					_ComponentCollection["dwMemoryLoad"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -639,7 +639,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllTotalPhysLow = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllTotalPhysLow"] = value;
+					_ComponentCollection["ullTotalPhys_low"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -653,7 +653,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllTotalPhysHi = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllTotalPhysHi"] = value;
+					_ComponentCollection["ullTotalPhys_hi"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -667,7 +667,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllAvailPhysLow = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllAvailPhysLow"] = value;
+					_ComponentCollection["ullAvailPhys_low"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -681,7 +681,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllAvailPhysHi = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllAvailPhysHi"] = value;
+					_ComponentCollection["ullAvailPhys_hi"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -695,7 +695,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllTotalPageFileLow = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllTotalPageFileLow"] = value;
+					_ComponentCollection["ullTotalPageFile_low"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -709,7 +709,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllTotalPageFileHi = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllTotalPageFileHi"] = value;
+					_ComponentCollection["ullTotalPageFile_hi"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllAvailPageFileLow = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllAvailPageFileLow"] = value;
+					_ComponentCollection["ullAvailPageFile_low"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -737,7 +737,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllAvailPageFileHi = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllAvailPageFileHi"] = value;
+					_ComponentCollection["ullAvailPageFile_hi"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -751,7 +751,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllTotalVirtualLow = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllTotalVirtualLow"] = value;
+					_ComponentCollection["ullTotalVirtual_low"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -765,7 +765,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllTotalVirtualHi = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllTotalVirtualHi"] = value;
+					_ComponentCollection["ullTotalVirtual_hi"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -779,7 +779,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllAvailVirtualLow = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllAvailVirtualLow"] = value;
+					_ComponentCollection["ullAvailVirtual_low"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllAvailVirtualHi = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllAvailVirtualHi"] = value;
+					_ComponentCollection["ullAvailVirtual_hi"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -807,7 +807,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllAvailExtendedVirtualLow = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllAvailExtendedVirtualLow"] = value;
+					_ComponentCollection["ullAvailExtendedVirtual_low"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}
@@ -821,7 +821,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				_CompositeStruct.UllAvailExtendedVirtualHi = value;
 				if (_ComponentCollection != null)
 				{
-					_ComponentCollection["UllAvailExtendedVirtualHi"] = value;
+					_ComponentCollection["ullAvailExtendedVirtual_hi"] = value;
 				}
 				synchronize(_CompositeStruct);
 			}

@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications
                 // read of the collection would return the stale value.
                 if (_ComponentCollection !=null)
                 {
-                    _ComponentCollection["DwFileAttributes"] = value;
+                    _ComponentCollection["dwFileAttributes"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications
                 _CompositeStruct.FtCreationTimedwLowDateTime = value;
                 if (_ComponentCollection !=null)
                 {
-                    _ComponentCollection["FtCreationTimedwLowDateTime"] = value;
+                    _ComponentCollection["ftCreationTimedwLowDateTime"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications
                 _CompositeStruct.FtCreationTimedwHighDateTime = value;
                 if (_ComponentCollection !=null)
                 {
-                    _ComponentCollection["FtCreationTimedwHighDateTime"] = value;
+                    _ComponentCollection["ftCreationTimedwHighDateTime"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications
                 _CompositeStruct.FtLastAccessTimedwLowDateTime = value;
                 if (_ComponentCollection !=null)
                 {
-                    _ComponentCollection["FtLastAccessTimedwLowDateTime"] = value;
+                    _ComponentCollection["ftLastAccessTimedwLowDateTime"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications
                 _CompositeStruct.FtLastAccessTimedwHighDateTime = value;
                 if (_ComponentCollection !=null)
                 {
-                    _ComponentCollection["FtLastAccessTimedwHighDateTime"] = value;
+                    _ComponentCollection["ftLastAccessTimedwHighDateTime"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications
                 _CompositeStruct.FtLastWriteTimedwLowDateTime = value;
                 if (_ComponentCollection !=null)
                 {
-                    _ComponentCollection["FtLastWriteTimedwLowDateTime"] = value;
+                    _ComponentCollection["ftLastWriteTimedwLowDateTime"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications
                 _CompositeStruct.FtLastWriteTimedwHighDateTime = value;
                 if (_ComponentCollection !=null)
                 {
-                    _ComponentCollection["FtLastWriteTimedwHighDateTime"] = value;
+                    _ComponentCollection["ftLastWriteTimedwHighDateTime"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications
                 _CompositeStruct.NFileSizeHigh = value;
                 if (_ComponentCollection !=null)
                 {
-                    _ComponentCollection["NFileSizeHigh"] = value;
+                    _ComponentCollection["nFileSizeHigh"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications
                 _CompositeStruct.NFileSizeLow = value;
                 if (_ComponentCollection !=null)
                 {
-                    _ComponentCollection["NFileSizeLow"] = value;
+                    _ComponentCollection["nFileSizeLow"] = value;
                 }
                 synchronize(_CompositeStruct);
             }
