@@ -28,7 +28,7 @@ namespace Tests
                 var expected = returnsList
                     ? new[] { "ScriptId In", "InStringList In", "OutStringList Out", "Status Out" }
                     : new[] { "ScriptId In", "InStringList In", "Status Out" };
-                Assert.Equal(expected, p.Parameters.Select(x => x.Name + " " + (x.Direction == ParameterDirection.In ? "In" : "Out")));
+                Assert.Equal(expected, p.Parameters.Select(x => x.Name + " " + (x.Direction == ParameterDirection.Input ? "In" : "Out")));
                 Assert.Equal(actions[i] == "Get" ? "LIMITED" : null, p.Properties.ContainsKey("SpecialUserType") ? p.Properties["SpecialUserType"] : null);
             }
         }

@@ -168,9 +168,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                     // procedure's arguments: script id, string list in, status out.
                     ParameterMetadata[] parameters = new ParameterMetadata[]
                     {
-                        new ParameterMetadata("ScriptId", Type.GetType("System.String"), "", ParameterDirection.In, false),
-                        new ParameterMetadata("InStringList", Type.GetType("System.Collections.Generic.List`1[[System.String, mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089]], mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), "", ParameterDirection.In, false),
-                        new ParameterMetadata("Status", Type.GetType("System.Int16"), "", ParameterDirection.Out, false)
+                        new ParameterMetadata("ScriptId", Type.GetType("System.String"), "", ParameterDirection.Input, false),
+                        new ParameterMetadata("InStringList", Type.GetType("System.Collections.Generic.List`1[[System.String, mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089]], mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"), "", ParameterDirection.Input, false),
+                        new ParameterMetadata("Status", Type.GetType("System.Int16"), "", ParameterDirection.Output, false)
                     };
                     // The HTTP method "Post" and the route template given here decide how the
                     // endpoint is reached; the route reads the script id from the URL.

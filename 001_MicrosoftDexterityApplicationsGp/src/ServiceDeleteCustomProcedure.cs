@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                                 "Needs request type POST and the Header value for \"GP-Custom-Action\" defined a" +
                                 "s \"Post\".\r\rPayload is provided as Raw JSON formatted text in the format:" +
                                 "\r\r{\"Payload\":[\"String 1\", \"String 2\", \"String 3\", \"String 4\", ... \"" +
-                                "String X\"]}\r", tempProperties, new ParameterMetadata("ScriptId", typeof(System.String), "", ParameterDirection.InParam, false), new ParameterMetadata("InStringList", typeof(List<string>), "", ParameterDirection.InParam, false), new ParameterMetadata("Status", typeof(System.Int16), "", ParameterDirection.OutParam, false));
+                                "String X\"]}\r", tempProperties, new ParameterMetadata("ScriptId", typeof(System.String), "", ParameterDirection.Input, false), new ParameterMetadata("InStringList", typeof(List<string>), "", ParameterDirection.Input, false), new ParameterMetadata("Status", typeof(System.Int16), "", ParameterDirection.Output, false));
                     metadata = tempMetadata;
                 }
                 return metadata;

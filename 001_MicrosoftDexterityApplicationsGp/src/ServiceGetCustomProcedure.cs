@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                                 " formatted text in the format:\r\r{\"Payload\":[\"String 1\", \"String 2\", \"St" +
                                 "ring 3\", \"String 4\", ... \"String X\"]}\r\rThe returned data Payload will b" +
                                 "e provided as Raw JSON formatted text in the format:\r\r{\"Payload\":[\"String " +
-                                "1\", \"String 2\", \"String 3\", \"String 4\", ... \"String X\"]}\r", tempProperties, new ParameterMetadata("ScriptId", typeof(System.String), "", ParameterDirection.InParam, false), new ParameterMetadata("InStringList", typeof(List<string>), "", ParameterDirection.InParam, false), new ParameterMetadata("OutStringList", typeof(List<string>), "", ParameterDirection.OutParam, false), new ParameterMetadata("Status", typeof(System.Int16), "", ParameterDirection.OutParam, false));
+                                "1\", \"String 2\", \"String 3\", \"String 4\", ... \"String X\"]}\r", tempProperties, new ParameterMetadata("ScriptId", typeof(System.String), "", ParameterDirection.Input, false), new ParameterMetadata("InStringList", typeof(List<string>), "", ParameterDirection.Input, false), new ParameterMetadata("OutStringList", typeof(List<string>), "", ParameterDirection.Output, false), new ParameterMetadata("Status", typeof(System.Int16), "", ParameterDirection.Output, false));
                     metadata = tempMetadata;
                 }
                 return metadata;

@@ -5,17 +5,12 @@ using System.Collections.Generic;
 namespace Microsoft.Dexterity.Svc.Foundation
 {
     /// <summary>
-    /// Direction of a service parameter. The callers use three spellings for each direction,
-    /// so each spelling is an alias of the same value.
+    /// Direction of a service parameter.
     /// </summary>
     public enum ParameterDirection
     {
-        In = 1,
         Input = 1,
-        InParam = 1,
-        Out = 2,
         Output = 2,
-        OutParam = 2,
         InputOutput = 3
     }
 
