@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -529,7 +529,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[4] = PrimitiveToArgument(VPos);
                 // InvokeFromUI runs the script as if it were started from the user interface, so
                 // before and after handlers attached to this procedure fire around it.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeFromUI);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -699,7 +699,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -765,7 +765,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = PrimitiveToArgument(WindowId);
                 args[3] = PrimitiveToArgument(WindowType);
                 args[4] = PrimitiveToArgument(RibbonTag);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeFromUI);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // When the caller passed a field bound to a window field, the script writes it
                 // directly; only an unanchored local copy needs the returned value copied back
                 // from args[4].
@@ -894,7 +894,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -903,7 +903,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -968,7 +968,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // one element even though the function takes no parameters.
                 Field<bool> tempresult = false;
                 args[0] = PrimitiveToArgument(tempresult);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeFromUI);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An unanchored result field does not see the script's write, so the value is read
                 // back from args[0] after the call.
                 if ((tempresult.IsAnchored == false)) {

@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				args[0] = this.PrimitiveToArgument(retVal);
 				args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsCustomTableLineTemp);
 				args[2] = this.PrimitiveToArgument(InColumn);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.MarkModifiedParamsDirty);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// Copy the script's result back only into a field that is not anchored. An
 				// anchored field is left as the script call left it.
 				if (!retVal.IsAnchored) {
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				args[3] = this.PrimitiveToArgument(OutIndexName);
 				// MarkModifiedParamsDirty asks the bridge to mark parameters the script changed as
 				// modified.
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.MarkModifiedParamsDirty);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The output name is copied back before the return value. The two copies do not
 				// depend on each other.
 				if (!OutIndexName.IsAnchored) {
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				var retVal = new Microsoft.Dexterity.Bridge.Field<string>((string)null);
 				args[0] = this.PrimitiveToArgument(retVal);
 				args[1] = this.PrimitiveToArgument(InDict);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.MarkModifiedParamsDirty);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!retVal.IsAnchored) {
 					retVal.Value = (string)args[0].Value;
 				}
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				args[0] = this.PrimitiveToArgument(retVal);
 				args[1] = this.PrimitiveToArgument(OutScript);
 				args[2] = this.PrimitiveToArgument(InCustomTable);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.MarkModifiedParamsDirty);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutScript.IsAnchored) {
 					OutScript.Value = (string)args[1].Value;
 				}
@@ -581,7 +581,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				args[1] = this.PrimitiveToArgument(InDbName);
 				args[2] = this.PrimitiveToArgument(InTableId);
 				args[3] = this.PrimitiveToArgument(InConnectionType);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.MarkModifiedParamsDirty);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!retVal.IsAnchored) {
 					retVal.Value = (bool)args[0].Value;
 				}
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				var retVal = new Microsoft.Dexterity.Bridge.Field<string>((string)null);
 				args[0] = this.PrimitiveToArgument(retVal);
 				args[1] = this.PrimitiveToArgument(InString);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.MarkModifiedParamsDirty);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!retVal.IsAnchored) {
 					retVal.Value = (string)args[0].Value;
 				}

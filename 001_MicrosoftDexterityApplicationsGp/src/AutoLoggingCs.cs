@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			// Removal takes no attach type, so the same call detaches a handler from either
 			// timing.
 			remove { RemoveEventHandler(value); }
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			// Removal takes no attach type, so the same call detaches a handler from either
 			// timing.
 			remove { RemoveEventHandler(value); }
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			// Removal takes no attach type, so the same call detaches a handler from either
 			// timing.
 			remove { RemoveEventHandler(value); }
@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 

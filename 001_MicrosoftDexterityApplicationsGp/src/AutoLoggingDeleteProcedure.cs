@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[3] = PrimitiveToArgument(InLogSqlTrace);
 			args[4] = PrimitiveToArgument(InLogMacro);
 
-			WrappedScript.Invoke(args, InvokeOptions.Standard);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 		}
 

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.BeforeOriginal);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.AfterOriginal);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);

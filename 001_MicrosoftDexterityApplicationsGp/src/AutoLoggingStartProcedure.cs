@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[3] = base.PrimitiveToArgument(InTriggerId);
 			args[4] = base.PrimitiveToArgument(InProjectId);
 
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[2] = base.PrimitiveToArgument(InTriggerId);
 			args[3] = base.PrimitiveToArgument(InProjectId);
 
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[1] = base.PrimitiveToArgument(OutDescription);
 			args[2] = base.PrimitiveToArgument(OutDisabled);
 			global::Microsoft.Dexterity.Bridge.Script script = WrappedScript;
-			script.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			script.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			if (!OutDisabled.IsAnchored) OutDisabled.Value = (bool)args[2].Value;
 			if (!OutDescription.IsAnchored) OutDescription.Value = (string)args[1].Value;
 			if (!OutSegment.IsAnchored) OutSegment.Value = (string)args[0].Value;

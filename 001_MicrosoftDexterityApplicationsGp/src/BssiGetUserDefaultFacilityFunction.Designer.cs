@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[0] = base.PrimitiveToArgument(OutFacilityId);
 			args[1] = base.PrimitiveToArgument(InUserId);
 			global::Microsoft.Dexterity.Bridge.Script script = WrappedScript;
-			script.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			script.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			if (!OutFacilityId.IsAnchored) OutFacilityId.Value = (string)args[0].Value;
 			return (OutFacilityId);
 		}

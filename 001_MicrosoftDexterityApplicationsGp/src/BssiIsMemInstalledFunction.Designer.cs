@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			global::Microsoft.Dexterity.Bridge.Field<bool> OutInstalled = false;
 			args[0] = base.PrimitiveToArgument(OutInstalled);
 			global::Microsoft.Dexterity.Bridge.Script script = WrappedScript;
-			script.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			script.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			if (!OutInstalled.IsAnchored) OutInstalled.Value = (bool)args[0].Value;
 			return (OutInstalled);
 		}

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			{
 				// Handlers added here run before the script body, so a value they set on the event
 				// args can be overwritten by the script.
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			{
 				// Handlers added here run after the script body and can replace the value the
 				// caller finally receives.
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			// parameter list.
 			args[0] = PrimitiveToArgument(OutString);
 			args[1] = PrimitiveToArgument(InString);
-			this.WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is already bound to the dictionary and receives the value itself;
 			// copying it back again is needed only for a free field.
 			if (!OutString.IsAnchored) {

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 		{
 			add
 			{
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 		{
 			add
 			{
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			// Output comes first, then input, matching the script's parameter order.
 			args[0] = PrimitiveToArgument(OutText);
 			args[1] = PrimitiveToArgument(InText);
-			this.WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// Copy back only when the field is not anchored, since an anchored field is updated by
 			// the dictionary directly.
 			if (!OutText.IsAnchored) {

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			args[1] = PrimitiveToArgument(InString);
 			args[2] = PrimitiveToArgument(InFrom);
 			args[3] = PrimitiveToArgument(InTo);
-			this.WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// Only a free field needs the value copied back; an anchored one already holds it.
 			if (!OutString.IsAnchored) {
 				OutString.Value = ((string)(args[0].Value));

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             tempArgs[2] = PrimitiveToArgument(LpszDevice);
             tempArgs[3] = PrimitiveToArgument(LpszOutput);
             tempArgs[4] = PrimitiveToArgument(LpInitData);
-            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a value on the host side, so writing the result back
             // is skipped for it; only a free field receives the returned handle.
             if ((LHdc.IsAnchored == false))

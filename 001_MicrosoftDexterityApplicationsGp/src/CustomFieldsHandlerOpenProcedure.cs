@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Attach_Before);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Attach_After);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             Microsoft.Dexterity.Bridge.Argument[] tempArgs = new Microsoft.Dexterity.Bridge.Argument[2];
             tempArgs[0] = PrimitiveToArgument(LSuccess);
             tempArgs[1] = PrimitiveToArgument(Hdc);
-            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Anchored fields are left untouched, so the success value is copied out only to a
             // free field.
             if ((LSuccess.IsAnchored == false))

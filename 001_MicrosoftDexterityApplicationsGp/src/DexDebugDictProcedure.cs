@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			var args = new Argument[1];
 			args[0] = PrimitiveToArgument(InDict);
 
-			WrappedScript.Invoke(args, InvokeOptions.Standard);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 		}
 

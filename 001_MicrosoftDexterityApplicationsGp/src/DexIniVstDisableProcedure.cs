@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The one Boolean argument goes in slot 0, the same slot the event arguments read
             // back.
             arguments[0] = this.PrimitiveToArgument(InActive);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			Argument[] argumentArray = new Argument[1];
 			argumentArray[0] = base.PrimitiveToArgument<bool>(InActive);
 			Argument[] argumentArray1 = argumentArray;
-			this.WrappedScript.Invoke(argumentArray1, InvokeOptions.Normal);
+			this.WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
 		}
 	}
 }

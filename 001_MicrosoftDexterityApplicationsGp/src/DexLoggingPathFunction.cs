@@ -21,13 +21,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // Before-handlers see the mode and path inputs and can replace the result through the
             // event args.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[1] = PrimitiveToArgument(InMode);
 			args[2] = PrimitiveToArgument(InPath);
 
-			WrappedScript.Invoke(args, InvokeOptions.Standard);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 		}
 

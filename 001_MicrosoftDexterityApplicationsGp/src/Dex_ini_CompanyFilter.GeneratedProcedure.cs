@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The profile is passed read-only, so the procedure cannot hand a changed value back
             // to the caller.
             args[0] = this.PrimitiveToArgument(InProfile);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             args[1] = this.PrimitiveToArgument(ISSubstitute1);
             args[2] = this.PrimitiveToArgument(ISSubstitute2);
             args[3] = this.PrimitiveToArgument(ISSubstitute3);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> LPrefix) {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
             args[0] = this.PrimitiveToArgument(LPrefix);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // An empty array, not null, is passed so the procedure is still called with a valid
             // argument list.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>
@@ -434,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             args[1] = this.PrimitiveToArgument(InForm);
             args[2] = this.PrimitiveToArgument(InWindow);
             args[3] = this.PrimitiveToArgument(InEnable);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
             args[0] = this.PrimitiveToArgument(ScriptId);
             args[1] = this.PrimitiveToArgument(Parameters);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // the caller's field held before the call, not an empty string, unless the convenience
             // overload below is used.
             args[3] = this.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(OutString)));
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field is copied back from args[3]; an anchored field is bound to
             // a live Dexterity field, so the procedure's write to the out argument is taken to
             // reach it directly and is not copied again here.
@@ -847,7 +847,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
             args[0] = this.PrimitiveToArgument(InTsql);
             args[1] = this.PrimitiveToArgument(InScriptId);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -958,7 +958,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             args[0] = this.PrimitiveToArgument(InWindow);
             args[1] = this.PrimitiveToArgument(ScriptId);
             args[2] = this.PrimitiveToArgument(InClose);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

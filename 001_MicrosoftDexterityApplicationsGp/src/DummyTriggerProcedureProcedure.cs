@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// </summary>
 		public void Invoke() {
 			System.Collections.Generic.List<Argument> arguments = new System.Collections.Generic.List<Argument>(0);
-			this.WrappedScript.Invoke(arguments.ToArray(), Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			this.WrappedScript.Invoke(arguments.ToArray(), Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

@@ -21,11 +21,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				// Before handlers run ahead of the Dexterity function and after handlers run
 				// following it. Removal goes through the same call for both.
-				add { this.AddEventHandler(value, AttachType.EventBefore); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.EventAfter); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			#endregion
@@ -180,11 +180,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			#region Class events
 			public delegate void InvokeEventHandler(object sender, MbsCustomTablesSetupForm.IsTableUsedRenameFunction.InvokeEventArgs e);
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.EventBefore); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.EventAfter); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			#endregion
@@ -327,11 +327,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			#region Class events
 			public delegate void InvokeEventHandler(object sender, MbsCustomTablesSetupForm.SaveRecordFunction.InvokeEventArgs e);
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.EventBefore); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.EventAfter); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			#endregion
@@ -495,11 +495,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			#region Class events
 			public delegate void InvokeEventHandler(object sender, MbsCustomTablesSetupForm.IsTableUsedClosedSubFunction.InvokeEventArgs e);
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.EventBefore); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.EventAfter); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			#endregion
@@ -677,11 +677,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			#region Class events
 			public delegate void InvokeEventHandler(object sender, MbsCustomTablesSetupForm.IsTableUsedRenameSubFunction.InvokeEventArgs e);
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.EventBefore); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.EventAfter); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			#endregion
@@ -844,7 +844,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			
 			#region Class events
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.EventBefore); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			#endregion

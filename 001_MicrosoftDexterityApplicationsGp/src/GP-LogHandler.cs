@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		public void Invoke(FieldReadOnly<string> InPath) {
 			System.Collections.Generic.List<Argument> arguments = new System.Collections.Generic.List<Argument>(1);
 			arguments.Add(this.PrimitiveToArgument(InPath));
-			this.WrappedScript.Invoke(arguments.ToArray(), Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			this.WrappedScript.Invoke(arguments.ToArray(), Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 	
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		public void Invoke(FieldReadOnly<bool> InActive) {
 			System.Collections.Generic.List<Argument> arguments = new System.Collections.Generic.List<Argument>(1);
 			arguments.Add(this.PrimitiveToArgument(InActive));
-			this.WrappedScript.Invoke(arguments.ToArray(), Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			this.WrappedScript.Invoke(arguments.ToArray(), Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 	
@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			arguments.Add(this.PrimitiveToArgument(LLogSqlTrace));
 			arguments.Add(this.PrimitiveToArgument(LLogSqlTraceMode));
 			arguments.Add(this.PrimitiveToArgument(LLogMacro));
-			this.WrappedScript.Invoke(arguments.ToArray(), Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			this.WrappedScript.Invoke(arguments.ToArray(), Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// After the call, out values are copied back only to fields that are not anchored. An
 			// anchored field already refers to the procedure's storage, so writing it again is
 			// skipped. The order of these blocks does not matter; each reads its own slot.

@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             tempArgs[0] = PrimitiveToArgument(LResult);
             tempArgs[1] = PrimitiveToArgument(Hdc);
             tempArgs[2] = PrimitiveToArgument(NIndex);
-            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((LResult.IsAnchored == false))
             {
                 LResult.Value = ((int)(tempArgs[0].Value));

@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[1] = PrimitiveToArgument<string>(InPath);
 			args[2] = PrimitiveToArgument<decimal>(OutTotal);
 			args[3] = PrimitiveToArgument<decimal>(OutFree);	
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Values are copied back from the last slot down, and each one only when the caller's
 			// field is not anchored.
 			if (!OutFree.IsAnchored)

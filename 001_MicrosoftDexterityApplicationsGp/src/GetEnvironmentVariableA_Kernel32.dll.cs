@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             _args[1] = PrimitiveToArgument(LpName);
             _args[2] = PrimitiveToArgument(LpBuffer);
             _args[3] = PrimitiveToArgument(NSize);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // Each non-anchored field is refreshed from the argument array after the call, so the
             // return value, buffer and size come back to the caller.
             if ((NSize.IsAnchored == false))

@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // Handlers added here run before the dictionary procedure, as a pre-method
                 // trigger.
-                AddEventHandler(value, AttachType.PreMethodOverridden);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // Handlers added here run after the dictionary procedure has finished, so they can
                 // read or override the outputs.
-                AddEventHandler(value, AttachType.PostMethodOverridden);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

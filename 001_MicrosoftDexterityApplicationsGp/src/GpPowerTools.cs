@@ -31,8 +31,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     	/// once it has finished. Both remove paths use the same RemoveEventHandler, so a handler is
     	/// detached without naming the attach type.
     	/// </summary>
-    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
-    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
     	static TriggerHandlerContextMenuPostProcedure instance;
     	private TriggerHandlerContextMenuPostProcedure() : base() { }
 
@@ -92,8 +92,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     		}
     	}
 
-    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
-    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
     	static TriggerHandlerContextMenuPreProcedure instance;
     	private TriggerHandlerContextMenuPreProcedure() : base() { }
 
@@ -136,8 +136,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     		}
     	}
 
-    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
-    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
     	static TriggerHandlerContextMenuWinPreProcedure instance;
     	private TriggerHandlerContextMenuWinPreProcedure() : base() { }
 
@@ -181,8 +181,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     		public virtual DateTime inParam1 { get { return this._InDate; } }
     	}
 
-    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
-    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
     	static DexIniLastRunUserProcedure instance;
     	private DexIniLastRunUserProcedure() : base() { }
 
@@ -225,8 +225,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     		}
     	}
 
-    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
-    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
     	static MbsMainMenuFormPrE2Procedure instance;
     	private MbsMainMenuFormPrE2Procedure() : base() { }
 
@@ -292,8 +292,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     		public virtual Int16 outParam4 { get { return _OutPurpose; } set { _OutPurpose = value; _arguments[3].Value = value; } }
     	}
 
-    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
-    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
     	static MbsScriptLoadDexServiceProcedure instance;
     	private MbsScriptLoadDexServiceProcedure() : base() { }
 
@@ -366,8 +366,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     		}
     	}
 
-    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
-    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
     	static MbsUserCompanyAccessCompanyAccessPreProcedure instance;
     	private MbsUserCompanyAccessCompanyAccessPreProcedure() : base() { }
 
@@ -406,8 +406,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     		}
     	}
 
-    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.BeforeOriginal); } remove { RemoveEventHandler(value); } }
-    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.AfterOriginal); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+    	public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
     	static MbsSyUserPreferencesChangePasswordProcedure instance;
     	private MbsSyUserPreferencesChangePasswordProcedure() : base() { }
 

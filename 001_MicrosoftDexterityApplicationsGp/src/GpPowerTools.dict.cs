@@ -1246,7 +1246,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // After handlers run once the script has finished, so output and return slots hold
                 // the script's values.
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1413,7 +1413,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             ///</summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1695,7 +1695,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             ///</summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1831,7 +1831,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             ///</summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1967,7 +1967,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             ///</summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2173,7 +2173,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             ///</summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2399,7 +2399,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             ///</summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2593,7 +2593,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             ///</summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2801,7 +2801,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             ///</summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2987,7 +2987,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             ///</summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             arguments_local[4] = this.PrimitiveToArgument<short>(OutBlueLevel);
             // The script writes its results back into arguments_local, and the copy-back steps
             // below read them from there.
-            this.WrappedScript.Invoke(arguments_local, InvokeOptions.Normal);
+            this.WrappedScript.Invoke(arguments_local, InvokeOptions.None);
             // An anchored field keeps its own value and is not overwritten from the argument
             // array; only unanchored fields receive the script's result. The order of these
             // copy-backs does not matter, as each touches a separate field.
@@ -592,7 +592,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             arguments_local[3] = this.PrimitiveToArgument<int>(OutWindowToolbar);
             arguments_local[4] = this.PrimitiveToArgument<int>(OutButtonBackground);
             arguments_local[5] = this.PrimitiveToArgument<int>(OutScrollLineBackground);
-            this.WrappedScript.Invoke(arguments_local, InvokeOptions.Normal);
+            this.WrappedScript.Invoke(arguments_local, InvokeOptions.None);
             // Only unanchored fields are refreshed from the script's results. The reverse order
             // has no effect because each step writes a different field.
             if ((OutScrollLineBackground.IsAnchored == false)) {

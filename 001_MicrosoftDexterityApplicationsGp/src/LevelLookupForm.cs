@@ -630,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[0] = PrimitiveToArgument(InSortBy);
 				arguments[1] = PrimitiveToArgument(InProfileId);
 				arguments[2] = PrimitiveToArgument(InProfileName);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.ProcedureInvokeOptions);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			// Strongly typed InvokeEventArgs class.
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[2] = PrimitiveToArgument(WindowId);
 				arguments[3] = PrimitiveToArgument(WindowType);
 				arguments[4] = PrimitiveToArgument(RibbonTag);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.ProcedureInvokeOptions);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// An anchored field is bound to a live dictionary field, so no copy-back is done
 				// for it. An unanchored one gets the value that the procedure left in argument 4.
 				if ((RibbonTag.IsAnchored == false))

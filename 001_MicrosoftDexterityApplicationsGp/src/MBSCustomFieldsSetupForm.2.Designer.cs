@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event StartCustomFieldsSingleOpenFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event StartCustomFieldsSingleOpenFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event StartCustomFieldsSingleRestartFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event StartCustomFieldsSingleRestartFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -621,7 +621,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event StartCustomFieldsSingleTableFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event StartCustomFieldsSingleTableFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -858,7 +858,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event CheckFieldUsedFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -870,7 +870,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event CheckFieldUsedFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

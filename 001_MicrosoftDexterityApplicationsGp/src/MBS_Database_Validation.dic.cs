@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.InvokeBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.InvokeAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.InvokeBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -567,7 +567,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.InvokeAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -815,7 +815,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.InvokeBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.InvokeAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -921,7 +921,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.InvokeBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -935,7 +935,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.InvokeAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

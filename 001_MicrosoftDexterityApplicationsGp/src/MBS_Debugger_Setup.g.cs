@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = base.PrimitiveToArgument<string>(InTriggerId);
 
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreProxy);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for event InvokeEventHandler.
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
 
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreProxy);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for event InvokeEventHandler.
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[3] = base.PrimitiveToArgument<short>(WindowType);
                 args[4] = base.PrimitiveToArgument<short>(RibbonTag);
 
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreProxy);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!RibbonTag.IsAnchored)
                 {
                     RibbonTag.Value = (short)args[4].Value;
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
 
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreProxy);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for event InvokeEventHandler.
@@ -557,7 +557,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
 
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreProxy);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for event InvokeEventHandler.
@@ -673,7 +673,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
 
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreProxy);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for event InvokeEventHandler.
@@ -789,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
 
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreProxy);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for event InvokeEventHandler.
@@ -905,7 +905,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
 
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.IgnoreProxy);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             /// <summary>
             /// Provides data for event InvokeEventHandler.

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);

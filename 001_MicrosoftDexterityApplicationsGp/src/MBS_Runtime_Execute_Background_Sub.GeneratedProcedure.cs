@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
             // The procedure takes exactly one argument, the sequence, in slot 0.
             args[0] = this.PrimitiveToArgument(InSequence);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             add {
                 // Handlers added here run before the original function, so they see the inputs and
                 // can preset outputs or the result through the event args.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 // Removal does not take the attach type, so the same handler is removed whether it
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             add {
                 // Handlers added here run after the original function, so they see its outputs and
                 // can still overwrite them before the caller reads them.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event MbsTriggerHistoryGetNextSequenceFunction.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event MbsTriggerHistoryGetNextSequenceFunction.InvokeEventHandler InvokeAfterOriginal {
             add {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -592,7 +592,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event MbsTriggerHistorySaveFunction.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event MbsTriggerHistorySaveFunction.InvokeEventHandler InvokeAfterOriginal {
             add {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -821,7 +821,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event MbsTriggerHistoryDeleteFunction.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -833,7 +833,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event MbsTriggerHistoryDeleteFunction.InvokeEventHandler InvokeAfterOriginal {
             add {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);

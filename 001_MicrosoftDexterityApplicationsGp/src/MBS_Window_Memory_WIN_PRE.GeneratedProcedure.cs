@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public void Invoke() {
             // An empty array, because the procedure takes no parameters.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

@@ -544,7 +544,7 @@ public PushButton ZoomButton
             {
                 // Handlers added here run before the original script and receive the same argument
                 // array, so changes made through the event args are seen by the script.
-                add { AddEventHandler(value, AttachType.InsertBefore); }
+                add { AddEventHandler(value, AttachType.Before); }
                 // Removal does not depend on which event the handler was added through; both
                 // events remove it the same way.
                 remove { RemoveEventHandler(value); }
@@ -553,7 +553,7 @@ public PushButton ZoomButton
             {
                 // Handlers added here run after the original script, once the script has set the
                 // by-reference and return values.
-                add { AddEventHandler(value, AttachType.InsertAfter); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             private InitializeWindowRibbonProcedure(){}
@@ -664,12 +664,12 @@ public PushButton ZoomButton
             }
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.InsertBefore); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.InsertAfter); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             private RefreshRegistrationProcedure(){}
@@ -812,12 +812,12 @@ public MbsAboutBoxForm.RefreshRegistrationProcedure RefreshRegistration
             }
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.InsertBefore); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.InsertAfter); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             private GetVersionInfoFunction(){}

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 		{
 			add
 			{
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			add
 			{
 				// After-handlers see the script's result and can replace it.
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			// Starts false and is replaced from argument 0 once the script has run.
 			Microsoft.Dexterity.Bridge.Field<bool> OutGranted = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
 			args[0] = PrimitiveToArgument(OutGranted);
-			this.WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// Copy back only when not anchored, since an anchored field is updated by the
 			// dictionary.
 			if (!OutGranted.IsAnchored) {

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			{
 				// Before-handlers see the grant flag; a result they set may be replaced by the
 				// script.
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 		{
 			add
 			{
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			// the flags in the wrong places.
 			args[0] = PrimitiveToArgument(OutSuccess);
 			args[1] = PrimitiveToArgument(InGrant);
-			this.WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field already holds the value, so only a free field needs copying back.
 			if (!OutSuccess.IsAnchored) {
 				OutSuccess.Value = ((bool)(args[0].Value));

@@ -129,9 +129,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Event BeforeOriginal of {&lt;181&gt;}MBS_Activity_Log{&lt;181&gt;}.{&lt;183&gt;}MBS_Activity_Log_Logout_Sub{&lt;183&gt;}
 			/// Attach to this event to change the behavior of the procedure.
-			/// InvokeOptions.StepIntoBeforeOriginal must be one of the following values
-			/// InvokeOptions.StepIntoBeforeOriginal.StepOver
-			/// InvokeOptions.StepIntoBeforeOriginal.Original
+			/// InvokeOptions.None must be one of the following values
+			/// InvokeOptions.None.StepOver
+			/// InvokeOptions.None.Original
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
@@ -142,9 +142,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Event AfterOriginal of {&lt;181&gt;}MBS_Activity_Log{&lt;181&gt;}.{&lt;183&gt;}MBS_Activity_Log_Logout_Sub{&lt;183&gt;}
 			/// Attach to this event to change the behavior of the procedure.
-			/// InvokeOptions.StepIntoAfterOriginal must be one of the following values
-			/// InvokeOptions.StepIntoAfterOriginal.StepOver
-			/// InvokeOptions.StepIntoAfterOriginal.Stop
+			/// InvokeOptions.None must be one of the following values
+			/// InvokeOptions.None.StepOver
+			/// InvokeOptions.None.Stop
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
@@ -319,9 +319,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Event BeforeOriginal of {&lt;181&gt;}MBS_Activity_Log{&lt;181&gt;}.{&lt;183&gt;}MBS_Activity_Log_Login_Detail{&lt;183&gt;}
 			/// Attach to this event to change the behavior of the procedure.
-			/// InvokeOptions.StepIntoBeforeOriginal must be one of the following values
-			/// InvokeOptions.StepIntoBeforeOriginal.StepOver
-			/// InvokeOptions.StepIntoBeforeOriginal.Original
+			/// InvokeOptions.None must be one of the following values
+			/// InvokeOptions.None.StepOver
+			/// InvokeOptions.None.Original
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
@@ -332,9 +332,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Event AfterOriginal of {&lt;181&gt;}MBS_Activity_Log{&lt;181&gt;}.{&lt;183&gt;}MBS_Activity_Log_Login_Detail{&lt;183&gt;}
 			/// Attach to this event to change the behavior of the procedure.
-			/// InvokeOptions.StepIntoAfterOriginal must be one of the following values
-			/// InvokeOptions.StepIntoAfterOriginal.StepOver
-			/// InvokeOptions.StepIntoAfterOriginal.Stop
+			/// InvokeOptions.None must be one of the following values
+			/// InvokeOptions.None.StepOver
+			/// InvokeOptions.None.Stop
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
@@ -494,9 +494,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Event BeforeOriginal of {&lt;181&gt;}MBS_Activity_Log{&lt;181&gt;}.{&lt;183&gt;}MBS_Activity_Log_Logout_Detail{&lt;183&gt;}
 			/// Attach to this event to change the behavior of the procedure.
-			/// InvokeOptions.StepIntoBeforeOriginal must be one of the following values
-			/// InvokeOptions.StepIntoBeforeOriginal.StepOver
-			/// InvokeOptions.StepIntoBeforeOriginal.Original
+			/// InvokeOptions.None must be one of the following values
+			/// InvokeOptions.None.StepOver
+			/// InvokeOptions.None.Original
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
@@ -507,9 +507,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Event AfterOriginal of {&lt;181&gt;}MBS_Activity_Log{&lt;181&gt;}.{&lt;183&gt;}MBS_Activity_Log_Logout_Detail{&lt;183&gt;}
 			/// Attach to this event to change the behavior of the procedure.
-			/// InvokeOptions.StepIntoAfterOriginal must be one of the following values
-			/// InvokeOptions.StepIntoAfterOriginal.StepOver
-			/// InvokeOptions.StepIntoAfterOriginal.Stop
+			/// InvokeOptions.None must be one of the following values
+			/// InvokeOptions.None.StepOver
+			/// InvokeOptions.None.Stop
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
@@ -677,9 +677,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Event BeforeOriginal of {&lt;181&gt;}MBS_Activity_Log{&lt;181&gt;}.{&lt;183&gt;}Add_List_Item_Detail{&lt;183&gt;}
 			/// Attach to this event to change the behavior of the procedure.
-			/// InvokeOptions.StepIntoBeforeOriginal must be one of the following values
-			/// InvokeOptions.StepIntoBeforeOriginal.StepOver
-			/// InvokeOptions.StepIntoBeforeOriginal.Original
+			/// InvokeOptions.None must be one of the following values
+			/// InvokeOptions.None.StepOver
+			/// InvokeOptions.None.Original
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
@@ -690,9 +690,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Event AfterOriginal of {&lt;181&gt;}MBS_Activity_Log{&lt;181&gt;}.{&lt;183&gt;}Add_List_Item_Detail{&lt;183&gt;}
 			/// Attach to this event to change the behavior of the procedure.
-			/// InvokeOptions.StepIntoAfterOriginal must be one of the following values
-			/// InvokeOptions.StepIntoAfterOriginal.StepOver
-			/// InvokeOptions.StepIntoAfterOriginal.Stop
+			/// InvokeOptions.None must be one of the following values
+			/// InvokeOptions.None.StepOver
+			/// InvokeOptions.None.Stop
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
@@ -819,9 +819,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Event BeforeOriginal of {&lt;181&gt;}MBS_Activity_Log{&lt;181&gt;}.{&lt;183&gt;}Build_Temp_Table_Detail{&lt;183&gt;}
 			/// Attach to this event to change the behavior of the procedure.
-			/// InvokeOptions.StepIntoBeforeOriginal must be one of the following values
-			/// InvokeOptions.StepIntoBeforeOriginal.StepOver
-			/// InvokeOptions.StepIntoBeforeOriginal.Original
+			/// InvokeOptions.None must be one of the following values
+			/// InvokeOptions.None.StepOver
+			/// InvokeOptions.None.Original
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
@@ -832,9 +832,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// <summary>
 			/// Event AfterOriginal of {&lt;181&gt;}MBS_Activity_Log{&lt;181&gt;}.{&lt;183&gt;}Build_Temp_Table_Detail{&lt;183&gt;}
 			/// Attach to this event to change the behavior of the procedure.
-			/// InvokeOptions.StepIntoAfterOriginal must be one of the following values
-			/// InvokeOptions.StepIntoAfterOriginal.StepOver
-			/// InvokeOptions.StepIntoAfterOriginal.Stop
+			/// InvokeOptions.None must be one of the following values
+			/// InvokeOptions.None.StepOver
+			/// InvokeOptions.None.Stop
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{

@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[0] = PrimitiveToArgument<bool>(returnValue);
 			args[1] = PrimitiveToArgument<string>(InPathname);
 			args[2] = PrimitiveToArgument<short>(InProdId);	
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
 			if (!returnValue.IsAnchored)
 			{

@@ -365,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -664,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -679,7 +679,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -824,7 +824,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -839,7 +839,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					args[0] = PrimitiveToArgument(InColor);
 					// Runs the host procedure synchronously with normal options; any attached
 					// Before and After handlers fire around it.
-					WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+					WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				}
 				#endregion
 				
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					Argument[] args = new Argument[2];
 					args[0] = PrimitiveToArgument(InColor);
 					args[1] = PrimitiveToArgument(LColor);
-					WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+					WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				}
 				#endregion
 				
@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					Argument[] args = new Argument[2];
 					args[0] = PrimitiveToArgument(SUserId);
 					args[1] = PrimitiveToArgument(NFeature);
-					WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+					WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				}
 				#endregion
 				

@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Combining Original with Pre runs the handler before the procedure. A handler can
                 // set InvokeStatus to false to stop the procedure from running.
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 // Combining Original with Post runs the handler after the procedure has finished.
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Post);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Post);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Post);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -637,7 +637,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -653,7 +653,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Post);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -782,7 +782,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -798,7 +798,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Post);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -936,7 +936,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -952,7 +952,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Post);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1090,7 +1090,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1106,7 +1106,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Original | AttachType.Post);
+                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 		{
 			add
 			{
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			add
 			{
 				// After-handlers run once the script has set its value and may replace it.
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			// Starts false and is overwritten from argument 0 after the call.
 			Microsoft.Dexterity.Bridge.Field<bool> OutInstalled = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
 			args[0] = PrimitiveToArgument(OutInstalled);
-			this.WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field receives the value directly, so only a free one is copied back.
 			if (!OutInstalled.IsAnchored) {
 				OutInstalled.Value = ((bool)(args[0].Value));

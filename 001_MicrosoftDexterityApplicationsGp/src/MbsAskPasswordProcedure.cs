@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             arguments[0] = this.PrimitiveToArgument<string>(InPasswordId);
             arguments[1] = this.PrimitiveToArgument<bool>(OutSuccess);
             arguments[2] = this.PrimitiveToArgument<Int16>(OutAttempts);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // Anchored fields are bound to the procedure's storage directly, so only unanchored
             // ones need the result copied from the argument slot; slot 2 is the attempts, slot 1
             // the success flag.

@@ -46,8 +46,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// Handlers added here run before the dictionary procedure; removal does not need to know
 		/// which event a handler was added through.
 		/// </summary>
-		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 		private MbsBufferCloseProcedure() { }
 
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				PrimitiveToArgument<short>(InBuffer),
 				PrimitiveToArgument<short>(OutStatus),
 			}; 
-			WrappedScript.Invoke(_args, InvokeOptions.Default); 
+			WrappedScript.Invoke(_args, InvokeOptions.None); 
 			// An anchored field is left untouched here; only an unanchored one gets the status
 			// copied back from the argument array.
 			if (!OutStatus.IsAnchored) { OutStatus.Value = (short)_args[1].Value; }

@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[3] = this.PrimitiveToArgument(InKey);
 				// The procedure writes its outputs into the argument array and does not update the
 				// Field objects directly.
-				this.WrappedScript.Invoke(arguments, InvokeOptions.NotSpecified);
+				this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Values are copied back only into fields that are not anchored. An anchored field
 				// is left as the procedure received it from the wrapper.
 				if ((OutMessage.IsAnchored == false))
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[1] = this.PrimitiveToArgument(OutStatus);
 				arguments[2] = this.PrimitiveToArgument(OutMessage);
 				arguments[3] = this.PrimitiveToArgument(InKey);
-				this.WrappedScript.Invoke(arguments, InvokeOptions.NotSpecified);
+				this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Only non-anchored fields receive the procedure's outputs.
 				if ((OutMessage.IsAnchored == false))
 				{
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// A null clause is passed on as-is. The Field conversion does not replace it with
 				// an empty string.
 				arguments[3] = this.PrimitiveToArgument(InWhereClause);
-				this.WrappedScript.Invoke(arguments, InvokeOptions.NotSpecified);
+				this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Only non-anchored fields receive the procedure's outputs.
 				if ((OutMessage.IsAnchored == false))
 				{
@@ -755,7 +755,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[0] = this.PrimitiveToArgument(InBuffer);
 				arguments[1] = this.PrimitiveToArgument(OutStatus);
 				arguments[2] = this.PrimitiveToArgument(OutMessage);
-				this.WrappedScript.Invoke(arguments, InvokeOptions.NotSpecified);
+				this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Only non-anchored fields receive the procedure's outputs.
 				if ((OutMessage.IsAnchored == false))
 				{
@@ -927,7 +927,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// The clause's starting value is sent to the procedure as well, so the simple
 				// overload sends an empty string.
 				arguments[3] = this.PrimitiveToArgument(OutWhereClause);
-				this.WrappedScript.Invoke(arguments, InvokeOptions.NotSpecified);
+				this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// The clause is copied back first, then the message and the status. Each is copied
 				// only when its field is not anchored.
 				if ((OutWhereClause.IsAnchored == false))

@@ -14,12 +14,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // Pre handlers run before the script and can change inputs or outputs through the
                 // event args' setters. Post handlers run after it.
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             private FieldClearFunction()
@@ -137,12 +137,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             private FieldFillFunction()
@@ -243,12 +243,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             private GenerateFieldListFunction()
@@ -389,12 +389,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             private static GenerateKeyListFunction instance;
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             private GenerateKeyListFunction()
@@ -480,12 +480,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             private GetFieldCountFunction()

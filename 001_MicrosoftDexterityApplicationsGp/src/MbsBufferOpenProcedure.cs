@@ -62,8 +62,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// Handlers added here run before the dictionary procedure; removal does not need to know
 		/// which event a handler was added through.
 		/// </summary>
-		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 		private MbsBufferOpenProcedure() { }
 
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				PrimitiveToArgument<short>(OutBuffer),
 				PrimitiveToArgument<short>(OutStatus),
 			}; 
-			WrappedScript.Invoke(_args, InvokeOptions.Default); 
+			WrappedScript.Invoke(_args, InvokeOptions.None); 
 			// Each output is copied back from its own argument slot only when that field is not
 			// anchored; the slot indexes must match the array order above.
 			if (!OutStatus.IsAnchored) { OutStatus.Value = (short)_args[2].Value; }

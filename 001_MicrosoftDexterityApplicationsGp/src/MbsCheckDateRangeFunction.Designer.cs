@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			arguments[0] = PrimitiveToArgument(outActive);
 			arguments[1] = PrimitiveToArgument(InStart);
 			arguments[2] = PrimitiveToArgument(InEnd);
-			WrappedScript.Invoke(arguments, InvokeOptions.Synchronous);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			if ((outActive.IsAnchored != true)) {
 				outActive.Value = ((bool)(arguments[0].Value));
 			}

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             args[3] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(InWindow)));
             // Runs the dictionary function and any handlers attached before or after it; Before
             // handlers can change the result through InvokeEventArgs.result.
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live Dexterity value that the call already updated,
             // so only an unanchored local copy needs the value copied back.
             if ((false == OutExists.IsAnchored)) {

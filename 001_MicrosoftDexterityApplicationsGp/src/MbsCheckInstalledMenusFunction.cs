@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[1] = PrimitiveToArgument(NLoadMode);
 			// Static invoke: the function belongs to the dictionary, not to a form or window
 			// instance.
-			WrappedScript.Invoke(args, InvokeOptions.Static);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An unanchored field is a local copy the script cannot write to, so the result is
 			// read back from slot 0. An anchored field is skipped and keeps what the call left in
 			// it.

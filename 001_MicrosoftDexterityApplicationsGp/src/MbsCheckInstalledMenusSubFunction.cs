@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[5] = PrimitiveToArgument(NCmdFormId);
 			args[6] = PrimitiveToArgument(NCmdId);
 			args[7] = PrimitiveToArgument(NLoadMode);
-			WrappedScript.Invoke(args, InvokeOptions.Static);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The result is copied out of slot 0 only when retVal is not anchored; an anchored
 			// field keeps its own value.
 			if ((((FieldReadOnly<bool>)(retVal)).IsAnchored == false))

@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			Field<bool> outInstalled_ = (Field<bool>)false;
 			args_[0] = PrimitiveToArgument(outInstalled_);
 			
-			WrappedScript.Invoke(args_, InvokeOptions.SyncVolatileFields);
+			WrappedScript.Invoke(args_, InvokeOptions.None);
 			
 			// An unanchored field holds a detached copy, so it must be read back from the argument
 			// after the script runs.

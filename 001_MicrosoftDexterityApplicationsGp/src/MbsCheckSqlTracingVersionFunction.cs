@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // Defaults to false, so an unset result reads as not current.
             Field<bool> OutCurrent = false;
             args[0] = PrimitiveToArgument(OutCurrent);
-            WrappedScript.Invoke(args, InvokeOptions.none);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Copied back from slot 0 only when the field is not anchored.
             if (!OutCurrent.IsAnchored) OutCurrent.Value = (bool) args[0].Value;
             return OutCurrent;

@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			Field<bool> outResult_ = (Field<bool>)false;
 			args_[0] = PrimitiveToArgument(outResult_);
 			
-			WrappedScript.Invoke(args_, InvokeOptions.SyncVolatileFields);
+			WrappedScript.Invoke(args_, InvokeOptions.None);
 			
 			// Read the result back only for an unanchored field; an anchored one is already
 			// synchronised.

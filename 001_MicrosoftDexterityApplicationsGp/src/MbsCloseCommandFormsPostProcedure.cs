@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			// An empty array, not null, is passed for a procedure with no parameters.
 			var args = new Argument[0];
 
-			WrappedScript.Invoke(args, InvokeOptions.Standard);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 		}
 

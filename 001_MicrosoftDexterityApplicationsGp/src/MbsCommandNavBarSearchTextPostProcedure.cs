@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The empty argument array matches a procedure with no parameters; passing any
             // arguments would not match its signature.
             Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>Invoke Event Arguments</summary>

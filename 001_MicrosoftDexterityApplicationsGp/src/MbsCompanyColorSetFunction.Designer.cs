@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			arguments[3] = PrimitiveToArgument(InWindowToolbar);
 			arguments[4] = PrimitiveToArgument(InFieldBackground);
 			arguments[5] = PrimitiveToArgument(InScrollLineBackground);
-			WrappedScript.Invoke(arguments, InvokeOptions.Synchronous);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			if ((outSuccess.IsAnchored != true)) {
 				outSuccess.Value = ((bool)(arguments[0].Value));
 			}

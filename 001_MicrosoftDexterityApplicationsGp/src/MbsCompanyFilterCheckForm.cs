@@ -310,13 +310,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 
@@ -440,13 +440,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 
@@ -606,13 +606,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 
@@ -732,13 +732,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 
@@ -875,13 +875,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 

@@ -632,7 +632,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				methodArgs[0] = this.PrimitiveToArgument<short>(InSortBy);
 				methodArgs[1] = this.PrimitiveToArgument<string>(InProfileId);
 				methodArgs[2] = this.PrimitiveToArgument<string>(InProfileName);
-				this.WrappedScript.Invoke(methodArgs, InvokeOptions.Default);
+				this.WrappedScript.Invoke(methodArgs, InvokeOptions.None);
 			}
 		}
 
@@ -759,7 +759,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				methodArgs[2] = this.PrimitiveToArgument<short>(WindowId);
 				methodArgs[3] = this.PrimitiveToArgument<short>(WindowType);
 				methodArgs[4] = this.PrimitiveToArgument<short>(RibbonTag);
-				this.WrappedScript.Invoke(methodArgs, InvokeOptions.Default);
+				this.WrappedScript.Invoke(methodArgs, InvokeOptions.None);
 				// The script may change the in/out value, so it is read back from slot 4 after the
 				// call; an anchored field is skipped because it is bound to its own storage rather
 				// than to this copy.

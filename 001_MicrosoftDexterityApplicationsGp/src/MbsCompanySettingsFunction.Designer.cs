@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			arguments[16] = PrimitiveToArgument(InLogEmailSize);
 			arguments[17] = PrimitiveToArgument(InPasswordCache);
 			arguments[18] = PrimitiveToArgument(InWindowPositionControl);
-			WrappedScript.Invoke(arguments, InvokeOptions.Synchronous);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			if ((outSuccess.IsAnchored != true)) {
 				outSuccess.Value = ((bool)(arguments[0].Value));
 			}

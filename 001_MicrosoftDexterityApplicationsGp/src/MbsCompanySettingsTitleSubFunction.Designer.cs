@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			Field<string> outString = default(string);
 			arguments[0] = PrimitiveToArgument(outString);
 			arguments[1] = PrimitiveToArgument(InString);
-			WrappedScript.Invoke(arguments, InvokeOptions.Synchronous);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			if ((outString.IsAnchored != true)) {
 				outString.Value = ((string)(arguments[0].Value));
 			}

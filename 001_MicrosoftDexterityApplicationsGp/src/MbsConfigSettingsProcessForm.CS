@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[3] = PrimitiveToArgument(WindowType);
 				args[4] = PrimitiveToArgument(RibbonTag);
 				
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.IsInternal);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			
 				if (!RibbonTag.IsAnchored)
 				{
@@ -578,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				Field<Boolean> OutProcessed = default(Boolean);
 				args[0] = PrimitiveToArgument(OutProcessed);
 				args[1] = Table.ToArgument(MbsConfigChangesTemp);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.IsInternal);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			
 				if (!OutProcessed.IsAnchored)
 				{

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 arguments[1] = Table.ToArgument(MbsTriggerSetupTemp);
                 arguments[2] = this.PrimitiveToArgument(OutNodeState);
                 arguments[3] = this.PrimitiveToArgument(OutNodeOverlay);
-                this.WrappedScript.Invoke(arguments, Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, Bridge.InvokeOptions.None);
                 // An anchored field is bound to a window or table field and keeps its own value,
                 // so the copy back from the script runs only for unanchored fields. The copies run
                 // in reverse slot order, but each one is independent, so the order has no effect.
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 arguments[12] = Table.ToArgument(MbsWindowMemoryTemp);
                 arguments[13] = Table.ToArgument(MbsProjectSetupTemp);
                 arguments[14] = this.PrimitiveToArgument(InSelected);
-                this.WrappedScript.Invoke(arguments, Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, Bridge.InvokeOptions.None);
                 if ((OutError.IsAnchored == false))
                 {
                     OutError.Value = ((short)(arguments[0].Value));
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 arguments[1] = Table.ToArgument(MbsDexExecuteSetupTemp);
                 arguments[2] = Table.ToArgument(MbsProjectSetupTemp);
                 arguments[3] = this.PrimitiveToArgument(InSelected);
-                this.WrappedScript.Invoke(arguments, Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, Bridge.InvokeOptions.None);
                 if ((OutError.IsAnchored == false))
                 {
                     OutError.Value = ((short)(arguments[0].Value));
@@ -772,7 +772,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 arguments[0] = this.PrimitiveToArgument(OutError);
                 arguments[1] = Table.ToArgument(MbsProductSetupTemp);
                 arguments[2] = this.PrimitiveToArgument(InSelected);
-                this.WrappedScript.Invoke(arguments, Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, Bridge.InvokeOptions.None);
                 if ((OutError.IsAnchored == false))
                 {
                     OutError.Value = ((short)(arguments[0].Value));

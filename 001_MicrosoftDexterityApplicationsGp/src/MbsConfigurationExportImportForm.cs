@@ -101,13 +101,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.InvokeBeforeOriginal); }
+				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler((Delegate)value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.InvokeAfterOriginal); }
+				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler((Delegate)value); }
 			}
 
@@ -218,13 +218,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.InvokeBeforeOriginal); }
+				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler((Delegate)value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.InvokeAfterOriginal); }
+				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler((Delegate)value); }
 			}
 
@@ -389,13 +389,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.InvokeBeforeOriginal); }
+				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler((Delegate)value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.InvokeAfterOriginal); }
+				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler((Delegate)value); }
 			}
 
@@ -472,13 +472,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.InvokeBeforeOriginal); }
+				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler((Delegate)value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.InvokeAfterOriginal); }
+				add    { AddEventHandler((Delegate)value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler((Delegate)value); }
 			}
 

@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				// declaration order. Every parameter index is therefore one higher than its
 				// position in the script, and LSequence sits at 12.
 				Argument[] arguments = new Argument[] { PrimitiveToArgument<bool>(Registered), Table.ToArgument(MbsWindowControlTagMem), Table.ToArgument(MbsWindowControlHdr), Table.ToArgument(MbsWindowControlFunc), PrimitiveToArgument<short>(InDictId), PrimitiveToArgument<short>(InResid), PrimitiveToArgument<string>(InForm), PrimitiveToArgument<string>(InWindow), PrimitiveToArgument<short>(InWindowState), PrimitiveToArgument<string>(InField), PrimitiveToArgument<short>(InAltDictId), PrimitiveToArgument<bool>(InModified), PrimitiveToArgument<int>(LSequence) };
-				WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// An anchored field is bound to live storage that the script updates directly.
 				// Only unanchored fields need the value copied back from the argument slot.
 				if (!LSequence.IsAnchored) { LSequence.Value = (int)arguments[12].Value; }
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			public bool Invoke(MbsWindowControlTagMemTable MbsWindowControlTagMem, MbsWindowControlHdrTable MbsWindowControlHdr, MbsWindowControlFuncTable MbsWindowControlFunc, FieldReadOnly<short> InDictId, FieldReadOnly<short> InResid, FieldReadOnly<string> InForm, FieldReadOnly<string> InWindow, FieldReadOnly<short> InWindowState, FieldReadOnly<string> InField, FieldReadOnly<short> InAltDictId, FieldReadOnly<bool> InModified, ref Field<int> LSequence) {
 				Field<bool> Registered = (Field<bool>)false;
 				Argument[] arguments = new Argument[] { PrimitiveToArgument<bool>(Registered), Table.ToArgument(MbsWindowControlTagMem), Table.ToArgument(MbsWindowControlHdr), Table.ToArgument(MbsWindowControlFunc), PrimitiveToArgument<short>(InDictId), PrimitiveToArgument<short>(InResid), PrimitiveToArgument<string>(InForm), PrimitiveToArgument<string>(InWindow), PrimitiveToArgument<short>(InWindowState), PrimitiveToArgument<string>(InField), PrimitiveToArgument<short>(InAltDictId), PrimitiveToArgument<bool>(InModified), PrimitiveToArgument<int>(LSequence) };
-				WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Copy back only when the field is not anchored to live storage.
 				if (!LSequence.IsAnchored) { LSequence.Value = (int)arguments[12].Value; }
 				if (!Registered.IsAnchored) { Registered.Value = (bool)arguments[0].Value; }
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			public bool Invoke(MbsWindowControlTagMemTable MbsWindowControlTagMem, MbsWindowControlHdrTable MbsWindowControlHdr, MbsWindowControlFuncTable MbsWindowControlFunc, FieldReadOnly<short> InDictId, FieldReadOnly<short> InResid, FieldReadOnly<string> InForm, FieldReadOnly<string> InWindow, FieldReadOnly<short> InWindowState, FieldReadOnly<string> InField, FieldReadOnly<short> InAltDictId, FieldReadOnly<bool> InModified, ref Field<int> LSequence) {
 				Field<bool> Registered = (Field<bool>)false;
 				Argument[] arguments = new Argument[] { PrimitiveToArgument<bool>(Registered), Table.ToArgument(MbsWindowControlTagMem), Table.ToArgument(MbsWindowControlHdr), Table.ToArgument(MbsWindowControlFunc), PrimitiveToArgument<short>(InDictId), PrimitiveToArgument<short>(InResid), PrimitiveToArgument<string>(InForm), PrimitiveToArgument<string>(InWindow), PrimitiveToArgument<short>(InWindowState), PrimitiveToArgument<string>(InField), PrimitiveToArgument<short>(InAltDictId), PrimitiveToArgument<bool>(InModified), PrimitiveToArgument<int>(LSequence) };
-				WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Anchored fields already hold the script's value, so only unanchored ones are
 				// copied back.
 				if (!LSequence.IsAnchored) { LSequence.Value = (int)arguments[12].Value; }

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// Handlers added here run before the original script and can change its
 					// arguments or result through the event args.
-					base.AddEventHandler(value, Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				add
 				{
 					// Handlers added here run after the original script and see its result.
-					base.AddEventHandler(value, Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{

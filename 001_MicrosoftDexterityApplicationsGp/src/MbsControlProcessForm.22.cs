@@ -989,7 +989,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[9] = base.PrimitiveToArgument<short>(InAltDictId);
                 args[10] = base.PrimitiveToArgument<bool>(InModified);
                 args[11] = base.PrimitiveToArgument<int>(LSequence);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultOption);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The script's value is copied back only into an unanchored field; an anchored
                 // LSequence is left untouched by this step.
                 if (!LSequence.IsAnchored)

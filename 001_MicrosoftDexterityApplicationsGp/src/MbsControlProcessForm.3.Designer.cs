@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 invokeArgs[0] = this.PrimitiveToArgument(OutFound);
                 invokeArgs[1] = Table.ToArgument(MbsWindowControlTagMem);
                 invokeArgs[2] = this.PrimitiveToArgument(InTag);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if ((OutFound.IsAnchored == false))
                 {
                     OutFound.Value = ((bool)(invokeArgs[0].Value));
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 invokeArgs[4] = this.PrimitiveToArgument(InResid);
                 invokeArgs[5] = this.PrimitiveToArgument(InAltDictId);
                 invokeArgs[6] = this.PrimitiveToArgument(InModified);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if ((OutSuccess.IsAnchored == false))
                 {
                     OutSuccess.Value = ((bool)(invokeArgs[0].Value));
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 invokeArgs[16] = this.PrimitiveToArgument(InControlTag);
                 invokeArgs[17] = this.PrimitiveToArgument(InModifiedDate);
                 invokeArgs[18] = this.PrimitiveToArgument(InModifiedTiime);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if ((OutError.IsAnchored == false))
                 {
                     OutError.Value = ((short)(invokeArgs[0].Value));
@@ -862,7 +862,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 invokeArgs[2] = this.PrimitiveToArgument(InFormat);
                 invokeArgs[3] = this.PrimitiveToArgument(InUppercase);
                 invokeArgs[4] = this.PrimitiveToArgument(InFormatApplied);
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if ((OutText.IsAnchored == false))
                 {
                     OutText.Value = ((string)(invokeArgs[0].Value));

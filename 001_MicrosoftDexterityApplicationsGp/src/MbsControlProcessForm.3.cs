@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -523,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -535,7 +535,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -688,7 +688,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -700,7 +700,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -814,7 +814,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

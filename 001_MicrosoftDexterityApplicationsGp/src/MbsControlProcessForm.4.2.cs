@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{

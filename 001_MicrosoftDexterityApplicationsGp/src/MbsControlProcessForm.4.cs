@@ -170,9 +170,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event MbsControlProcessForm.UnlockFieldProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    // Handlers added here are attached with AttachType.AfterSuccess, so they run
+                    // Handlers added here are attached with AttachType.After, so they run
                     // after the procedure's own script and only when it has succeeded.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // The target script is looked up again by name on every call through
                 // WrappedScript. A name that doesn't exist in the dictionary fails here, not when
                 // this wrapper is built.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -390,9 +390,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event MbsControlProcessForm.UnrequiredFieldProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    // Handlers attached with AttachType.AfterSuccess run only once
+                    // Handlers attached with AttachType.After run only once
                     // Unrequired_Field has succeeded.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -459,9 +459,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[5] = base.PrimitiveToArgument<string>(InWindow);
                 args[6] = base.PrimitiveToArgument<string>(InField);
                 args[7] = base.PrimitiveToArgument<bool>(InModified);
-                // The procedure is run synchronously through InvokeOptions.Invoke, with the eight
+                // The procedure is run synchronously through InvokeOptions.None, with the eight
                 // arguments in declaration order.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -588,9 +588,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event MbsControlProcessForm.AutoCompleteAddFieldProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    // Handlers attached with AttachType.AfterSuccess run only once
+                    // Handlers attached with AttachType.After run only once
                     // AutoCompleteAdd_Field has succeeded.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -662,7 +662,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // The expression goes last. The event arguments read it back from the same slot 8,
                 // so both places must move together.
                 args[8] = base.PrimitiveToArgument<string>(InExpression);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -802,9 +802,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event MbsControlProcessForm.AutoCompleteFieldProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    // Handlers attached with AttachType.AfterSuccess run only once
+                    // Handlers attached with AttachType.After run only once
                     // AutoComplete_Field has succeeded.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -873,7 +873,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[7] = base.PrimitiveToArgument<bool>(InModified);
                 // The procedure runs with the eight arguments in declaration order. There is no
                 // expression slot here.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -995,9 +995,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event MbsControlProcessForm.BackgroundFieldProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    // Handlers attached with AttachType.AfterSuccess run only once
+                    // Handlers attached with AttachType.After run only once
                     // Background_Field has succeeded.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 add {
                     // Handlers added here run before the procedure's own code, while handlers on
                     // InvokeAfterOriginal run after it.
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removal takes no attach type, so the same call serves both events.
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -403,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -735,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -744,7 +744,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

@@ -67,14 +67,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             private FormControlHandlerWarningFunction() { }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 // Removal does not take the attach type. One call detaches the handler whether it
                 // was added as before-original or after-original.
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -207,12 +207,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             private CheckRuleResourceFilterRuleFunction() { }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -311,12 +311,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             private FormControlHandlerReadFunction() { }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -399,12 +399,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             private AddFormResourcesFunction() { }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -496,12 +496,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             private CheckFormControlSingleExFunction() { }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

@@ -27,13 +27,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             private static GetControlUsedScriptDexFunction instance;
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
                 // The script runs synchronously here. Handlers added through InvokeBeforeOriginal
                 // and InvokeAfterOriginal are fired by the bridge around this call.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // The script may change LIndex, so its value is read back from args[3] after the
                 // call. An anchored field keeps its value and is not overwritten.
@@ -351,13 +351,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             private static GetControlUsedScriptNetFunction instance;
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -478,7 +478,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // -------------------
                 args[11] = PrimitiveToArgument<string>(InWhere);
 
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // Reads the possibly changed LIndex back from args[3] unless the field is
                 // anchored.
@@ -651,13 +651,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             private static HandleChangesFunction instance;
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -746,7 +746,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // ------------------------------
                 args[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsWindowControlUserTemp);
 
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // ----------------
                 // Get Return Value
@@ -821,13 +821,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             private static IsControlOpenFunction instance;
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachBefore); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AttachAfter); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // Before-original handlers run ahead of the script and can change input values
                 // through the event arguments.
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             public event InvokeEventHandler InvokeAfterOriginal
             {
                 // After-original handlers see the outputs and return value the script produced.
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -665,7 +665,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -674,7 +674,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -832,7 +832,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -841,7 +841,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

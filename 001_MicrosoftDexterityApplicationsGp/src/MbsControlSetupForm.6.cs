@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// ribbon tag it will receive.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             /// <summary>
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// produced.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             #endregion Events
@@ -202,11 +202,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 }
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             #endregion Events
@@ -298,11 +298,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 }
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             #endregion Events
@@ -392,11 +392,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 }
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             #endregion Events
@@ -482,11 +482,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 }
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             #endregion Events
@@ -572,11 +572,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 }
             }
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
             #endregion Events
@@ -638,7 +638,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// handlers here run before the Rename_Password script.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
             #endregion Events

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -839,7 +839,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -851,7 +851,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {

@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public void Invoke(FieldReadOnly<string> InControlId) {
             Argument[] arguments = new Argument[1];
             arguments[0] = this.PrimitiveToArgument<string>(InControlId);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             arguments[0] = this.PrimitiveToArgument<string>(InControlId);
             arguments[1] = this.PrimitiveToArgument<Int16>(InDictId);
             arguments[2] = this.PrimitiveToArgument<string>(InForm);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

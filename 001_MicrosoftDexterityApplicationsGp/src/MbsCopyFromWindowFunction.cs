@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             args[3] = base.PrimitiveToArgument<string>(InWindowName);
             args[4] = base.PrimitiveToArgument<string>(InTableName);
             args[5] = base.PrimitiveToArgument<string>(OutResults);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Copying back is needed only for unanchored fields.
             if (!OutResults.IsAnchored)
             {

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         }
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);

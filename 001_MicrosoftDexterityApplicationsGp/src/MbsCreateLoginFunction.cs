@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
         }
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             args[0] = PrimitiveToArgument(OutResult);
             args[1] = PrimitiveToArgument(InCreate);
             args[2] = PrimitiveToArgument(InUser);
-            WrappedScript.Invoke(args, InvokeOptions.none);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy back from slot 0 unless the field is anchored to the function's value.
             if (!OutResult.IsAnchored) OutResult.Value = (bool) args[0].Value;
             return OutResult;

@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args_[2] = PrimitiveToArgument(InFileCount);
 			args_[3] = PrimitiveToArgument(SqlVersion);
 			
-			WrappedScript.Invoke(args_, InvokeOptions.SyncVolatileFields);
+			WrappedScript.Invoke(args_, InvokeOptions.None);
 			
 			// An anchored field is already bound to the script's value, so only an unanchored one
 			// must be refreshed from the argument after the call.

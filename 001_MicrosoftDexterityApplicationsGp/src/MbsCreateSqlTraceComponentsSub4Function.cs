@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args_[2] = PrimitiveToArgument(InFileCount);
 			args_[3] = PrimitiveToArgument(SqlVersion);
 			
-			WrappedScript.Invoke(args_, InvokeOptions.SyncVolatileFields);
+			WrappedScript.Invoke(args_, InvokeOptions.None);
 			
 			// Copy the script's result back only when the field is not anchored, since an anchored
 			// field already reflects it.

@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args_[2] = PrimitiveToArgument(InFileCount);
 			args_[3] = PrimitiveToArgument(SqlVersion);
 			
-			WrappedScript.Invoke(args_, InvokeOptions.SyncVolatileFields);
+			WrappedScript.Invoke(args_, InvokeOptions.None);
 			
 			// Refresh the result from the argument unless the field is anchored and already holds
 			// the script's value.

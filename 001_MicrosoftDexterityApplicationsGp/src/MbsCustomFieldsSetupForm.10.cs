@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[9] = PrimitiveToArgument(InName);
                 args[10] = PrimitiveToArgument(InField);
                 args[11] = PrimitiveToArgument(InWhere);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Results are copied back only into fields that are not anchored; an anchored
                 // field keeps its own value and is left untouched.
                 if (!LIndex.IsAnchored) LIndex.Value = ((short)args[3].Value);
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[9] = PrimitiveToArgument(InName);
                 args[10] = PrimitiveToArgument(InField);
                 args[11] = PrimitiveToArgument(InWhere);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!LIndex.IsAnchored) LIndex.Value = ((short)args[3].Value);
                 if (!OutScript.IsAnchored) { for (int idx1 = 4; idx1 >= 0; idx1--) { OutScript[idx1].Value = (string)((Argument[])args[1].Value)[idx1].Value; } }
                 if (!rValue.IsAnchored) rValue.Value = (Boolean)args[0].Value;
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[1] = MbsCustomFieldHdrTable.ToArgument(MbsCustomFieldHdr);
                 args[2] = MbsCustomFieldLineTempTable.ToArgument(MbsCustomFieldLineTemp);
                 args[3] = MbsCustomFieldUserTempTable.ToArgument(MbsCustomFieldUserTemp);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!rValue.IsAnchored) rValue.Value = (Boolean)args[0].Value;
                 return rValue;
             }
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<Boolean> rValue = false;
                 args[0] = PrimitiveToArgument(rValue);
                 args[1] = PrimitiveToArgument(InField);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!rValue.IsAnchored) rValue.Value = (Boolean)args[0].Value;
                 return rValue;
             }

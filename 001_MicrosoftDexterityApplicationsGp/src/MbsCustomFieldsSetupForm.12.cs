@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[2] = Table.ToArgument(SyUserCompanyAccessRel);
 				args[3] = this.PrimitiveToArgument(InFieldId);
 				args[4] = this.PrimitiveToArgument(InSequence);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				// An unanchored field is not tied to the argument, so the script's result has to
 				// be copied out of args[0] by hand. An anchored field is left as it is.
 				if ((_OutParamret_val.IsAnchored == false))
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				Field<short> _OutParamret_val = ((Field<short>)(0));
 				args[0] = this.PrimitiveToArgument(_OutParamret_val);
 				args[1] = this.PrimitiveToArgument(InDatatype);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((_OutParamret_val.IsAnchored == false))
 				{
 					_OutParamret_val.Value = ((short)(args[0].Value));
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[3] = this.PrimitiveToArgument(InField);
 				args[4] = this.PrimitiveToArgument(InFromPosition);
 				args[5] = this.PrimitiveToArgument(InToPosition);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((_OutParamret_val.IsAnchored == false))
 				{
 					_OutParamret_val.Value = ((bool)(args[0].Value));
@@ -857,7 +857,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[2] = Table.ToArgument(MbsCustomFieldLineTemp);
 				args[3] = Table.ToArgument(MbsCustomFieldUserTemp);
 				args[4] = this.PrimitiveToArgument(InValidating);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 				if ((_OutParamret_val.IsAnchored == false))
 				{
 					_OutParamret_val.Value = ((bool)(args[0].Value));

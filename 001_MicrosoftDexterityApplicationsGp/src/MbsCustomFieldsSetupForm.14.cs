@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				arguments[2] = PrimitiveToArgument(InField);
 				// The script fills slot 0 with its result, so that slot must stay first and the
 				// inputs must follow in the script's parameter order.
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// An anchored field is tied to its source and gets the script's write directly, so
 				// the result is copied back from the argument only when it is not anchored.
 				if (!OutExists.IsAnchored) {
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				arguments[3] = PrimitiveToArgument(InDictId);
 				arguments[4] = PrimitiveToArgument(InResid);
 				arguments[5] = PrimitiveToArgument(InForm);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The result is copied back only when OutFound is not anchored, because an
 				// anchored field already holds what the script wrote.
 				if (!OutFound.IsAnchored) {
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> OutRejectMode = (short)0;
 				arguments[0] = PrimitiveToArgument(OutRejectMode);
 				arguments[1] = PrimitiveToArgument(InTag);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The value is copied back only when the field is not anchored, because an
 				// anchored field already holds the script's write.
 				if (!OutRejectMode.IsAnchored) {
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> OutRejectMode = (short)0;
 				arguments[0] = PrimitiveToArgument(OutRejectMode);
 				arguments[1] = PrimitiveToArgument(InTag);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutRejectMode.IsAnchored) {
 					OutRejectMode.Value = (short)arguments[0].Value;
 				}
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> OutRejectMode = (short)0;
 				arguments[0] = PrimitiveToArgument(OutRejectMode);
 				arguments[1] = PrimitiveToArgument(InTag);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutRejectMode.IsAnchored) {
 					OutRejectMode.Value = (short)arguments[0].Value;
 				}
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> OutRejectMode = (short)0;
 				arguments[0] = PrimitiveToArgument(OutRejectMode);
 				arguments[1] = PrimitiveToArgument(InTag);
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutRejectMode.IsAnchored) {
 					OutRejectMode.Value = (short)arguments[0].Value;
 				}

@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 argumentArray[2] =  Table.ToArgument(MbsCustomFieldLine);
                 argumentArray[3] = PrimitiveToArgument(LPromptSeq);
                 // The script runs here, and any before and after handlers run around this call.
-                base.WrappedScript.Invoke(argumentArray, InvokeOptions.Default);
+                base.WrappedScript.Invoke(argumentArray, InvokeOptions.None);
                 // An anchored field is bound to a form or table field and already holds what the
                 // script wrote. A local field only gets the new value when it is copied back from
                 // its slot.
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 argumentArray[0] = PrimitiveToArgument(OutFieldIndex);
                 argumentArray[1] =  Table.ToArgument(MbsCustomTableHdr);
                 argumentArray[2] =  Table.ToArgument(MbsCustomTableLine);
-                base.WrappedScript.Invoke(argumentArray, InvokeOptions.Default);
+                base.WrappedScript.Invoke(argumentArray, InvokeOptions.None);
                 // Copied back only for an unanchored field, for the same reason as in Set_Prompt.
                 if ((OutFieldIndex.IsAnchored == false)) {
                     ((FieldReadWrite<System.Int32>)OutFieldIndex).Value = ((System.Int32)(argumentArray[0].Value));
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<bool> OutUpdated = false;
                 argumentArray[0] = PrimitiveToArgument(OutUpdated);
                 argumentArray[1] = PrimitiveToArgument(InTableId);
-                base.WrappedScript.Invoke(argumentArray, InvokeOptions.Default);
+                base.WrappedScript.Invoke(argumentArray, InvokeOptions.None);
                 if ((OutUpdated.IsAnchored == false)) {
                     ((FieldReadWrite<bool>)OutUpdated).Value = ((bool)(argumentArray[0].Value));
                 }
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<bool> OutUpdated = false;
                 argumentArray[0] = PrimitiveToArgument(OutUpdated);
                 argumentArray[1] = PrimitiveToArgument(InTableId);
-                base.WrappedScript.Invoke(argumentArray, InvokeOptions.Default);
+                base.WrappedScript.Invoke(argumentArray, InvokeOptions.None);
                 // A local out field gets its value only through this copy-back.
                 if ((OutUpdated.IsAnchored == false)) {
                     ((FieldReadWrite<bool>)OutUpdated).Value = ((bool)(argumentArray[0].Value));

@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[10] = PrimitiveToArgument(InIndex);
                 // The call runs with default options, so any handlers attached before or after the
                 // procedure fire around it as for any other caller.
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[12] = PrimitiveToArgument(InKeySegment);
                 arguments[13] = PrimitiveToArgument(InMode);
                 arguments[14] = PrimitiveToArgument(LShift);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 
@@ -485,7 +485,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> InTableId) {
                 Argument[] arguments = new Argument[1];
                 arguments[0] = PrimitiveToArgument(InTableId);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 
@@ -593,7 +593,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[0] = Table.ToArgument(MbsCustomFieldLineTemp);
                 arguments[1] = Table.ToArgument(MbsCustomFieldUserTemp);
                 arguments[2] = PrimitiveToArgument(InFieldId);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[1] = PrimitiveToArgument(InOld);
                 arguments[2] = PrimitiveToArgument(InNew);
                 arguments[3] = PrimitiveToArgument(InPos);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs {
                 

@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event EnableCustomFieldsSingleProcedure.InvokeEventHandler 
                         InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event EnableCustomFieldsSingleProcedure.InvokeEventHandler 
                         InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event ApplyPositionAdjustmentProcedure.InvokeEventHandler 
                         InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event ApplyPositionAdjustmentProcedure.InvokeEventHandler 
                         InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event ApplySizeAdjustmentProcedure.InvokeEventHandler 
                         InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -525,7 +525,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event ApplySizeAdjustmentProcedure.InvokeEventHandler 
                         InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -668,7 +668,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event StopCustomFieldsSingleProcedure.InvokeEventHandler 
                         InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -678,7 +678,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event StopCustomFieldsSingleProcedure.InvokeEventHandler 
                         InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -800,7 +800,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event StopCustomFieldsSystemProcedure.InvokeEventHandler 
                         InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -810,7 +810,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event StopCustomFieldsSystemProcedure.InvokeEventHandler 
                         InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -907,7 +907,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event GetNextAvailableSequenceNumbersProcedure.InvokeEventHandler 
                         InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -917,7 +917,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event GetNextAvailableSequenceNumbersProcedure.InvokeEventHandler 
                         InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Handlers added here are attached to run before the Dexterity script; removing a
                 // handler uses the same call for both events.
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 // Handlers added here are attached to run after the Dexterity script.
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -619,7 +619,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -630,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -849,7 +849,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -860,7 +860,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1042,7 +1042,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1053,7 +1053,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);

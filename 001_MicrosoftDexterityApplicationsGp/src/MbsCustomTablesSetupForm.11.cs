@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[1] = Table.ToArgument(MbsCustomTableLine);
 				arguments[2] = PrimitiveToArgument(InTableId);
 				arguments[3] = PrimitiveToArgument(OutUpdated);
-				WrappedScript.Invoke(arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// An anchored field is bound straight to a Dexterity field, so the script's write
 				// already reached it. Only unanchored fields need the value copied back from
 				// arguments[3] after the call.
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[0] = PrimitiveToArgument(result);
 				arguments[1] = PrimitiveToArgument(InTableId);
 				arguments[2] = PrimitiveToArgument(InExtension);
-				WrappedScript.Invoke(arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// The path is read back from slot 0 only when the result field is not anchored to
 				// a Dexterity field.
 				if (!result.IsAnchored)

@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[1] = this.PrimitiveToArgument<string>(InProjectId);
                 // CallProcedure runs the procedure synchronously. Before and After handlers
                 // attached through the events run around this call.
-                this.WrappedScript.Invoke(args, InvokeOptions.CallProcedure);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // other four parameters. The result is collected from args[4] after the call, not
                 // through this conversion.
                 args[4] = this.PrimitiveToArgument<short>(((FieldReadOnly<short>)(RibbonTag)));
-                this.WrappedScript.Invoke(args, InvokeOptions.CallProcedure);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The procedure may change the fifth argument, so its new value is copied back
                 // into RibbonTag after the call. This only happens when the field is not anchored.
                 // An anchored field is bound to a dictionary field rather than holding a local
@@ -902,7 +902,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[3] = this.PrimitiveToArgument<short>(InPos);
                 // Nothing is read back from args after this call because every parameter here is
                 // input-only.
-                this.WrappedScript.Invoke(args, InvokeOptions.CallProcedure);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>

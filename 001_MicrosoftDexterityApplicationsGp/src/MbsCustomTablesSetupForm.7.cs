@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value,  AttachType.AfterOriginal);
+                    AddEventHandler(value,  AttachType.After);
                 }
                 remove
                 {
@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value,  AttachType.AfterOriginal);
+                    AddEventHandler(value,  AttachType.After);
                 }
                 remove
                 {
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value,  AttachType.AfterOriginal);
+                    AddEventHandler(value,  AttachType.After);
                 }
                 remove
                 {
@@ -778,7 +778,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -789,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value,  AttachType.AfterOriginal);
+                    AddEventHandler(value,  AttachType.After);
                 }
                 remove
                 {
@@ -971,7 +971,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -982,7 +982,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value,  AttachType.AfterOriginal);
+                    AddEventHandler(value,  AttachType.After);
                 }
                 remove
                 {

@@ -186,11 +186,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// event args; after-original handlers see and can change its results.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			[System.CLSCompliant(false)]
@@ -283,11 +283,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				get { return this.root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Functions["Get_Field_Info_from_Physical"]; }
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			[System.CLSCompliant(false)]
@@ -457,11 +457,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				get { return this.root.Dictionary.Forms["MBS_Custom_Tables_Setup"].Functions["Import_SQL_Table_Sub"]; }
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 			[System.CLSCompliant(false)]

@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -662,7 +662,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[4] = this.PrimitiveToArgument(RibbonTag);
                 // The call runs the script only; handlers attached through the events below run
                 // around it.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // RibbonTag is in/out. A detached field must receive the script's value by copy,
                 // while an anchored one is updated in place.
                 if ((RibbonTag.IsAnchored == false)) {
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -797,7 +797,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -868,7 +868,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public void Invoke() {
                 Argument[] arguments = new Argument[0];
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             #endregion
 
@@ -906,7 +906,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -915,7 +915,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -988,7 +988,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Argument[] arguments = new Argument[2];
                 arguments[0] = this.PrimitiveToArgument(InProduct);
                 arguments[1] = this.PrimitiveToArgument(InFilter);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
             #endregion
 
@@ -1088,7 +1088,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1097,7 +1097,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1174,7 +1174,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // InProduct lands at index 1, where the script expects its first parameter.
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // An anchored field is bound to live Dexterity data and is updated by the script
                 // itself. Only a detached temporary needs the value copied back out of the
                 // argument slot.
@@ -1253,7 +1253,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1262,7 +1262,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1336,7 +1336,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<string> result = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The value is copied back only for a detached field; an anchored one already
                 // reflects the script's result.
                 if ((result.IsAnchored == false)) {
@@ -1411,7 +1411,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1420,7 +1420,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1500,7 +1500,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // The optional override is always given a slot, even when the caller passed
                 // nothing for it.
                 arguments[3] = this.PrimitiveToArgument(InOverride);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The result is copied back only when detached from live field storage.
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));
@@ -1598,7 +1598,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1607,7 +1607,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1680,7 +1680,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<string> result = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Only a detached result field needs the returned value copied in.
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));
@@ -1753,7 +1753,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1762,7 +1762,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1840,7 +1840,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
                 arguments[2] = this.PrimitiveToArgument(InName);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The value is copied back only for a detached field.
                 if ((result.IsAnchored == false)) {
                     result.Value = ((short)(arguments[0].Value));
@@ -1925,7 +1925,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1934,7 +1934,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2014,7 +2014,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[2] = this.PrimitiveToArgument(OutModifiedName);
                 arguments[3] = this.PrimitiveToArgument(OutMetadataName);
                 arguments[4] = this.PrimitiveToArgument(InOverride);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Each output is copied back only when its field is detached. Anchored fields were
                 // already written by the script.
                 if ((OutMetadataName.IsAnchored == false)) {
@@ -2172,7 +2172,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2181,7 +2181,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2258,7 +2258,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[1] = this.PrimitiveToArgument(InProduct);
                 arguments[2] = this.PrimitiveToArgument(InMode);
                 arguments[3] = this.PrimitiveToArgument(InOverride);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The path is copied back only for a detached result field.
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));
@@ -2355,7 +2355,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2364,7 +2364,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2444,7 +2444,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[2] = this.PrimitiveToArgument(OutModifiedPath);
                 arguments[3] = this.PrimitiveToArgument(OutMetadataPath);
                 arguments[4] = this.PrimitiveToArgument(InOverride);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Outputs are copied back only for detached fields.
                 if ((OutMetadataPath.IsAnchored == false)) {
                     OutMetadataPath.Value = ((string)(arguments[3].Value));
@@ -2598,7 +2598,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2607,7 +2607,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2682,7 +2682,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<bool> result = ((Field<bool>)(false));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InProduct);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The value is copied back only for a detached result.
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(arguments[0].Value));
@@ -2754,7 +2754,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2763,7 +2763,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -2836,7 +2836,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<string> result = ((Field<string>)(default(string)));
                 arguments[0] = this.PrimitiveToArgument(result);
                 arguments[1] = this.PrimitiveToArgument(InName);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // The value is copied back only for a detached result field.
                 if ((result.IsAnchored == false)) {
                     result.Value = ((string)(arguments[0].Value));

@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[6] = PrimitiveToArgument(InSqlObject);
                 args[7] = PrimitiveToArgument(InErrorState);
                 args[8] = PrimitiveToArgument(InNodeState);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound to live storage and has already been updated in
                 // place. Only a detached field needs the result copied back from args[0].
                 if ((OutExists.IsAnchored == false))
@@ -652,7 +652,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[5] = PrimitiveToArgument(InViewMode);
                 args[6] = PrimitiveToArgument(InSqlObject);
                 args[7] = PrimitiveToArgument(InErrorState);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // As in Change_Record_Range, the value is copied back only when the field is not
                 // anchored to storage.
                 if ((OutExists.IsAnchored == false))
@@ -940,7 +940,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[3] = PrimitiveToArgument(InDict);
                 // In_table is passed as a single string value.
                 args[4] = PrimitiveToArgument(InTable);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The value is copied back from args[0] only when the field is detached from
                 // storage.
                 if ((OutDexRowTs.IsAnchored == false))
@@ -1186,7 +1186,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // In_account_filter is a BOOLEAN, unlike the SIGNED INTEGER 2 inputs that precede
                 // it.
                 args[8] = PrimitiveToArgument(InAccountFilter);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The flag is copied back from args[0] only when the field is not anchored.
                 if ((OutExists.IsAnchored == false))
                 {

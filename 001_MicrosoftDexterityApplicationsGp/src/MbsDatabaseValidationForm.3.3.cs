@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 invokeArgs[0] = base.PrimitiveToArgument(OutGranted);
                 invokeArgs[1] = base.PrimitiveToArgument(InUser);
                 invokeArgs[2] = base.PrimitiveToArgument(InDbName);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 
                 // An anchored field is bound to Dexterity storage and already holds the result;
                 // only a free field needs the value copied back.

@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -558,7 +558,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -566,7 +566,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             _arguments[0] = base.PrimitiveToArgument(_returnValue);
             _arguments[1] = base.PrimitiveToArgument(Setting);
             _arguments[2] = base.PrimitiveToArgument(Target);
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copied back only when the return field is not anchored.
             if (!_returnValue.IsAnchored) {
                 _returnValue.Value = ((string)(_arguments[0].Value));

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             add
             {
                 // Handlers added here see the setting name and target before the read.
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {

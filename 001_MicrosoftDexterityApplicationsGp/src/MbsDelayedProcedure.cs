@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             tempArgs[3] = PrimitiveToArgument(InHasVariables);
             // Invoking with no output slot means a handler's view of the arguments cannot change
             // anything the caller sees.
-            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             _args[1] = PrimitiveToArgument(InId);
             _args[2] = PrimitiveToArgument(InProperty);
             _args[3] = PrimitiveToArgument(OutValue);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // An anchored field is bound to a live value in the host, which receives the result
             // directly, so it is copied back only when not anchored.
             if ((OutValue.IsAnchored == false))

@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             _args[2] = PrimitiveToArgument(InProperty);
             _args[3] = PrimitiveToArgument(InValue);
             // No values are copied back, because every parameter is read-only.
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>Invoke Event Arguments</summary>

@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[4] = base.PrimitiveToArgument<short>(RibbonTag);
 
                 // Invoke the function
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // Set up in/out parameters on return
 

@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args_[0] = PrimitiveToArgument(outResult_);
 			args_[1] = PrimitiveToArgument(InEnable);
 			
-			WrappedScript.Invoke(args_, InvokeOptions.SyncVolatileFields);
+			WrappedScript.Invoke(args_, InvokeOptions.None);
 			
 			// An unanchored field must copy the result out of the argument after the call or it
 			// would still read false.

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			// Pre handlers run before the script body, so they see the call before the script does
 			// anything.
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			// Removal passes only the delegate and no attach type, so the same delegate is matched
 			// whether it was added as Pre or Post.
 			remove { RemoveEventHandler(value); }
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		// Consumer may not create their own instance
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		 {
 			// The script takes no parameters, so an empty argument array is passed.
 			Argument[] pArguments = new Argument[0];
-			WrappedScript.Invoke(pArguments, InvokeOptions.Standard);
+			WrappedScript.Invoke(pArguments, InvokeOptions.None);
 			return;
 		 }
 

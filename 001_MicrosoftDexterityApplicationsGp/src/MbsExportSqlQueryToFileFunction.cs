@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[6] = PrimitiveToArgument(InDelimiter);
 			args[7] = PrimitiveToArgument(InAppend);
 			args[8] = PrimitiveToArgument(OutRows);
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Only unanchored fields take their value back from the argument array; an anchored
 			// field keeps whatever it is already bound to.
 			if (!OutRows.IsAnchored)

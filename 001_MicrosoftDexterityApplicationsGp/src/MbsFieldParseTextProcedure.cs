@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			argumentArray1[2] = base.PrimitiveToArgument<short>(InoutPosition);
 			argumentArray1[3] = base.PrimitiveToArgument<string>(OutText);
 			Argument[] argumentArray2 = argumentArray1;
-			this.WrappedScript.Invoke(argumentArray2, InvokeOptions.Normal);
+			this.WrappedScript.Invoke(argumentArray2, InvokeOptions.None);
 			// The result is copied back only into fields that are not anchored. Anchored fields
 			// are left as they are by this method.
 			if (!OutText.IsAnchored)

@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[1] = PrimitiveToArgument<short>(InProdId);
 			args[2] = PrimitiveToArgument<string>(InFormName);
 			args[3] = PrimitiveToArgument<string>(InConstantName);	
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is tied to a live field and receives its value through the bridge;
 			// only an unanchored one needs copying back by hand.
 			if (!returnValue.IsAnchored)

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             callArguments[4] = base.PrimitiveToArgument(OutResults);
             // Attached before and after handlers run inside this call and may rewrite slots 0 and
             // 4.
-            this.WrappedScript.Invoke(callArguments, Microsoft.Dexterity.Bridge.InvokeOptions.AttachedEventsEnabled);
+            this.WrappedScript.Invoke(callArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Values are copied back only into fields that are not anchored. An anchored field
             // keeps its own value.
             if ((OutResults.IsAnchored == false)) {

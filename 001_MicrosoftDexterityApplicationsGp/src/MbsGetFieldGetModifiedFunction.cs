@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             callArguments[7] = base.PrimitiveToArgument(OutResults);
             // Attached before and after handlers run inside this call and may rewrite any output
             // slot.
-            this.WrappedScript.Invoke(callArguments, Microsoft.Dexterity.Bridge.InvokeOptions.AttachedEventsEnabled);
+            this.WrappedScript.Invoke(callArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Each output is copied back only when its field is not anchored. An anchored field
             // keeps its own value.
             if ((OutResults.IsAnchored == false)) {

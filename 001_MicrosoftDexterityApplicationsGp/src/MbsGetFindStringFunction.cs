@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // Starts with no value; the script's result is copied into it after the call.
             Field<string> _returnValue = ((Field<string>)(default(string)));
             _arguments[0] = PrimitiveToArgument(((FieldReadOnly<string>)(_returnValue)));
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             // Only an unanchored field gets the value copied back from the return slot; an
             // anchored one is left as it is.
             if ((((FieldReadOnly<string>)(_returnValue)).IsAnchored == false)) {

@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             args[5] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OutVPos)));
             args[6] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OutHSize)));
             args[7] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OutVSize)));
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Outputs are copied back in reverse slot order; each is independent, so order only
             // matters if the same field is passed for two outputs.
             if ((false == OutVSize.IsAnchored)) {

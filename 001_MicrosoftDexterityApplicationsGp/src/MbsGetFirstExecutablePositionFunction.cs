@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             Field<short> _returnValue = ((short)(0));
             _arguments[0] = PrimitiveToArgument(((FieldReadOnly<short>)(_returnValue)));
             _arguments[1] = PrimitiveToArgument(((FieldReadOnly<string>)(InScript)));
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             // InScript is in-out, so the script's possibly changed text is copied back to the
             // caller's field before the result is read. This happens only when the field is
             // unanchored.

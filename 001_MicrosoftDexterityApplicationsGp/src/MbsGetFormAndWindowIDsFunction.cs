@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // incoming values are only read as initial values.
             args[4] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OutFormId)));
             args[5] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OutWindowId)));
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Each output is copied back from its own slot only when its field is unanchored,
             // because an anchored field already reflects the change made by the script.
             if ((false == OutWindowId.IsAnchored)) {

@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[0] = PrimitiveToArgument<string>(returnValue);
 			args[1] = PrimitiveToArgument<short>(InProdId);
 			args[2] = PrimitiveToArgument<string>(InGlobalName);	
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The value is copied back only when the field is not anchored, since an anchored
 			// field is already bound to the script's value.
 			if (!returnValue.IsAnchored)

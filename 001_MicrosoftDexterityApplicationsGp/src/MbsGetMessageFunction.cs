@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			Field<string> _rtn = (string)null;
 			args[0] = PrimitiveToArgument(_rtn);
 			args[1] = PrimitiveToArgument(InMessageId);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The text is read back from slot 0 only for an unanchored field.
 			if (!_rtn.IsAnchored) {
 				((FieldReadWrite<string>)_rtn).Value = (string)args[0].Value;

@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             Field<string> OutPath = (string) null;
             args[0] = PrimitiveToArgument(OutPath);
             args[1] = PrimitiveToArgument(InTraceId);
-            WrappedScript.Invoke(args, InvokeOptions.none);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The path is read back from slot 0, ahead of the trace id in slot 1.
             if (!OutPath.IsAnchored) OutPath.Value = (string) args[0].Value;
             return OutPath;

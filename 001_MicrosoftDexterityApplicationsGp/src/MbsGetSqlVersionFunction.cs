@@ -31,11 +31,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
         }
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { base.AddEventHandler(value, AttachType.before); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { base.AddEventHandler(value, AttachType.after); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // Defaults to 0 so the caller sees 0 if the function leaves the value unset.
             Field<decimal> OutSqlVersion = 0m;
             args[0] = PrimitiveToArgument(OutSqlVersion);
-            WrappedScript.Invoke(args, InvokeOptions.none);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The single slot holds only the result, so the array length is one.
             if (!OutSqlVersion.IsAnchored) OutSqlVersion.Value = (decimal) args[0].Value;
             return OutSqlVersion;

@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[0] = PrimitiveToArgument(((FieldReadOnly<bool>)(retVal)));
 			args[1] = PrimitiveToArgument(InOverrideSecurityTweak);
 			args[2] = PrimitiveToArgument(InSkipPermissionCheck);
-			WrappedScript.Invoke(args, InvokeOptions.Static);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Only an unanchored local field needs the value copied back from slot 0.
 			if ((((FieldReadOnly<bool>)(retVal)).IsAnchored == false))
 			{

@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             _arguments[6] = base.PrimitiveToArgument(OutResults);
             // Runs the script synchronously; the out values are read back from the argument slots
             // only after it returns.
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live dictionary field and keeps its own value; only
             // unanchored fields are copied back from the slots.
             if (!OutResults.IsAnchored) {

@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             paramArray[3] = base.PrimitiveToArgument(InFieldName);
             paramArray[4] = base.PrimitiveToArgument(OutFieldValue);
             paramArray[5] = base.PrimitiveToArgument(OutStatus);
-            this.WrappedScript.Invoke(paramArray, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(paramArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Status and value are copied back independently; anchored fields are skipped because
             // they are already bound to host data.
             if ((OutStatus.IsAnchored != true)) {

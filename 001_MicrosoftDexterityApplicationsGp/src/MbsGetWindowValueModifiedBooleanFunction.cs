@@ -157,7 +157,7 @@ public class MbsGetWindowValueModifiedBooleanFunction : FunctionBase {
         arguments[5] = PrimitiveToArgument(InoutFieldValue);
         arguments[6] = PrimitiveToArgument(OutResults);
         
-        WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+        WrappedScript.Invoke(arguments, InvokeOptions.None);
         // Both ref fields are copied back only when unanchored; anchored ones keep their bound
         // source.
         if(!OutResults.IsAnchored) {

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // Handlers added here run before the dictionary function, so the arguments they
                 // see are the caller's inputs.
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
         }
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { base.AddEventHandler(value, AttachType.before); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { base.AddEventHandler(value, AttachType.after); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             args[0] = PrimitiveToArgument(OutResult);
             args[1] = PrimitiveToArgument(InGrant);
             args[2] = PrimitiveToArgument(InSpecifiedUser);
-            WrappedScript.Invoke(args, InvokeOptions.none);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is already bound to the function's value; only an unanchored one
             // needs the result copied back from args[0].
             if (!OutResult.IsAnchored) OutResult.Value = (bool) args[0].Value;

@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
         }
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { base.AddEventHandler(value, AttachType.before); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { base.AddEventHandler(value, AttachType.after); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             args[0] = PrimitiveToArgument(OutResult);
             args[1] = PrimitiveToArgument(InGrant);
             args[2] = PrimitiveToArgument(InSpecifiedUser);
-            WrappedScript.Invoke(args, InvokeOptions.none);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy back from args[0] only when the field was not anchored to the function's own
             // storage.
             if (!OutResult.IsAnchored) OutResult.Value = (bool) args[0].Value;

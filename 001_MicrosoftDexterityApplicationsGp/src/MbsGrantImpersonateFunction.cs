@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             }
         }
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { base.AddEventHandler(value, AttachType.before); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { base.AddEventHandler(value, AttachType.after); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             args[0] = PrimitiveToArgument(OutResult);
             args[1] = PrimitiveToArgument(InGrant);
             args[2] = PrimitiveToArgument(InUser);
-            WrappedScript.Invoke(args, InvokeOptions.none);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Only an unanchored field needs the value copied back from args[0].
             if (!OutResult.IsAnchored) OutResult.Value = (bool) args[0].Value;
             return OutResult;

@@ -921,7 +921,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -933,7 +933,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1019,7 +1019,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // one argument.
                 Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[1];
                 parameters[0] = this.PrimitiveToArgument(InNetFunctionsOnly);
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -1089,7 +1089,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1102,7 +1102,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1191,7 +1191,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 parameters[0] = this.PrimitiveToArgument(OutDatatype);
                 parameters[1] = this.PrimitiveToArgument(InDict);
                 parameters[2] = this.PrimitiveToArgument(InName);
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // When the out field is not anchored to a live window field, the script's return
                 // value stays only in the argument array, so it is copied back from parameters[0]
                 // before returning. An anchored field is assumed to have been updated in place and
@@ -1281,7 +1281,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1293,7 +1293,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1379,7 +1379,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 parameters[0] = this.PrimitiveToArgument(OutDatatype);
                 parameters[1] = this.PrimitiveToArgument(InDict);
                 parameters[2] = this.PrimitiveToArgument(InName);
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copy the result back only when the out field is unanchored; otherwise the value
                 // is already in the field.
                 if ((OutDatatype.IsAnchored == false)) {
@@ -1460,7 +1460,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1472,7 +1472,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1558,7 +1558,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 parameters[0] = this.PrimitiveToArgument(OutDatatype);
                 parameters[1] = this.PrimitiveToArgument(InDict);
                 parameters[2] = this.PrimitiveToArgument(InName);
-                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copy the script's output back only when the field is not anchored to a window
                 // field.
                 if ((OutDatatype.IsAnchored == false)) {

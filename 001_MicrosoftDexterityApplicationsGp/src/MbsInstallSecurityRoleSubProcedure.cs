@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[3] = base.PrimitiveToArgument(LName);
 			args[4] = base.PrimitiveToArgument(LDescription);
 
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

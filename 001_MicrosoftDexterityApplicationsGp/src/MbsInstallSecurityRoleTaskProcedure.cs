@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[2] = base.PrimitiveToArgument(LRoleId);
 			args[3] = base.PrimitiveToArgument(LTaskId);
 
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             arguments[0] = this.PrimitiveToArgument<bool>(LInstall);
             arguments[1] = this.PrimitiveToArgument<bool>(LRemove);
             arguments[2] = this.PrimitiveToArgument<bool>(LCleanup);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

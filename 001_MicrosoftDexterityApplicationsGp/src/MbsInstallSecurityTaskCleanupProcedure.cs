@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		public void Invoke(FieldReadOnly<string> LTaskId) {
 			System.Collections.Generic.List<Argument> arguments = new System.Collections.Generic.List<Argument>(1);
 			arguments.Add(this.PrimitiveToArgument(LTaskId));
-			this.WrappedScript.Invoke(arguments.ToArray(), Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			this.WrappedScript.Invoke(arguments.ToArray(), Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

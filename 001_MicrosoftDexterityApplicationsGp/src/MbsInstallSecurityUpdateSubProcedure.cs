@@ -121,7 +121,7 @@ using Microsoft.Dexterity.Bridge;
             arguments[1] = PrimitiveToArgument<String>(InField);
             arguments[2] = PrimitiveToArgument<String>(InFrom);
             arguments[3] = PrimitiveToArgument<String>(InTo);
-            WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         #endregion
         

@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[1] = PrimitiveToArgument(InProdId);
 			args[2] = PrimitiveToArgument(InFormName);
 			args[3] = PrimitiveToArgument(OutResults);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The results text is copied back before the status. Both copies happen only for
 			// unanchored fields, because anchored ones are already bound to the dictionary value.
 			if (!OutResults.IsAnchored) {

@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             
             // FireOnUserInvoke lets the Before/After handlers on this wrapper run for this call as
             // well, not only when the script is called from inside the application.
-            this.WrappedScript.Invoke(parameters, InvokeOptions.FireOnUserInvoke);
+            this.WrappedScript.Invoke(parameters, InvokeOptions.None);
             
             // Values are copied back only into unanchored fields. An anchored Field is bound to an
             // application field, so it is left as the script wrote it and not overwritten from the
@@ -553,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             parameters[1] = this.PrimitiveToArgument(InAddSpace);
             
             // FireOnUserInvoke makes attached Before/After handlers run for this call too.
-            this.WrappedScript.Invoke(parameters, InvokeOptions.FireOnUserInvoke);
+            this.WrappedScript.Invoke(parameters, InvokeOptions.None);
             
             // No copy-back when the return Field is anchored.
             if(!returnValue.IsAnchored)
@@ -765,7 +765,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             parameters[1] = this.PrimitiveToArgument(ISCompanyName);
             
             // Handlers attached to this wrapper run for this call as well.
-            this.WrappedScript.Invoke(parameters, InvokeOptions.FireOnUserInvoke);
+            this.WrappedScript.Invoke(parameters, InvokeOptions.None);
             
             if(!returnValue.IsAnchored)
             {
@@ -955,7 +955,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             parameters[0] = this.PrimitiveToArgument(returnValue);
             
             // Attached handlers run for this call as well.
-            this.WrappedScript.Invoke(parameters, InvokeOptions.FireOnUserInvoke);
+            this.WrappedScript.Invoke(parameters, InvokeOptions.None);
             
             if(!returnValue.IsAnchored)
             {

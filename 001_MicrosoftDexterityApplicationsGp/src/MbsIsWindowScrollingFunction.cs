@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[3] = PrimitiveToArgument(InWindowName);
 			args[4] = PrimitiveToArgument(InParentName);
 			args[5] = PrimitiveToArgument(OutResults);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Read-back order is results, parent name, then status. Each is copied only for an
 			// unanchored field, because anchored fields already hold the dictionary value.
 			if (!OutResults.IsAnchored) {

@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				var _arguments = new Argument[]{ 
 					base.PrimitiveToArgument(InAll)
 				};
-				WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(_arguments, InvokeOptions.None);
 			}
 	
 			public class InvokeEventArgs : ProcedureEventArgs {
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					base.PrimitiveToArgument(WindowType),
 					base.PrimitiveToArgument(RibbonTag)
 				};
-				WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(_arguments, InvokeOptions.None);
 				// The script may have changed RibbonTag through its argument slot; copy it back
 				// only when the field is not anchored, since an anchored field is bound to a live
 				// window or table value.
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					base.PrimitiveToArgument(OutPath),
 					base.PrimitiveToArgument(OutLockoutNow)
 				};
-				WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(_arguments, InvokeOptions.None);
 				// Copy the two outputs back from their argument slots after the script runs.
 				// Anchored fields are skipped, so their values come only from what the script
 				// wrote to the bound field itself.
@@ -490,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 					base.PrimitiveToArgument(LErrorState),
 					base.PrimitiveToArgument(LWarning)
 				};
-				WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+				WrappedScript.Invoke(_arguments, InvokeOptions.None);
 				// LErrorState and LWarning are in-out: the caller's starting values are passed in,
 				// and the values after the script runs are copied back only for fields that are
 				// not anchored.

@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = this.PrimitiveToArgument(InFullSync);
                 args[1] = this.PrimitiveToArgument(InDatasource);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = this.PrimitiveToArgument(InDatasource);
                 // Default options are used, so the call runs the procedure with its before and
                 // after handlers attached.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -411,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[0] = this.PrimitiveToArgument(InSourcePath);
                 args[1] = this.PrimitiveToArgument(InTargetPath);
                 args[2] = this.PrimitiveToArgument(InDataSource);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[0] = this.PrimitiveToArgument(InSourcePath);
                 args[1] = this.PrimitiveToArgument(InTargetPath);
                 args[2] = this.PrimitiveToArgument(InDataSource);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -721,7 +721,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = this.PrimitiveToArgument(InUserId);
                 args[1] = this.PrimitiveToArgument(InDatasource);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -861,7 +861,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // required parameter, so Invoke has no optional argument.
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = this.PrimitiveToArgument(InDataSource);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

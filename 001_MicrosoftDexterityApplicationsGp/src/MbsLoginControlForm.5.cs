@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 invokeArgs[7] = this.PrimitiveToArgument<short>(OutStatus);
                 // Invoke runs the script synchronously and writes results back into the Argument
                 // slots; the copies below read those slots, so they must come after this call.
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Normal);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 // An anchored field is already tied to a live value and is expected to receive the
                 // result through that link, so it is only copied back from the argument slot when
                 // it is not anchored.
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Out_Minutes is an int, while In_Minutes is a short, so the result can hold
                 // values beyond the short range of 32767.
                 invokeArgs[4] = this.PrimitiveToArgument<int>(OutMinutes);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Normal);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 // The int cast assumes the script writes an int into slot 4; a boxed short would
                 // fail the cast.
                 if ((OutMinutes.IsAnchored == false)) {
@@ -567,7 +567,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 invokeArgs[0] = this.PrimitiveToArgument<bool>(returnValue);
                 invokeArgs[1] = MbsLoginControlUserTemp.ToArgument();
                 invokeArgs[2] = this.PrimitiveToArgument<short>(InFeature);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Normal);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((bool)(invokeArgs[0].Value));
                 }
@@ -737,7 +737,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 invokeArgs[0] = this.PrimitiveToArgument<bool>(returnValue);
                 invokeArgs[1] = MbsLoginControl.ToArgument();
                 invokeArgs[2] = this.PrimitiveToArgument<bool>(InChange);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Normal);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     returnValue.Value = ((bool)(invokeArgs[0].Value));
                 }
@@ -906,7 +906,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 invokeArgs[0] = this.PrimitiveToArgument<short>(returnValue);
                 invokeArgs[1] = MbsLoginControlUserTemp.ToArgument();
                 invokeArgs[2] = this.PrimitiveToArgument<short>(InFeature);
-                WrappedScript.Invoke(invokeArgs, InvokeOptions.Normal);
+                WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
                 if ((returnValue.IsAnchored == false)) {
                     // The short cast must match the script's return type; reading it as bool would
                     // throw.

@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                     // Handlers attached here run before the wrapped script. In a before handler
                     // the result still holds whatever is in the return slot before the script has
                     // run.
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // Handlers attached here run after the wrapped script, so the result they read
                     // is the one the script produced.
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -464,7 +464,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -664,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -679,7 +679,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -843,7 +843,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -858,7 +858,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1037,7 +1037,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1052,7 +1052,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1234,7 +1234,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1249,7 +1249,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                  
                  // Immediate runs the script synchronously, so args[4] holds the result when this
                  // returns.
-                 WrappedScript.Invoke(args, core.InvokeOptions.Immediate);
+                 WrappedScript.Invoke(args, core.InvokeOptions.None);
                  
                 // An anchored field is bound to a live dictionary field that the script already
                 // updated in place. Only a detached field needs the value copied back.
@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[0] = PrimitiveToArgument(local_RandomNumber);
 				
 				
-                WrappedScript.Invoke(args, core.InvokeOptions.Immediate);
+                WrappedScript.Invoke(args, core.InvokeOptions.None);
 				 
 				 // The same anchoring rule as the procedure: copy back only when the field is
 				 // detached.
@@ -785,7 +785,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[5] = PrimitiveToArgument(OutDays);
 				
 				
-                WrappedScript.Invoke(args, core.InvokeOptions.Immediate);
+                WrappedScript.Invoke(args, core.InvokeOptions.None);
 				 // Outputs are copied back in reverse slot order. Each index must stay matched to
 				 // its parameter; the order of the copies does not matter.
 				 if (!OutDays.IsAnchored)
@@ -922,7 +922,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[0] = PrimitiveToArgument(local_OutPassword);
 				
 				
-                WrappedScript.Invoke(args, core.InvokeOptions.Immediate);
+                WrappedScript.Invoke(args, core.InvokeOptions.None);
 				 
 				 if (!local_OutPassword.IsAnchored)
 				 {
@@ -1043,7 +1043,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[2] = PrimitiveToArgument(Hi);
 				
 				
-                WrappedScript.Invoke(args, core.InvokeOptions.Immediate);
+                WrappedScript.Invoke(args, core.InvokeOptions.None);
 				 
 				 if (!local_Rnd.IsAnchored)
 				 {

@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public void Invoke() {
             // The procedure takes no parameters, so an empty array is passed rather than null.
             Argument[] arguments = new Argument[0];
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

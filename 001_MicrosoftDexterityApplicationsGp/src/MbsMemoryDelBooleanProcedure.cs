@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             Argument[] procedureArgs = new Argument[1];
             // Single argument; its position must match args[0] read by the event handlers.
             procedureArgs[0] = PrimitiveToArgument<string>(InName);
-            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.None);
         }
 
         #endregion

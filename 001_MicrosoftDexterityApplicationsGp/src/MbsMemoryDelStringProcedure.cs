@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // One argument in the order the procedure declares; adding or reordering parameters
             // would shift args[0] seen by the event handlers.
             procedureArgs[0] = PrimitiveToArgument<string>(InName);
-            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.None);
         }
 
         #endregion

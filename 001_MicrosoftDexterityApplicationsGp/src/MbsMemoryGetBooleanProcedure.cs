@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             Argument[] procedureArgs = new Argument[2];
             procedureArgs[0] = PrimitiveToArgument<string>(InName);
             procedureArgs[1] = PrimitiveToArgument<bool>(OutValue);
-            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.None);
             // An anchored field is bound to a live window or table field and is updated by the
             // bridge itself, so the result is copied back only for unanchored ones.
             if (!OutValue.IsAnchored) { ((FieldReadWrite<bool>)OutValue).Value = (bool)procedureArgs[1].Value; }

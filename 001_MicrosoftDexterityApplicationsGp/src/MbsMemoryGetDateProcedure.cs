@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             Argument[] procedureArgs = new Argument[2];
             procedureArgs[0] = PrimitiveToArgument<string>(InName);
             procedureArgs[1] = PrimitiveToArgument<DateTime>(OutValue);
-            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.None);
             // Anchored fields are tied to live window or table fields and get the result from the
             // bridge, so only unanchored ones are written here.
             if (!OutValue.IsAnchored) { ((FieldReadWrite<DateTime>)OutValue).Value = (DateTime)procedureArgs[1].Value; }

@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             Argument[] procedureArgs = new Argument[2];
             procedureArgs[0] = PrimitiveToArgument<string>(InName);
             procedureArgs[1] = PrimitiveToArgument<DateTime>(OutValue);
-            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.None);
             // Only unanchored fields are written here; anchored ones are tied to live fields and
             // updated by the bridge.
             if (!OutValue.IsAnchored) { ((FieldReadWrite<DateTime>)OutValue).Value = (DateTime)procedureArgs[1].Value; }

@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             procedureArgs[0] = PrimitiveToArgument<string>(InName);
             // Name first, value second, matching the argument order the event args class reads.
             procedureArgs[1] = PrimitiveToArgument<bool>(InValue);
-            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.None);
         }
 
         #endregion

@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             procedureArgs[0] = PrimitiveToArgument<string>(InName);
             // Name then date, matching the order the event args class reads.
             procedureArgs[1] = PrimitiveToArgument<DateTime>(InValue);
-            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(procedureArgs, Bridge.InvokeOptions.None);
         }
 
         #endregion

@@ -970,7 +970,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
           Table.ToArgument(SyLanguageMstr),
           Table.ToArgument(MbsLanguageTemp),
         };
-        this.WrappedScript.Invoke(in_args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(in_args, InvokeOptions.None);
       }
       public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
       public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -1096,7 +1096,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
           PrimitiveToArgument(InNew),
           PrimitiveToArgument(InPos),
         };
-        this.WrappedScript.Invoke(in_args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(in_args, InvokeOptions.None);
       }
       public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
       public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -1238,7 +1238,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
           PrimitiveToArgument(InMessageId),
           PrimitiveToArgument(InProjectId),
         };
-        this.WrappedScript.Invoke(in_args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(in_args, InvokeOptions.None);
       }
       public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
       public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -1366,7 +1366,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
           PrimitiveToArgument(WindowType),
           PrimitiveToArgument(RibbonTag),
         };
-        this.WrappedScript.Invoke(in_args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(in_args, InvokeOptions.None);
         // An anchored field is bound to a live dictionary field that the script has already
         // updated. Writing the copied value over it would repeat the work and could undo a later
         // change.
@@ -1613,7 +1613,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[2] = PrimitiveToArgument(InMessage);
         args[3] = PrimitiveToArgument(InProject);
         args[4] = PrimitiveToArgument(InIncludeProject);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         // A non-anchored array gets all five elements copied back, from index 4 down to 0. The
         // order does not change the result, since each index is written once.
         if(!OutScript.IsAnchored)
@@ -1816,7 +1816,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[3] = PrimitiveToArgument(OutCount);
         args[4] = PrimitiveToArgument(OutText);
         args[5] = PrimitiveToArgument(InProject);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         // The out values are copied back only when the caller's field is not anchored. Anchored
         // fields already hold the script's value.
         if (!OutText.IsAnchored)
@@ -2028,7 +2028,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         Field<bool> retValue = false;
         args[0] = PrimitiveToArgument(retValue);
         args[1] = PrimitiveToArgument(InMessage);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!retValue.IsAnchored)
         {
           retValue.Value = (bool)args[0].Value;
@@ -2161,7 +2161,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[0] = PrimitiveToArgument(retValue);
         args[1] = Table.ToArgument(MbsMessageHdr);
         args[2] = Table.ToArgument(MbsMessageLineTemp);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!retValue.IsAnchored)
         {
           retValue.Value = (bool)args[0].Value;
@@ -2302,7 +2302,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[1] = PrimitiveToArgument(InMessage);
         args[2] = PrimitiveToArgument(InCaller);
         args[3] = PrimitiveToArgument(InVerbose);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!retValue.IsAnchored)
         {
           retValue.Value = (bool)args[0].Value;
@@ -2457,7 +2457,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[1] = PrimitiveToArgument(InMessage);
         args[2] = PrimitiveToArgument(InNew);
         args[3] = PrimitiveToArgument(InProject);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!retValue.IsAnchored)
         {
           retValue.Value = (int)args[0].Value;
@@ -2602,7 +2602,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         Field<bool> retValue = false;
         args[0] = PrimitiveToArgument(retValue);
         args[1] = PrimitiveToArgument(InMessage);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!retValue.IsAnchored)
         {
           retValue.Value = (bool)args[0].Value;
@@ -2732,7 +2732,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[0] = PrimitiveToArgument(retValue);
         args[1] = Table.ToArgument(MbsMessageHdr);
         args[2] = Table.ToArgument(MbsMessageLineTemp);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!retValue.IsAnchored)
         {
           retValue.Value = (bool)args[0].Value;
@@ -2873,7 +2873,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[1] = PrimitiveToArgument(InMessage);
         args[2] = PrimitiveToArgument(InRename);
         args[3] = PrimitiveToArgument(InCaller);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!retValue.IsAnchored)
         {
           retValue.Value = (string)args[0].Value;
@@ -3041,7 +3041,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[9] = PrimitiveToArgument(InName);
         args[10] = PrimitiveToArgument(InField);
         args[11] = PrimitiveToArgument(InWhere);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         // LIndex is an in-out counter and is copied back from args[3]. A caller that loops over
         // the calls should pass the same field each time.
         if (!LIndex.IsAnchored)
@@ -3304,7 +3304,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[0] = PrimitiveToArgument(retValue);
         args[1] = Table.ToArgument(MbsMessageHdr);
         args[2] = Table.ToArgument(MbsMessageLineTemp);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!retValue.IsAnchored)
         {
           retValue.Value = (bool)args[0].Value;
@@ -3461,7 +3461,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[9] = PrimitiveToArgument(InName);
         args[10] = PrimitiveToArgument(InField);
         args[11] = PrimitiveToArgument(InWhere);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!LIndex.IsAnchored)
         {
           LIndex.Value = (short)args[3].Value;
@@ -3719,7 +3719,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[2] = PrimitiveToArgument(InCaller);
         args[3] = PrimitiveToArgument(InVerbose);
         args[4] = PrimitiveToArgument(OutClosed);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         // Copied before the result, from args[4]. Anchored fields are left for the bridge to
         // update.
         if (!OutClosed.IsAnchored)
@@ -3912,7 +3912,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[2] = Table.ToArgument(MbsMessageLineTemp);
         args[3] = PrimitiveToArgument(InMessage);
         args[4] = PrimitiveToArgument(InRename);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!retValue.IsAnchored)
         {
           retValue.Value = (string)args[0].Value;
@@ -4075,7 +4075,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         args[3] = PrimitiveToArgument(InOld);
         args[4] = PrimitiveToArgument(InNew);
         args[5] = PrimitiveToArgument(InPos);
-        this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+        this.WrappedScript.Invoke(args, InvokeOptions.None);
         if (!retValue.IsAnchored)
         {
           retValue.Value = (int)args[0].Value;

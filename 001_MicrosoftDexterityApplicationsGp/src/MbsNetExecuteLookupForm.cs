@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removing a handler detaches it the same way whichever event it was added
@@ -485,7 +485,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -619,7 +619,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -628,7 +628,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

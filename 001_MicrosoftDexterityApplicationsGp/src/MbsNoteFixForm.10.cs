@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // The return travels through args[0] as an ordinary argument, so the script's
                 // direct return value is ignored. Handlers attached before or after the script can
                 // alter the argument values before they are read back.
-                WrappedScript.Invoke(args, InvokeOptions.IgnoreReturn);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is bound to a live Dexterity field and already reflects the
                 // script's change. Only unanchored fields need the value copied out of the
                 // argument array.
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[8] = PrimitiveToArgument(InLogging);
                 // After this call, args[5] and args[6] hold the counters as updated by the script
                 // and any attached handlers.
-                WrappedScript.Invoke(args, InvokeOptions.IgnoreReturn);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only unanchored fields are copied back, since anchored ones already reflect the
                 // change.
                 if (!LTotaltables.IsAnchored)
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[4] = PrimitiveToArgument(InIntercompanyId);
                 args[5] = PrimitiveToArgument(InLogging);
                 // The return is read from args[0], not from the direct return of the invoke.
-                WrappedScript.Invoke(args, InvokeOptions.IgnoreReturn);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     returnValue.Value = (bool)args[0].Value;
@@ -912,7 +912,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[3] = PrimitiveToArgument(LMode);
                 args[4] = PrimitiveToArgument(InIntercompanyId);
                 args[5] = PrimitiveToArgument(InLogging);
-                WrappedScript.Invoke(args, InvokeOptions.IgnoreReturn);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!returnValue.IsAnchored)
                 {
                     // args[0] carries the script's boolean result once the script and any handlers

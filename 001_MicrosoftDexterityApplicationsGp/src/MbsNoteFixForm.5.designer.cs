@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 invokeArgs[4] = this.PrimitiveToArgument<System.DateTime>(InDate);
                 invokeArgs[5] = this.PrimitiveToArgument<bool>(InLogging);
                 invokeArgs[6] = this.PrimitiveToArgument<bool>(InCountOnly);
-                this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutRecords.IsAnchored == false)) {
                     OutRecords.Value = ((int)(invokeArgs[0].Value));
                 }
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 invokeArgs[5] = Table.ToArgument(MbsNoteFixTablesTemp_);
                 invokeArgs[6] = this.PrimitiveToArgument<bool>(InLogging);
                 invokeArgs[7] = this.PrimitiveToArgument<bool>(OutAbort);
-                this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutAbort.IsAnchored == false)) {
                     OutAbort.Value = ((bool)(invokeArgs[7].Value));
                 }
@@ -677,7 +677,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 invokeArgs[2] = this.PrimitiveToArgument<string>(InTable);
                 invokeArgs[3] = this.PrimitiveToArgument<string>(InField);
                 invokeArgs[4] = this.PrimitiveToArgument<string>(InQuery);
-                this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutSuccess.IsAnchored == false)) {
                     OutSuccess.Value = ((bool)(invokeArgs[0].Value));
                 }
@@ -844,7 +844,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Argument[] invokeArgs = new Argument[1];
                 Field<bool> OutCompression = ((bool)(false));
                 invokeArgs[0] = this.PrimitiveToArgument<bool>(OutCompression);
-                this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutCompression.IsAnchored == false)) {
                     OutCompression.Value = ((bool)(invokeArgs[0].Value));
                 }
@@ -985,7 +985,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 invokeArgs[2] = this.PrimitiveToArgument<short>(InCompany);
                 invokeArgs[3] = this.PrimitiveToArgument<short>(InMode);
                 invokeArgs[4] = this.PrimitiveToArgument<bool>(InSelected);
-                this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutUpdated.IsAnchored == false)) {
                     OutUpdated.Value = ((bool)(invokeArgs[0].Value));
                 }

@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 add {
                     // Handlers added here run before the script's own code each time the host runs
                     // it.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // Removal takes no attach type, so the same delegate is dropped whichever
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public event FillListViewsBackgroundProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // Handlers added here run after the script's own code has finished.
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event FillListViewsNotifyProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event FillListViewsNotifyProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -478,7 +478,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event CloseWindowProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -487,7 +487,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event CloseWindowProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -565,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event CloseWindowBackgroundProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -574,7 +574,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event CloseWindowBackgroundProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -652,7 +652,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event CloseWindowNotifyProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -661,7 +661,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event CloseWindowNotifyProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -739,7 +739,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event CloseWaitResourcesWindowProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -748,7 +748,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event CloseWaitResourcesWindowProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event OpenWaitResourcesWindowProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -835,7 +835,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event OpenWaitResourcesWindowProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);

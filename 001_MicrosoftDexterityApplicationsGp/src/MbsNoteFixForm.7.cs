@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // declaration order.
                 args[0] = this.PrimitiveToArgument(OutIndex);
                 args[1] = this.PrimitiveToArgument(InIntercompanyId);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The script's result is copied into OutIndex only when the field is not anchored;
                 // an anchored field is left as it is.
                 if (!OutIndex.IsAnchored) {
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // for them.
                 args[8] = this.PrimitiveToArgument(OutCount);
                 args[9] = this.PrimitiveToArgument(OutIndex);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Results are copied back only into fields that are not anchored. Each field is
                 // read from its own slot (OutIndex 9, OutCount 8, overlay 3, state 2, result 0),
                 // so the order of these copies does not matter.
@@ -1181,7 +1181,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[7] = Table.ToArgument(MbsNoteFixTablesTemp_);
                 args[8] = Table.ToArgument(MbsNoteFixTemp);
                 args[9] = this.PrimitiveToArgument(InLogging);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The record count is copied from slot 0 only when OutRecords is not anchored.
                 if (!OutRecords.IsAnchored) {
                     OutRecords.Value = ((int)(args[0].Value));
@@ -1606,7 +1606,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = this.PrimitiveToArgument(InIntercompanyId);
                 args[3] = Table.ToArgument(MbsNoteFixTemp);
                 args[4] = this.PrimitiveToArgument(InLogging);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Success is copied from slot 0 only when OutSuccess is not anchored; otherwise
                 // the field is left as it is.
                 if (!OutSuccess.IsAnchored) {

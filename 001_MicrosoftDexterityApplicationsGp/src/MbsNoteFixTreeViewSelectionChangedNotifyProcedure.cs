@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // An empty argument array matches the procedure's empty parameter list. Adding
             // parameters here without matching the script breaks the invoke.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			arguments[0] = this.PrimitiveToArgument<System.DateTime>(InValue);
 			arguments[1] = this.PrimitiveToArgument<short>(InLanguage);
 			arguments[2] = this.PrimitiveToArgument<string>(OutString);
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is bound to a live value, so only an unanchored one needs the
 			// result copied back from the argument.
 			if (!OutString.IsAnchored)

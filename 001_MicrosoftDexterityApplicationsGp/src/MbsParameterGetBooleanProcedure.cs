@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			arguments[0] = this.PrimitiveToArgument<short>(InPosition);
 			arguments[1] = this.PrimitiveToArgument<short>(InFrom);
 			arguments[2] = this.PrimitiveToArgument<bool>(OutValue);
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is bound to a live value, so only an unanchored one needs the
 			// result copied back from the argument.
 			if (!OutValue.IsAnchored)

@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.BeforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -495,7 +495,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.AfterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

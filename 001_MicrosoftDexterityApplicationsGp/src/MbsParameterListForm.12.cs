@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -753,7 +753,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -765,7 +765,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -957,7 +957,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -969,7 +969,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

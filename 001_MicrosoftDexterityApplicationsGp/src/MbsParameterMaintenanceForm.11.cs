@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 add
                 {
                     // Handlers registered here run before the wrapped script itself.
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // Handlers registered here run after the wrapped script, when the returned
                     // values are already in the arguments.
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				args[1] = Table.ToArgument(MbsWindowControlPwd);
 				args[2] = Table.ToArgument(MbsWindowControlPwdMessTemp);
 				args[3] = Table.ToArgument(MbsWindowControlPwdUserTemp);
-				WrappedScript.Invoke(args, InvokeOptions.Normal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// An anchored Return already reflects the script's result. Only an unanchored
 				// local copy has to be refreshed from args[0] before it is read.
 				if (!Return.IsAnchored)
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				args[1] = PrimitiveToArgument<string>(InPassword);
 				args[2] = PrimitiveToArgument<bool>(InRename);
 				args[3] = PrimitiveToArgument<string>(InCaller);
-				WrappedScript.Invoke(args, InvokeOptions.Normal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!Return.IsAnchored)
 					((FieldReadWrite<string>)Return).Value = (string)args[0].Value;
 				return (string)Return;
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				args[3] = Table.ToArgument(MbsWindowControlPwdUserTemp);
 				args[4] = PrimitiveToArgument<string>(InPassword);
 				args[5] = PrimitiveToArgument<bool>(InRename);
-				WrappedScript.Invoke(args, InvokeOptions.Normal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!Return.IsAnchored)
 					((FieldReadWrite<string>)Return).Value = (string)args[0].Value;
 				return (string)Return;
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				args[2] = PrimitiveToArgument<string>(InPassword);
 				args[3] = PrimitiveToArgument<string>(InProject);
 				args[4] = PrimitiveToArgument<bool>(InIncludeProject);
-				WrappedScript.Invoke(args, InvokeOptions.Normal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Values go back into OutScript only when it is not anchored. An anchored array is
 				// bound to the script's own storage and already holds the results. Each of the
 				// five elements is copied from the argument array in args[1].
@@ -602,7 +602,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				args[9] = PrimitiveToArgument<string>(InName);
 				args[10] = PrimitiveToArgument<string>(InField);
 				args[11] = PrimitiveToArgument<string>(InWhere);
-				WrappedScript.Invoke(args, InvokeOptions.Normal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// LIndex is passed by ref. When it is not anchored, the value the script leaves in
 				// args[3] is copied back into it. The return value and OutScript are then copied
 				// the same way.

@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 				// ThrowOnException turns a script failure into a .NET exception. In that case none
 				// of the copy-back steps below run.
-				WrappedScript.Invoke(args, InvokeOptions.ThrowOnException);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// An anchored field is bound to a field on a window, so its value is left alone.
 				// Only free-standing fields receive the script's output.
 				if (!LIndex.IsAnchored)
@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[2] = Table.ToArgument(MbsWindowControlPwdMessTemp);
 				args[3] = Table.ToArgument(MbsWindowControlPwdUserTemp);
 
-				WrappedScript.Invoke(args, InvokeOptions.ThrowOnException);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 				{
 					result.Value = (bool)args[0].Value;
@@ -786,7 +786,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[0] = PrimitiveToArgument(result);
 				args[1] = PrimitiveToArgument(InPassword);
 
-				WrappedScript.Invoke(args, InvokeOptions.ThrowOnException);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 				{
 					result.Value = (bool)args[0].Value;

@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // Pre handlers run before the original function. Post handlers, added below,
                     // run after it.
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 _arguments[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsWindowControlPwdUser);
                 _arguments[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(SyUsersMstr);
                 _arguments[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(SySecurityAssignUserModAlt);
-                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // A field that is not anchored takes the value the script wrote into slot 0. An
                 // anchored field is left unchanged.
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 _arguments[0] = base.PrimitiveToArgument<bool>(_OutSuccess);
                 _arguments[1] = base.PrimitiveToArgument<string>(InPasswordId);
                 _arguments[2] = base.PrimitiveToArgument<short>(OutAttempts);
-                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // The count is copied back before success. The two are independent, so this order
                 // has no effect on the result.
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -621,7 +621,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -664,7 +664,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 _arguments[1] = base.PrimitiveToArgument<string>(InPasswordId);
                 _arguments[2] = base.PrimitiveToArgument<string>(OutFailed);
                 _arguments[3] = base.PrimitiveToArgument<string>(OutBlocked);
-                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // Each unanchored field takes its value from its own slot. The slots are
                 // independent, so the order of these copies does not matter.
@@ -801,7 +801,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -816,7 +816,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -840,7 +840,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<bool> _OutDisabled = ((Field<bool>)(false));
                 _arguments[0] = base.PrimitiveToArgument<bool>(_OutDisabled);
                 _arguments[1] = base.PrimitiveToArgument<string>(InPasswordId);
-                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 if ((_OutDisabled.IsAnchored == false))
                 {
@@ -1008,7 +1008,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1023,7 +1023,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Post);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1066,7 +1066,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 _arguments[2] = base.PrimitiveToArgument<string>(InCaller);
                 _arguments[3] = base.PrimitiveToArgument<bool>(InVerbose);
                 _arguments[4] = base.PrimitiveToArgument<bool>(OutClosed);
-                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // An unanchored closed field takes what the script left in slot 4. An anchored one
                 // keeps its value.
@@ -1094,7 +1094,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // only the delegate, as in the other proxies.
                 add
                 {
-                    base.AddEventHandler(value, AttachType.Pre);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[5] = this.PrimitiveToArgument(InPos);
                 // Runs synchronously, and any handlers attached to InvokeAfterOriginal fire as
                 // part of this call.
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The script's value is copied back from the argument slot only when the field is
                 // not anchored. An anchored field is left as it is.
                 if ((OutRenamed.IsAnchored == false)) {

@@ -13,12 +13,12 @@ public class MbsPathMakeGenericFunction : FunctionBase {
 
     #region latest
     public event InvokeEventHandler InvokeBeforeOriginal {
-        add { base.AddEventHandler(value, AttachType.PreEvent); }
+        add { base.AddEventHandler(value, AttachType.Before); }
         remove { base.RemoveEventHandler(value); }
     }
     
     public event InvokeEventHandler InvokeAfterOriginal {
-        add { base.AddEventHandler(value, AttachType.PostEvent); }
+        add { base.AddEventHandler(value, AttachType.After); }
         remove { base.RemoveEventHandler(value); }
     }
 
@@ -106,7 +106,7 @@ public class MbsPathMakeGenericFunction : FunctionBase {
         arguments[0] = PrimitiveToArgument(returnValue);
         arguments[1] = PrimitiveToArgument(InPath);
         
-        WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+        WrappedScript.Invoke(arguments, InvokeOptions.None);
         // An anchored return field keeps its bound value; only an unanchored one copies the
         // script's result back.
         if(!returnValue.IsAnchored) {

@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 _arguments[5] = PrimitiveToArgument(InResid);
                 _arguments[6] = PrimitiveToArgument(InAltDict);
                 _arguments[7] = PrimitiveToArgument(InModified);
-                WrappedScript.Invoke(_arguments, InvokeOptions.Unspecified);
+                WrappedScript.Invoke(_arguments, InvokeOptions.None);
                 // When the result field is anchored, the script has already written into it.
                 // Otherwise the value is copied back by hand from slot 0.
                 if (!result.IsAnchored)
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 _arguments[17] = PrimitiveToArgument(InRole);
                 _arguments[18] = PrimitiveToArgument(InTask);
                 _arguments[19] = PrimitiveToArgument(InEnable);
-                WrappedScript.Invoke(_arguments, InvokeOptions.Unspecified);
+                WrappedScript.Invoke(_arguments, InvokeOptions.None);
                 // Same copy-back rule as in the other Invoke methods: an anchored result has
                 // already been filled in by the script.
                 if (!result.IsAnchored)
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 _arguments[1] = PrimitiveToArgument(InType);
                 _arguments[2] = PrimitiveToArgument(InDict);
                 _arguments[3] = PrimitiveToArgument(InResname);
-                WrappedScript.Invoke(_arguments, InvokeOptions.Unspecified);
+                WrappedScript.Invoke(_arguments, InvokeOptions.None);
                 if (!result.IsAnchored)
                     result.Value = (short)(_arguments[0].Value);
                 return result;
@@ -581,7 +581,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 _arguments[1] = Table.ToArgument(MbsProductSelectionTemp);
                 _arguments[2] = PrimitiveToArgument(InType);
                 _arguments[3] = PrimitiveToArgument(InDictId);
-                WrappedScript.Invoke(_arguments, InvokeOptions.Unspecified);
+                WrappedScript.Invoke(_arguments, InvokeOptions.None);
                 // Here the unanchored copy-back casts to bool, so the script must return a
                 // boolean. A non-boolean value would throw at this cast.
                 if (!result.IsAnchored)

@@ -497,7 +497,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = this.PrimitiveToArgument(WindowId);
                 args[3] = this.PrimitiveToArgument(WindowType);
                 args[4] = this.PrimitiveToArgument(RibbonTag);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((RibbonTag.IsAnchored == false)) {
                     RibbonTag.Value = ((System.Int16)(args[4].Value));
                 }
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public void Invoke([System.Runtime.InteropServices.Optional()] Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean> InVerbose) {
                 Argument[] args = new Argument[1];
                 args[0] = this.PrimitiveToArgument(InVerbose);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>
@@ -884,7 +884,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[3] = this.PrimitiveToArgument(InRestype);
                 args[4] = this.PrimitiveToArgument(InMode);
                 args[5] = this.PrimitiveToArgument(InSequence);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue_.IsAnchored == false)) {
                     returnValue_.Value = ((System.Boolean)(args[0].Value));
                 }
@@ -1102,7 +1102,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[3] = this.PrimitiveToArgument(InRestype);
                 args[4] = this.PrimitiveToArgument(InMode);
                 args[5] = this.PrimitiveToArgument(InSequence);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue_.IsAnchored == false)) {
                     returnValue_.Value = ((System.Int16)(args[0].Value));
                 }
@@ -1312,7 +1312,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<bool> returnValue_ = false;
                 args[0] = this.PrimitiveToArgument(returnValue_);
                 args[1] = this.PrimitiveToArgument(InVerbose);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue_.IsAnchored == false)) {
                     returnValue_.Value = ((System.Boolean)(args[0].Value));
                 }
@@ -1476,7 +1476,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[0] = this.PrimitiveToArgument(returnValue_);
                 args[1] = this.PrimitiveToArgument(InTempMode);
                 args[2] = this.PrimitiveToArgument(InFileExtension);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue_.IsAnchored == false)) {
                     returnValue_.Value = ((System.String)(args[0].Value));
                 }
@@ -1648,7 +1648,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Argument[] args = new Argument[1];
                 Field<string> returnValue_ = ((string)(null));
                 args[0] = this.PrimitiveToArgument(returnValue_);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue_.IsAnchored == false)) {
                     returnValue_.Value = ((System.String)(args[0].Value));
                 }
@@ -1804,7 +1804,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = this.PrimitiveToArgument(InDict);
                 args[3] = this.PrimitiveToArgument(InRestype);
                 args[4] = this.PrimitiveToArgument(InMode);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue_.IsAnchored == false)) {
                     returnValue_.Value = ((System.Int16)(args[0].Value));
                 }
@@ -2008,7 +2008,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = this.PrimitiveToArgument(InDict);
                 args[3] = this.PrimitiveToArgument(InRestype);
                 args[4] = this.PrimitiveToArgument(InMode);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue_.IsAnchored == false)) {
                     returnValue_.Value = ((System.Int16)(args[0].Value));
                 }
@@ -2206,7 +2206,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<System.DateTime> returnValue_ = ((System.DateTime)(default(System.DateTime)));
                 args[0] = this.PrimitiveToArgument(returnValue_);
                 args[1] = this.PrimitiveToArgument(InDict);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue_.IsAnchored == false)) {
                     returnValue_.Value = ((System.DateTime)(args[0].Value));
                 }
@@ -2368,7 +2368,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<System.Int32> returnValue_ = ((int)(0));
                 args[0] = this.PrimitiveToArgument(returnValue_);
                 args[1] = this.PrimitiveToArgument(InDict);
-                WrappedScript.Invoke(args, InvokeOptions.Normal);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnValue_.IsAnchored == false)) {
                     returnValue_.Value = ((int)(args[0].Value));
                 }

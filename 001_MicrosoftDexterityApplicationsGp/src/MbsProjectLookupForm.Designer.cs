@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[0] = this.PrimitiveToArgument<short>(InSortBy);
                 args[1] = this.PrimitiveToArgument<string>(InProjectId);
                 args[2] = this.PrimitiveToArgument<string>(InProjectName);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             // Dynamics GP: INITIALIZE (Procedure) 
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[2] = this.PrimitiveToArgument<short>(WindowId);
                 args[3] = this.PrimitiveToArgument<short>(WindowType);
                 args[4] = this.PrimitiveToArgument<short>(RibbonTag);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (false == RibbonTag.IsAnchored)
                 {
                     RibbonTag.Value = (short)args[4].Value;

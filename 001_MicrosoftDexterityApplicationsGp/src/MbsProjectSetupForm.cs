@@ -728,7 +728,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -743,7 +743,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -852,7 +852,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Argument[] args = new Argument[1];
                 args[0] = PrimitiveToArgument(InProjectId);
                 // Nothing is copied back afterwards, because the only parameter is input only.
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
             }
 
@@ -964,7 +964,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -976,7 +976,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1082,7 +1082,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[2] = PrimitiveToArgument(WindowId);
                 args[3] = PrimitiveToArgument(WindowType);
                 args[4] = PrimitiveToArgument(RibbonTag);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // An anchored field is left untouched. Otherwise the value the script wrote into
                 // args[4] is copied back into the caller's field.
@@ -1154,7 +1154,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1166,7 +1166,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1247,7 +1247,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
                 // An empty array, not null, is passed for a script with no parameters.
                 Argument[] args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
             }
 
@@ -1275,7 +1275,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1287,7 +1287,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1367,7 +1367,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
 
                 Argument[] args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
             }
 
@@ -1495,7 +1495,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1507,7 +1507,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1599,7 +1599,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // The table goes in by reference, so record buffer changes made by the script are
                 // seen through the caller's table object.
                 args[1] = Table.ToArgument(MbsProjectSetup);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!fieldOutExisting.IsAnchored)
                 {
@@ -1682,7 +1682,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1694,7 +1694,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1789,7 +1789,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // The source project id is declared as string(7). A longer value is handed to the
                 // script as given, and no check is made here.
                 args[2] = PrimitiveToArgument(InProject);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!fieldOutProject.IsAnchored)
                 {
@@ -1855,7 +1855,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1867,7 +1867,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1955,7 +1955,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<bool> fieldOutHandled = false;
                 args[0] = PrimitiveToArgument(fieldOutHandled);
                 args[1] = Table.ToArgument(MbsProjectSetup);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!fieldOutHandled.IsAnchored)
                 {
@@ -2020,7 +2020,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2032,7 +2032,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2121,7 +2121,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<bool> fieldOutSaved = false;
                 args[0] = PrimitiveToArgument(fieldOutSaved);
                 args[1] = Table.ToArgument(MbsProjectSetup);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!fieldOutSaved.IsAnchored)
                 {
@@ -2188,7 +2188,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2200,7 +2200,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2288,7 +2288,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<short> fieldOutError = (short)0;
                 args[0] = PrimitiveToArgument(fieldOutError);
                 args[1] = PrimitiveToArgument(InProject);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!fieldOutError.IsAnchored)
                 {
@@ -2341,7 +2341,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2353,7 +2353,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2437,7 +2437,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Argument[] args = new Argument[1];
                 Field<string> fieldOutProject = (string)null;
                 args[0] = PrimitiveToArgument(fieldOutProject);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!fieldOutProject.IsAnchored)
                 {
@@ -2502,7 +2502,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2514,7 +2514,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2602,7 +2602,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<string> fieldInoutText = (string)null;
                 args[0] = PrimitiveToArgument(fieldInoutText);
                 args[1] = PrimitiveToArgument(InProject);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!fieldInoutText.IsAnchored)
                 {
@@ -2667,7 +2667,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2679,7 +2679,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2766,7 +2766,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<bool> fieldOutUsed = false;
                 args[0] = PrimitiveToArgument(fieldOutUsed);
                 args[1] = PrimitiveToArgument(InProject);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!fieldOutUsed.IsAnchored)
                 {
@@ -2834,7 +2834,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2846,7 +2846,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2935,7 +2935,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<short> fieldOutError = (short)0;
                 args[0] = PrimitiveToArgument(fieldOutError);
                 args[1] = PrimitiveToArgument(InProject);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!fieldOutError.IsAnchored)
                 {
@@ -3000,7 +3000,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -3012,7 +3012,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -3099,7 +3099,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<bool> fieldOutRefreshed = false;
                 args[0] = PrimitiveToArgument(fieldOutRefreshed);
                 args[1] = PrimitiveToArgument(InProjectId);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!fieldOutRefreshed.IsAnchored)
                 {

@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			// parameter sits at index 0.
 			Argument[] arguments = new Argument[1];
 			arguments[0] = this.PrimitiveToArgument<string>(InProjecrId);
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			#endregion
 		}
 		#endregion

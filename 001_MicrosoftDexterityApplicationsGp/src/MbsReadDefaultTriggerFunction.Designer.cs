@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             Microsoft.Dexterity.Bridge.Field<bool> _OutFound = false;
             _argumentArray[0] = PrimitiveToArgument(_OutFound);
             _argumentArray[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsTriggerSetup);
-            this.WrappedScript.Invoke(_argumentArray, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+            this.WrappedScript.Invoke(_argumentArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((_OutFound.IsAnchored == false)) {
                 _OutFound.Value = ((bool)(_argumentArray[0].Value));
             }

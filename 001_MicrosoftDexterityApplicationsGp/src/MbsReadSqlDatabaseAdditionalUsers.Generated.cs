@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             parameters[2] = this.PrimitiveToArgument(InConnectionType);
             
             // Attached handlers run for this call as well.
-            this.WrappedScript.Invoke(parameters, InvokeOptions.FireOnUserInvoke);
+            this.WrappedScript.Invoke(parameters, InvokeOptions.None);
             
             if(!returnValue.IsAnchored)
             {

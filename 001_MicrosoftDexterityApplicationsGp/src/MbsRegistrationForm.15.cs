@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// Handlers added here run before the wrapped script and can change its
 					// arguments through the InvokeEventArgs setters.
-					this.AddEventHandler(value, Dex.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Dex.AttachType.Before);
 				}
 				remove 
 				{
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				{
 					// Handlers added here run after the wrapped script. A change to result or an
 					// out value then alters what the caller receives.
-					this.AddEventHandler(value, Dex.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Dex.AttachType.After);
 				}
 				remove 
 				{
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add 
 				{
-					this.AddEventHandler(value, Dex.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Dex.AttachType.Before);
 				}
 				remove 
 				{
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add 
 				{
-					this.AddEventHandler(value, Dex.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Dex.AttachType.After);
 				}
 				remove 
 				{
@@ -755,7 +755,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add 
 				{
-					this.AddEventHandler(value, Dex.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Dex.AttachType.Before);
 				}
 				remove 
 				{
@@ -770,7 +770,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add 
 				{
-					this.AddEventHandler(value, Dex.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Dex.AttachType.After);
 				}
 				remove 
 				{
@@ -1005,7 +1005,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add 
 				{
-					this.AddEventHandler(value, Dex.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Dex.AttachType.Before);
 				}
 				remove 
 				{
@@ -1020,7 +1020,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add 
 				{
-					this.AddEventHandler(value, Dex.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Dex.AttachType.After);
 				}
 				remove 
 				{
@@ -1247,7 +1247,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add 
 				{
-					this.AddEventHandler(value, Dex.AttachType.BeforeOriginal);
+					this.AddEventHandler(value, Dex.AttachType.Before);
 				}
 				remove 
 				{
@@ -1262,7 +1262,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add 
 				{
-					this.AddEventHandler(value, Dex.AttachType.AfterOriginal);
+					this.AddEventHandler(value, Dex.AttachType.After);
 				}
 				remove 
 				{

@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.PreEvent);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.PostEvent);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -640,7 +640,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.PreEvent);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // its position in the signature. IErrorCode is at 11 and IReturnKey is at 12, and
                 // the copy-back below depends on those indexes.
                 Argument[] argumentArray1 = new Argument[] { base.PrimitiveToArgument<bool>(returnValue), base.PrimitiveToArgument<string>(IWebServiceUrl), base.PrimitiveToArgument<string>(ITimeOut), base.PrimitiveToArgument<string>(IRegSiteName), base.PrimitiveToArgument<string>(IGpAccountNumber), base.PrimitiveToArgument<string>(IProductCode), base.PrimitiveToArgument<string>(IPlatform), base.PrimitiveToArgument<string>(IVersionStr), base.PrimitiveToArgument<string>(IBuildNumber), base.PrimitiveToArgument<string>(IUserCount), base.PrimitiveToArgument<string>(IGetTempKey), base.PrimitiveToArgument<int>(IErrorCode), base.PrimitiveToArgument<string>(IReturnKey) };
-                this.WrappedScript.Invoke(argumentArray1, InvokeOptions.Default);
+                this.WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
                 // Values are copied back only into unanchored fields. An anchored field keeps
                 // whatever the script left in it.
                 if (!IReturnKey.IsAnchored)
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // The return value is at 0 and the parameters at 1 to 8, so IoErrorCode is 5,
                 // IoErrorMsg 6, OExpiryDate 7 and OUserCount 8.
                 Argument[] argumentArray1 = new Argument[] { base.PrimitiveToArgument<bool>(returnValue), base.PrimitiveToArgument<string>(IKey), base.PrimitiveToArgument<short>(IProdId), base.PrimitiveToArgument<string>(IProdCode), base.PrimitiveToArgument<string>(IProdName), base.PrimitiveToArgument<int>(IoErrorCode), base.PrimitiveToArgument<string>(IoErrorMsg), base.PrimitiveToArgument<DateTime>(OExpiryDate), base.PrimitiveToArgument<short>(OUserCount) };
-                this.WrappedScript.Invoke(argumentArray1, InvokeOptions.Default);
+                this.WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
                 // Each out value is copied back independently from its own slot, so the order of
                 // these blocks does not change the outcome.
                 if (OUserCount != null && !OUserCount.IsAnchored)
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<bool> returnValue = (Field<bool>) false;
                 // The out parameters come first in slots 1 and 2, and the inputs follow in 3 to 5.
                 Argument[] argumentArray1 = new Argument[] { base.PrimitiveToArgument<bool>(returnValue), base.PrimitiveToArgument<int>(OutDateDiff), base.PrimitiveToArgument<bool>(OutTrialMode), base.PrimitiveToArgument<short>(InModule), base.PrimitiveToArgument<short>(InResetMode), base.PrimitiveToArgument<bool>(InKeysOnly) };
-                this.WrappedScript.Invoke(argumentArray1, InvokeOptions.Default);
+                this.WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
                 // Only unanchored out fields are overwritten by the script's values.
                 if (OutTrialMode != null && !OutTrialMode.IsAnchored)
                 {

@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				
 				// The script runs in the local process; any Before handlers fire ahead of the
 				// wrapped script and any After handlers once it returns.
-				WrappedScript.Invoke(args, InvokeOptions.Local);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				// An anchored field is bound to storage the script writes directly, so only an
 				// unanchored local field needs the result copied back from slot 0.
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[0] = PrimitiveToArgument(OutChildren);
 				args[1] = PrimitiveToArgument<bool>(InShowRuntime);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Local);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!OutChildren.IsAnchored) { OutChildren.Value = (Boolean)args[0].Value; }
 				
@@ -646,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[1] = PrimitiveToArgument<short>(InDict);
 				args[2] = PrimitiveToArgument<short>(InSeries);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Local);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!OutChildren.IsAnchored) { OutChildren.Value = (Boolean)args[0].Value; }
 				
@@ -827,7 +827,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[2] = PrimitiveToArgument<short>(InSeries);
 				args[3] = PrimitiveToArgument<string>(InForm);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Local);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!OutChildren.IsAnchored) { OutChildren.Value = (Boolean)args[0].Value; }
 				
@@ -1020,7 +1020,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[2] = PrimitiveToArgument<short>(InDictId);
 				args[3] = PrimitiveToArgument<bool>(InShowRuntime);
 				
-				WrappedScript.Invoke(args, InvokeOptions.Local);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				
 				if (!OutChildren.IsAnchored) { OutChildren.Value = (Boolean)args[0].Value; }
 				

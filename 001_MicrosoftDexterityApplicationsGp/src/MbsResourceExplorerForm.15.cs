@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				// Removal takes no attach type, so it applies whether the handler was added as a
 				// before or an after handler.
 				remove { RemoveEventHandler(value); }
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -236,13 +236,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -382,13 +382,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -527,13 +527,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -681,13 +681,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -829,7 +829,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 		}

@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 scriptArgs[6] = base.PrimitiveToArgument(OutKeyable);
                 // Invoke the wrapped script
                 //
-                this.WrappedScript.Invoke(scriptArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(scriptArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Update the variables used by reference
                 //
                 if ((OutKeyable.IsAnchored == false)) {
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 scriptArgs[1] = base.PrimitiveToArgument(ISecId);
                 // Invoke the wrapped script
                 //
-                this.WrappedScript.Invoke(scriptArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(scriptArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Update the variables used by reference
                 //
                 if ((returnField.IsAnchored == false)) {
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 scriptArgs[1] = base.PrimitiveToArgument(ISecId);
                 // Invoke the wrapped script
                 //
-                this.WrappedScript.Invoke(scriptArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(scriptArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Update the variables used by reference
                 //
                 if ((returnField.IsAnchored == false)) {
@@ -748,7 +748,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 scriptArgs[3] = base.PrimitiveToArgument(InCmdId);
                 // Invoke the wrapped script
                 //
-                this.WrappedScript.Invoke(scriptArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(scriptArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Update the variables used by reference
                 //
                 if ((returnField.IsAnchored == false)) {
@@ -943,7 +943,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 scriptArgs[4] = base.PrimitiveToArgument(LCmdId);
                 // Invoke the wrapped script
                 //
-                this.WrappedScript.Invoke(scriptArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(scriptArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Update the variables used by reference
                 //
                 if ((LCmdId.IsAnchored == false)) {

@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             tempArgs[0] = PrimitiveToArgument(InoutText);
             tempArgs[1] = PrimitiveToArgument(InProdId);
             tempArgs[2] = PrimitiveToArgument(OutStatus);
-            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Each write-back is skipped for an anchored field, so a field bound on the host side
             // keeps its own value.
             if ((OutStatus.IsAnchored == false))

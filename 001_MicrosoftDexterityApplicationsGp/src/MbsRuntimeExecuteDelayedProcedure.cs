@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             tempArgs[0] = PrimitiveToArgument(InoutText);
             tempArgs[1] = PrimitiveToArgument(InProdId);
             tempArgs[2] = PrimitiveToArgument(OutStatus);
-            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((OutStatus.IsAnchored == false))
             {
                 OutStatus.Value = ((short)(tempArgs[2].Value));

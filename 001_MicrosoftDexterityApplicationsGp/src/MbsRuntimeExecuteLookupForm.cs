@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 {
                     // Before-handlers run ahead of the original procedure, and after-handlers run
                     // once it has finished.
-                    base.AddEventHandler(value, AttachType.InvokeBefore);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.InvokeAfter);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -695,7 +695,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.InvokeBefore);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -707,7 +707,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.InvokeAfter);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             add {
                 // PreFix runs the handler before the dictionary script, so a handler can change
                 // the inout text before the script sees it.
-                this.AddEventHandler(value, AttachType.PreFix);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // One remove serves both events, so removing a handler detaches it whether it was
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.PostFix);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

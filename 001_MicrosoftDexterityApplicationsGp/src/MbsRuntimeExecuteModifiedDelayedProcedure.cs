@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.PreExecutionAttachment);
+                this.AddEventHandler(value, AttachType.Before);
             }
             // Removal takes no attach type, so the same delegate is removed whether it was added
             // before or after.
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.PostExecutionAttachment);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[4] = PrimitiveToArgument<short>(OutPurpose);
 			args[5] = PrimitiveToArgument<bool>(OutDisabled);
 			args[6] = PrimitiveToArgument<bool>(OutMinLog);	
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Each by-ref value is copied back only if its field is not anchored; an anchored
 			// field already reflects the script's value.
 			if (!OutMinLog.IsAnchored)

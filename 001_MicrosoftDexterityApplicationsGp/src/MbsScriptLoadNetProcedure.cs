@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // Before handlers run ahead of the procedure body, so setting an argument here changes
             // what the body receives.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // After handlers run once the body has finished, so they see the values it produced
             // and can still change them before the caller reads them back.
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

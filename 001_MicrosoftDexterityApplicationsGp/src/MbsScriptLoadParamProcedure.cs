@@ -18,13 +18,13 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 

@@ -62,14 +62,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// <includesnippet snippet="EventNotifyValueIntro"/>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add    { AddEventHandler((Delegate)value, AttachType.BeforeOriginal); }
+			add    { AddEventHandler((Delegate)value, AttachType.Before); }
 			remove { RemoveEventHandler((Delegate)value); }
 		}
 
 		/// <summary>Event notifies attached event handlers after the original script (procedure or function or trigger) ends.</summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add    { AddEventHandler((Delegate)value, AttachType.AfterOriginal);    }
+			add    { AddEventHandler((Delegate)value, AttachType.After);    }
 			remove { RemoveEventHandler((Delegate)value); }
 		}
 

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		{
 			// Handlers added here run before the script body and receive the same argument array
 			// the script will use.
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			// Removal takes no attach type, so the same call detaches a handler from either
 			// timing.
 			remove { RemoveEventHandler(value); }
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 

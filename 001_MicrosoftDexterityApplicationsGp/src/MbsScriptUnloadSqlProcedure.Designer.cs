@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove
             {
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove
             {

@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				add {
 					// Handlers added here run before the script itself and see the arguments
 					// before the script acts on them.
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					// Removal does not depend on whether the handler was attached before or after
@@ -684,7 +684,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
 					// Handlers added here run after the script and see the values it produced.
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -868,7 +868,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -880,7 +880,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1070,7 +1070,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1082,7 +1082,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1244,7 +1244,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1256,7 +1256,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1416,7 +1416,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1428,7 +1428,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1614,7 +1614,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1626,7 +1626,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1818,7 +1818,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1830,7 +1830,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1981,7 +1981,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1993,7 +1993,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -2121,7 +2121,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -2133,7 +2133,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -2295,7 +2295,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -2307,7 +2307,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -2446,7 +2446,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -2458,7 +2458,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);

@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 bridgeArguments[0] = PrimitiveToArgument(((FieldReadOnly<bool>)(OutChildren)));
                 bridgeArguments[1] = MbsResourceExplorerTempTable.ToArgument(MbsResourceExplorerTemp);
                 bridgeArguments[2] = PrimitiveToArgument(((FieldReadOnly<bool>)(InShowHidden)));
-                WrappedScript.Invoke(bridgeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(bridgeArguments, InvokeOptions.None);
                 // The result is copied back from the first bridge slot only when OutChildren is
                 // not anchored; if it is anchored, the returned field is left as it stood after
                 // the script ran.
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 bridgeArguments[2] = PrimitiveToArgument(InDictId);
                 bridgeArguments[3] = PrimitiveToArgument(InSeries);
                 bridgeArguments[4] = PrimitiveToArgument(((FieldReadOnly<bool>)(InShowHidden)));
-                WrappedScript.Invoke(bridgeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(bridgeArguments, InvokeOptions.None);
                 // The result is copied back from slot 0 only when OutChildren is not anchored.
                 if ((((FieldReadOnly<bool>)(OutChildren)).IsAnchored == false)) {
                     ((FieldReadWrite<bool>)(OutChildren)).Value = ((bool)(bridgeArguments[0].Value));
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 bridgeArguments[2] = PrimitiveToArgument(InDictId);
                 bridgeArguments[3] = PrimitiveToArgument(InSeries);
                 bridgeArguments[4] = PrimitiveToArgument(((FieldReadOnly<bool>)(InShowHidden)));
-                WrappedScript.Invoke(bridgeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(bridgeArguments, InvokeOptions.None);
                 // The result is read back from slot 0 only when OutChildren is not anchored;
                 // otherwise the field keeps its state after the call.
                 if ((((FieldReadOnly<bool>)(OutChildren)).IsAnchored == false)) {
@@ -641,7 +641,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 bridgeArguments[1] = MbsResourceExplorerTempTable.ToArgument(MbsResourceExplorerTemp);
                 bridgeArguments[2] = PrimitiveToArgument(InDictId);
                 bridgeArguments[3] = PrimitiveToArgument(((FieldReadOnly<bool>)(InShowHidden)));
-                WrappedScript.Invoke(bridgeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(bridgeArguments, InvokeOptions.None);
                 // Copy-back from slot 0 happens only when OutChildren is not anchored.
                 if ((((FieldReadOnly<bool>)(OutChildren)).IsAnchored == false)) {
                     ((FieldReadWrite<bool>)(OutChildren)).Value = ((bool)(bridgeArguments[0].Value));
@@ -784,7 +784,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 bridgeArguments[0] = PrimitiveToArgument(((FieldReadOnly<bool>)(OutChildren)));
                 bridgeArguments[1] = MbsResourceExplorerTempTable.ToArgument(MbsResourceExplorerTemp);
                 bridgeArguments[2] = PrimitiveToArgument(((FieldReadOnly<bool>)(InShowHidden)));
-                WrappedScript.Invoke(bridgeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(bridgeArguments, InvokeOptions.None);
                 // OutChildren is refreshed from slot 0 only when it is not anchored.
                 if ((((FieldReadOnly<bool>)(OutChildren)).IsAnchored == false)) {
                     ((FieldReadWrite<bool>)(OutChildren)).Value = ((bool)(bridgeArguments[0].Value));

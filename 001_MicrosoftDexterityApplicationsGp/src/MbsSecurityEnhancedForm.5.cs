@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = base.PrimitiveToArgument<short>(InDictId);
                 args[3] = base.PrimitiveToArgument<short>(InSeries);
                 args[4] = base.PrimitiveToArgument<bool>(InShowHidden);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The value is read back from args[0] only when the field is not anchored. An
                 // anchored field's Value is left as it is.
                 if (!OutChildren.IsAnchored) {
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[3] = base.PrimitiveToArgument<short>(LCmdDictId);
                 args[4] = base.PrimitiveToArgument<short>(LCmdFormId);
                 args[5] = base.PrimitiveToArgument<short>(LCmdId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!OutState.IsAnchored) {
                     // This unboxes args[0] straight to Int16, so the slot must hold a boxed short.
                     // A value of any other numeric type would throw InvalidCastException here.
@@ -467,7 +467,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsResourceExplorerScriptTemp);
                 args[2] = base.PrimitiveToArgument<short>(InFormId);
                 args[3] = base.PrimitiveToArgument<short>(InRestype);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The value is copied back from args[0] only for a field that is not anchored.
                 if (!OutChildren.IsAnchored) {
                     OutChildren.Value = ((bool)(args[0].Value));
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[0] = base.PrimitiveToArgument<bool>(OutChildren);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsResourceExplorerScriptTemp);
                 args[2] = base.PrimitiveToArgument<short>(InDictId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The result is read back only when the field is not anchored.
                 if (!OutChildren.IsAnchored) {
                     OutChildren.Value = ((bool)(args[0].Value));
@@ -787,7 +787,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> OutChildren = false;
                 args[0] = base.PrimitiveToArgument<bool>(OutChildren);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsResourceExplorerScriptTemp);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The result is copied back from args[0] only if the field is not anchored.
                 if (!OutChildren.IsAnchored) {
                     OutChildren.Value = ((bool)(args[0].Value));
@@ -936,7 +936,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsResourceExplorerScriptTemp);
                 args[2] = base.PrimitiveToArgument<short>(InDictId);
                 args[3] = base.PrimitiveToArgument<short>(InSeries);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The value is read back from args[0] only when the field is not anchored.
                 if (!OutChildren.IsAnchored) {
                     OutChildren.Value = ((bool)(args[0].Value));

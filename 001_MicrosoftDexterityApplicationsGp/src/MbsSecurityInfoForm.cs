@@ -1365,7 +1365,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = PrimitiveToArgument(InResid);
                 args[3] = PrimitiveToArgument(InUser);
                 args[4] = PrimitiveToArgument(InCompany);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -1555,7 +1555,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public void Invoke() {
                 // An empty array is still passed, because the script takes no parameters.
                 Argument[] args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -1683,7 +1683,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // The temp table goes to the script as a table reference, not as field values.
                 Argument[] args = new Argument[1];
                 args[0] = Table.ToArgument(MbsSecurityResourcesTemp);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -1830,7 +1830,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = PrimitiveToArgument(WindowId);
                 args[3] = PrimitiveToArgument(WindowType);
                 args[4] = PrimitiveToArgument(RibbonTag);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only the ribbon tag is passed by reference, so it is the only value read back
                 // after the call.
                 if ((RibbonTag.IsAnchored == false)) {
@@ -2047,7 +2047,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             public void Invoke() {
                 // The procedure takes no arguments, so the array is empty.
                 Argument[] args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -2248,7 +2248,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[1] = PrimitiveToArgument(InDict);
                 args[2] = PrimitiveToArgument(InRestype);
                 args[3] = PrimitiveToArgument(InResid);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is bound to a window field, which the script updates directly.
                 // Only a free-standing field needs the value copied back from the argument array.
                 if ((OutSeries.IsAnchored == false)) {
@@ -2452,7 +2452,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[3] = PrimitiveToArgument(Dictid);
                 args[4] = PrimitiveToArgument(LRestype);
                 args[5] = PrimitiveToArgument(Itemid);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutState.IsAnchored == false)) {
                     OutState.Value = ((short)(args[0].Value));
                 }
@@ -2666,7 +2666,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // anchored, Invoke returns whatever slot 0 holds after the call.
                 Field<string> OutPath = ((string)(null));
                 args[0] = PrimitiveToArgument(OutPath);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutPath.IsAnchored == false)) {
                     OutPath.Value = ((string)(args[0].Value));
                 }
@@ -2819,7 +2819,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = PrimitiveToArgument(InFileExtension);
                 args[3] = PrimitiveToArgument(InString1);
                 args[4] = PrimitiveToArgument(InString2);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutPath.IsAnchored == false)) {
                     OutPath.Value = ((string)(args[0].Value));
                 }
@@ -3054,7 +3054,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[29] = PrimitiveToArgument(InRoleName);
                 args[30] = PrimitiveToArgument(InRoleDescription);
                 args[31] = PrimitiveToArgument(InRestrictLimitedUser);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only an unanchored field is refreshed from the argument array. An anchored one
                 // already reflects the script's write.
                 if ((ItemIndex.IsAnchored == false)) {
@@ -3585,7 +3585,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<bool> OutCompleted = false;
                 args[0] = PrimitiveToArgument(OutCompleted);
                 args[1] = PrimitiveToArgument(InProgress);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutCompleted.IsAnchored == false)) {
                     OutCompleted.Value = ((bool)(args[0].Value));
                 }
@@ -3748,7 +3748,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 Field<bool> OutCompleted = false;
                 args[0] = PrimitiveToArgument(OutCompleted);
                 args[1] = PrimitiveToArgument(InBackground);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutCompleted.IsAnchored == false)) {
                     OutCompleted.Value = ((bool)(args[0].Value));
                 }
@@ -3910,7 +3910,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[1] = PrimitiveToArgument(InStatus);
                 args[2] = PrimitiveToArgument(InStatus2);
                 args[3] = PrimitiveToArgument(InBackground);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutCompleted.IsAnchored == false)) {
                     OutCompleted.Value = ((bool)(args[0].Value));
                 }
@@ -4099,7 +4099,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[0] = PrimitiveToArgument(OutContinue);
                 args[1] = PrimitiveToArgument(OutForeground);
                 args[2] = PrimitiveToArgument(OutBackground);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Each output is copied back on its own, so the order of these three checks does
                 // not change the results.
                 if ((OutBackground.IsAnchored == false)) {

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 

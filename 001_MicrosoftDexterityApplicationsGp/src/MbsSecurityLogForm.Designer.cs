@@ -981,7 +981,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[6] = PrimitiveToArgument<System.String>(InUserId);
 				args[7] = PrimitiveToArgument<System.Int16>(InCompanyId);
 				args[8] = PrimitiveToArgument<System.String>(InIntercompanyId);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 			}
 			
 			/// <summary>
@@ -1271,7 +1271,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[6] = PrimitiveToArgument<System.String>(InUserId);
 				args[7] = PrimitiveToArgument<System.Int16>(InCompanyId);
 				args[8] = PrimitiveToArgument<System.String>(InIntercompanyId);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 			}
 			
 			/// <summary>
@@ -1575,7 +1575,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[13] = PrimitiveToArgument<System.String>(InIntercompanyId);
 				args[14] = PrimitiveToArgument<System.Boolean>(InExcluded);
 				args[15] = PrimitiveToArgument<System.Boolean>(InSelect);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 			}
 			
 			/// <summary>
@@ -1947,7 +1947,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				var args = new Dex::Argument[1];
 				args[0] = Dex::Table.ToArgument(MbsSecurityLogTemp);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 			}
 			
 			/// <summary>
@@ -2117,7 +2117,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[2] = PrimitiveToArgument<System.Int16>(WindowId);
 				args[3] = PrimitiveToArgument<System.Int16>(WindowType);
 				args[4] = PrimitiveToArgument<System.Int16>((Dex::FieldReadOnly<System.Int16>)RibbonTag);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 				if (!RibbonTag.IsAnchored)
 				{
 					RibbonTag.Value = (System.Int16)args[4].Value;
@@ -2377,7 +2377,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[5] = PrimitiveToArgument<System.String>(InUserId);
 				args[6] = PrimitiveToArgument<System.Int16>(InCompanyId);
 				args[7] = PrimitiveToArgument<System.Boolean>(InSelected);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 			}
 			
 			/// <summary>
@@ -2645,7 +2645,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[2] = PrimitiveToArgument<System.Int32>(InResid);
 				args[3] = PrimitiveToArgument<System.String>(InUser);
 				args[4] = PrimitiveToArgument<System.String>(InCompany);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 			}
 			
 			/// <summary>
@@ -3039,7 +3039,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[0] = PrimitiveToArgument<System.Boolean>((Dex::FieldReadOnly<System.Boolean>)OutContinue);
 				args[1] = PrimitiveToArgument<System.Boolean>((Dex::FieldReadOnly<System.Boolean>)OutForeground);
 				args[2] = PrimitiveToArgument<System.Boolean>((Dex::FieldReadOnly<System.Boolean>)OutBackground);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 				if (!OutBackground.IsAnchored)
 				{
 					OutBackground.Value = (System.Boolean)args[2].Value;
@@ -3263,7 +3263,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[1] = PrimitiveToArgument<System.String>(InStatus);
 				args[2] = PrimitiveToArgument<System.String>(InStatus2);
 				args[3] = PrimitiveToArgument<System.Boolean>(InBackground);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 				if (!OutCompleted.IsAnchored)
 				{
 					OutCompleted.Value = (System.Boolean)args[0].Value;
@@ -3479,7 +3479,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				Dex::Field<System.Boolean> OutCompleted = false;
 				args[0] = PrimitiveToArgument<System.Boolean>((Dex::FieldReadOnly<System.Boolean>)OutCompleted);
 				args[1] = PrimitiveToArgument<System.Boolean>(InBackground);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 				if (!OutCompleted.IsAnchored)
 				{
 					OutCompleted.Value = (System.Boolean)args[0].Value;
@@ -3667,7 +3667,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				Dex::Field<System.Boolean> OutCompleted = false;
 				args[0] = PrimitiveToArgument<System.Boolean>((Dex::FieldReadOnly<System.Boolean>)OutCompleted);
 				args[1] = PrimitiveToArgument<System.Int16>(InProgress);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 				if (!OutCompleted.IsAnchored)
 				{
 					OutCompleted.Value = (System.Boolean)args[0].Value;
@@ -3857,7 +3857,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[0] = PrimitiveToArgument<System.String>((Dex::FieldReadOnly<System.String>)OutPath);
 				args[1] = PrimitiveToArgument<System.Boolean>(InTempMode);
 				args[2] = PrimitiveToArgument<System.String>(InFileExtension);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 				if (!OutPath.IsAnchored)
 				{
 					OutPath.Value = (System.String)args[0].Value;
@@ -4057,7 +4057,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				var args = new Dex::Argument[1];
 				Dex::Field<System.String> OutPath = (string)null;
 				args[0] = PrimitiveToArgument<System.String>((Dex::FieldReadOnly<System.String>)OutPath);
-				WrappedScript.Invoke(args, Dex::InvokeOptions.Default);
+				WrappedScript.Invoke(args, Dex::InvokeOptions.None);
 				if (!OutPath.IsAnchored)
 				{
 					OutPath.Value = (System.String)args[0].Value;

@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // Handlers are registered on the wrapped script through the base class, so each add
             // does a name lookup via WrappedScript.
-            add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[14] = PrimitiveToArgument<bool>(InDictionaryControl);
 				arguments[15] = PrimitiveToArgument<bool>(InExcludedFromWebClient);
 				arguments[16] = PrimitiveToArgument<bool>(InExcludedFromLimitedUser);
-				WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 
 			public class InvokeEventArgs : ProcedureEventArgs
@@ -719,7 +719,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// The temp table goes by reference as a single argument, and the procedure may
 				// fill or change its rows.
 				arguments[0] = MbsSecurityProfilerTempTable.ToArgument(MbsSecurityProfilerTemp);
-				WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 
 			public class InvokeEventArgs : ProcedureEventArgs
@@ -829,7 +829,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[2] = PrimitiveToArgument<short>(WindowId);
 				arguments[3] = PrimitiveToArgument<short>(WindowType);
 				arguments[4] = PrimitiveToArgument<short>(RibbonTag);
-				WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// RibbonTag is passed in both directions; an unanchored field holds a private
 				// copy, so the value the script produced at index 4 has to be copied back by hand.
 				if (!RibbonTag.IsAnchored)
@@ -1014,7 +1014,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				Field<string> OutPath = (Field<string>)(string)null;
 				arguments[0] = PrimitiveToArgument<string>(OutPath);
 				arguments[1] = PrimitiveToArgument<bool>(InTempMode);
-				WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// When OutPath is anchored to a live dictionary field, the script has already
 				// written through it; only an unanchored local needs the value copied back from
 				// the argument array.
@@ -1132,7 +1132,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// path.
 				Field<string> OutPath = (Field<string>)(string)null;
 				arguments[0] = PrimitiveToArgument<string>(OutPath);
-				WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!OutPath.IsAnchored)
 				{
 					OutPath.Value = (string)arguments[0].Value;
@@ -1235,7 +1235,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// from args[0] once the base class has taken out the return value.
 				arguments[0] = PrimitiveToArgument<string>(OutString);
 				arguments[1] = PrimitiveToArgument<short>(InSeries);
-				WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!OutString.IsAnchored)
 				{
 					OutString.Value = (string)arguments[0].Value;
@@ -1345,7 +1345,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// number second.
 				arguments[0] = PrimitiveToArgument<string>(OutString);
 				arguments[1] = PrimitiveToArgument<short>(InSeries);
-				WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!OutString.IsAnchored)
 				{
 					OutString.Value = (string)arguments[0].Value;

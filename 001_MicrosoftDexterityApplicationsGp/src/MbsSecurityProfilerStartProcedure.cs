@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			// An empty array, not null, is passed because the procedure takes no parameters.
 			Argument[] args = new Argument[0];
 
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             _arguments[0] = PrimitiveToArgument(((FieldReadOnly<bool>)(_returnValue)));
             // InString is already a read-only field, so it is passed without a cast.
             _arguments[1] = PrimitiveToArgument(InString);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             // Only an unanchored field gets the value copied back from the return slot; an
             // anchored one is left as it is.
             if ((((FieldReadOnly<bool>)(_returnValue)).IsAnchored == false)) {

@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             args[4] = base.PrimitiveToArgument<string>(InFieldName);
             args[5] = base.PrimitiveToArgument<string>(InoutFieldValue);
             args[6] = base.PrimitiveToArgument<string>(OutResults);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to the live script value, so copying it back is needed
             // only for unanchored fields.
             if (!OutResults.IsAnchored)

@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             args[4] = base.PrimitiveToArgument<string>(InFieldName);
             args[5] = base.PrimitiveToArgument<string>(InoutFieldValue);
             args[6] = base.PrimitiveToArgument<string>(OutResults);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Copying back is skipped for anchored fields, since they already reflect the script's
             // value.
             if (!OutResults.IsAnchored)

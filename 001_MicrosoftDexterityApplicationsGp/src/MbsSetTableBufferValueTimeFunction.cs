@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // script's time parameter.
             args[5] = base.PrimitiveToArgument<DateTime>(InoutFieldValue);
             args[6] = base.PrimitiveToArgument<string>(OutResults);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Only unanchored fields need the script's output copied into them.
             if (!OutResults.IsAnchored)
             {

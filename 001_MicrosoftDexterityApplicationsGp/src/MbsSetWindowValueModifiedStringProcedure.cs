@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The status slot is passed in as well so the procedure can write back into it.
             paramArray[6] = base.PrimitiveToArgument(OutStatus);
             // Synchronous, so the status is in paramArray[6] once this call returns.
-            this.WrappedScript.Invoke(paramArray, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(paramArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is tied to a live host field, which already holds the result; only
             // unanchored fields are copied back here.
             if ((OutStatus.IsAnchored != true)) {

@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             paramArray[5] = base.PrimitiveToArgument(InRunFlag);
             paramArray[6] = base.PrimitiveToArgument(OutStatus);
             // Runs to completion before returning, so paramArray[6] holds the final status.
-            this.WrappedScript.Invoke(paramArray, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(paramArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Anchored fields are bound to host fields and already updated; only unanchored ones
             // are copied from the array.
             if ((OutStatus.IsAnchored != true)) {

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             paramArray[5] = base.PrimitiveToArgument(InRunFlag);
             paramArray[6] = base.PrimitiveToArgument(OutStatus);
             // Synchronous, so the status can be read back right after this call.
-            this.WrappedScript.Invoke(paramArray, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(paramArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Anchored fields are already bound to host data, so only unanchored ones are copied
             // back.
             if ((OutStatus.IsAnchored != true)) {

@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// Close_Wait_Window is called with an empty argument array, so the script must
 				// take no parameters.
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				array[2] = base.PrimitiveToArgument<short>(WindowId);
 				array[3] = base.PrimitiveToArgument<short>(WindowType);
 				array[4] = base.PrimitiveToArgument<short>(RibbonTag);
-				this.WrappedScript.Invoke(array, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(array, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The script may have changed RibbonTag, and an unanchored field only sees that
 				// change if it is copied back from array[4] here. An anchored field is skipped, so
 				// it keeps whatever the script left in its own storage.
@@ -743,7 +743,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
 				// Open_Wait_Window is also called with no arguments, so the script signature must
 				// stay parameterless.
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 

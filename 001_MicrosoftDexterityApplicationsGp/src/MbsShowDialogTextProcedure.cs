@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             Argument[] arguments = new Argument[2];
             arguments[0] = this.PrimitiveToArgument<string>(InMessageText);
             arguments[1] = this.PrimitiveToArgument<Int16>(InMode);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

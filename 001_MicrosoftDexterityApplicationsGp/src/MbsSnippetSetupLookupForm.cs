@@ -712,7 +712,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[6] = this.PrimitiveToArgument<short>(VPos);
                 // This procedure has no ref parameters, so nothing is read back from args after
                 // the call.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -917,7 +917,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[2] = this.PrimitiveToArgument<short>(WindowId);
                 args[3] = this.PrimitiveToArgument<short>(WindowType);
                 args[4] = this.PrimitiveToArgument<short>(RibbonTag);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copy the value back only when RibbonTag is not anchored; an anchored field is
                 // bound to a live dictionary field and is left as the script left it, so
                 // overwriting it from the argument array is skipped.
@@ -1159,7 +1159,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // local Field seeded with false is passed as that slot.
                 Microsoft.Dexterity.Bridge.Field<bool> local_IsReturning = false;
                 args[0] = this.PrimitiveToArgument<bool>(local_IsReturning);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // As with RibbonTag, the returned flag is read from the argument array only for an
                 // unanchored field; the result is false unless the script sets the slot.
                 if ((local_IsReturning.IsAnchored != true))

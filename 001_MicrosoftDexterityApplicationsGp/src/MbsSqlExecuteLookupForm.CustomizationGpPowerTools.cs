@@ -721,7 +721,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// script always receives four arguments. A caller that omits it passes the default
 				// FieldReadOnly value.
 				parms[3] = base.PrimitiveToArgument(InScriptPublished);
-				this.WrappedScript.Invoke(parms, InvokeOptions.Default);
+				this.WrappedScript.Invoke(parms, InvokeOptions.None);
 			}
 			
 			public class InvokeEventArgs : ProcedureEventArgs
@@ -911,7 +911,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				parms[2] = base.PrimitiveToArgument(WindowId);
 				parms[3] = base.PrimitiveToArgument(WindowType);
 				parms[4] = base.PrimitiveToArgument(RibbonTag);
-				this.WrappedScript.Invoke(parms, InvokeOptions.Default);
+				this.WrappedScript.Invoke(parms, InvokeOptions.None);
 				// The output value is copied back only when the field is not anchored; an anchored
 				// field is bound to the dictionary field itself, so it is updated in place and
 				// must not be overwritten here.

@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 add {
                     // Pre handlers run before the dictionary script and see the arguments it will
                     // receive.
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // One remove accessor serves both events, so removing a handler detaches it
@@ -465,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 add {
                     // Post handlers run after the dictionary script and see the values it left
                     // behind.
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -761,7 +761,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -770,7 +770,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -902,7 +902,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -911,7 +911,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1030,7 +1030,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1039,7 +1039,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

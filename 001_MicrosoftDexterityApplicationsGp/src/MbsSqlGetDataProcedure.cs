@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.PreProcIntercept);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.PostProcIntercept);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[0] = PrimitiveToArgument<System.String>(InoutTsql);
 			args[1] = PrimitiveToArgument<System.String>(InDb);
 			args[2] = PrimitiveToArgument<System.Int16>(OutStatus);
-			WrappedScript.Invoke(args, InvokeOptions.IgnoreReturn);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Status is copied back before the text; both reads come from the same array, so the
 			// order does not change the result.
 			if ((OutStatus.IsAnchored == false)) {

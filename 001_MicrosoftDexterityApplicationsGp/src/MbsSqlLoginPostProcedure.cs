@@ -47,14 +47,14 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			// Handlers added here run before the dictionary procedure, so changes they make to
 			// in/out arguments are what the procedure receives.
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			// Handlers added here run after the procedure, so they see its results in the return
 			// value and warning arguments.
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 

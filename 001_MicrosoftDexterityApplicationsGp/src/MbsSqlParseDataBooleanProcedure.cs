@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.PreProcIntercept);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.PostProcIntercept);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[2] = PrimitiveToArgument<System.Int16>(InCol);
 			args[3] = PrimitiveToArgument<System.Boolean>(OutBoolean);
 			args[4] = PrimitiveToArgument<System.Int16>(OutStatus);
-			WrappedScript.Invoke(args, InvokeOptions.IgnoreReturn);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The outputs are copied back only for fields that are not anchored; the casts assume
 			// the procedure left a boolean at index 3 and an Int16 at index 4.
 			if ((OutStatus.IsAnchored == false)) {

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.PreProcIntercept);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.PostProcIntercept);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[2] = PrimitiveToArgument<System.Int16>(InCol);
 			args[3] = PrimitiveToArgument<System.Decimal>(OutCurrency);
 			args[4] = PrimitiveToArgument<System.Int16>(OutStatus);
-			WrappedScript.Invoke(args, InvokeOptions.IgnoreReturn);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Unanchored fields get the procedure's values; the casts assume a decimal at index 3
 			// and an Int16 at index 4, or they throw InvalidCastException.
 			if ((OutStatus.IsAnchored == false)) {

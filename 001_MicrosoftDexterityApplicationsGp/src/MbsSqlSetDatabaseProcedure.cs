@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // PreFix runs the handler before the script, with the database name readable.
-                this.AddEventHandler(value, AttachType.PreFix);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // One remove serves both events, so removing a handler detaches it from before and
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.PostFix);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

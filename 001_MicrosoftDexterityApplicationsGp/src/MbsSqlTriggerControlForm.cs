@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 // Removal does not name a phase, so the same method removes a handler added
                 // through either event.
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[2] = base.PrimitiveToArgument(WindowId);
                 arguments[3] = base.PrimitiveToArgument(WindowType);
                 arguments[4] = base.PrimitiveToArgument(RibbonTag);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Only the ribbon tag is in-out. Copy it back unless the field is anchored, in
                 // which case the script already wrote to the bound field.
                 if (!RibbonTag.IsAnchored) {
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[0] = base.PrimitiveToArgument(_retVal);
                 arguments[1] = base.PrimitiveToArgument(InTable);
                 arguments[2] = base.PrimitiveToArgument(InTrigger);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // An anchored field is bound to a live form or window field, which the script has
                 // already updated, so copy back only into a free-standing field.
                 if (!_retVal.IsAnchored) {
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -424,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -475,7 +475,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[0] = base.PrimitiveToArgument(_retVal);
                 arguments[1] = base.PrimitiveToArgument(InTable);
                 arguments[2] = base.PrimitiveToArgument(InTrigger);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if (!_retVal.IsAnchored) {
                     _retVal.Value = ((string)(arguments[0].Value));
                 }
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[0] = base.PrimitiveToArgument(_retVal);
                 arguments[1] = base.PrimitiveToArgument(InTable);
                 arguments[2] = base.PrimitiveToArgument(InTrigger);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if (!_retVal.IsAnchored) {
                     _retVal.Value = ((string)(arguments[0].Value));
                 }
@@ -653,7 +653,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -662,7 +662,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -713,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[0] = base.PrimitiveToArgument(_retVal);
                 arguments[1] = base.PrimitiveToArgument(InTable);
                 arguments[2] = base.PrimitiveToArgument(InTrigger);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if (!_retVal.IsAnchored) {
                     _retVal.Value = ((string)(arguments[0].Value));
                 }
@@ -773,7 +773,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             #region Events
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseBefore);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -782,7 +782,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.EventPhaseAfter);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -834,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 // Argument 0 is the return slot, filled after the call. The single input moves to
                 // index 1, so this array holds two entries, not one.
                 arguments[1] = base.PrimitiveToArgument(InFilterTimestamp);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if (!_retVal.IsAnchored) {
                     _retVal.Value = ((string)(arguments[0].Value));
                 }

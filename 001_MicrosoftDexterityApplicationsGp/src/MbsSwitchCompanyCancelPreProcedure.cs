@@ -23,8 +23,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		/// Handlers added here run before the dictionary procedure; removal does not need to know
 		/// which event a handler was added through.
 		/// </summary>
-		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 		private MbsSwitchCompanyCancelPreProcedure() { }
 
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		{ 
 			Argument[] _args = { 
 			}; 
-			WrappedScript.Invoke(_args, InvokeOptions.Default); 
+			WrappedScript.Invoke(_args, InvokeOptions.None); 
 		}
 		#endregion // IProcedure Members
 

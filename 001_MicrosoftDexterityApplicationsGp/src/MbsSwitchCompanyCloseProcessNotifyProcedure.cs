@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // Before handlers run ahead of the host procedure; the matching remove does not need
             // the attach type.
-            add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+            add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event MbsSwitchCompanyCloseProcessNotifyProcedure.InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+            add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 

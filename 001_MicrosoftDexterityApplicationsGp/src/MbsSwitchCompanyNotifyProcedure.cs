@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             add {
                 // PreFix runs the handler before the script; with no parameters the event args
                 // carry no values.
-                this.AddEventHandler(value, AttachType.PreFix);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // One remove serves both events, so removing a handler detaches it from before and
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.PostFix);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			add
 			{
 				// A before-handler's result can be overwritten when the script body runs.
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 		{
 			add
 			{
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary{
 			// Slot 0 is the flag output and slot 1 the user ID, in the script's parameter order.
 			args[0] = PrimitiveToArgument(showInsightsSection);
 			args[1] = PrimitiveToArgument(SUserId);
-			this.WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// Copy back only for an unanchored field; an anchored one is updated in place.
 			if (!showInsightsSection.IsAnchored) {
 				showInsightsSection.Value = ((bool)(args[0].Value));

@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			add {
 				// A handler added here runs before the procedure's own script each time the
 				// procedure is called, whoever calls it.
-				AddEventHandler(value, AttachType.PreProcIntercept);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.PostProcIntercept);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			// The procedure takes no parameters, so an empty array is passed and any return value
 			// is discarded.
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, InvokeOptions.IgnoreReturn);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : ProcedureEventArgs {

@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			// would not fit its signature.
 			Argument[] argumentArray = new Argument[0];
 			Argument[] argumentArray1 = argumentArray;
-			this.WrappedScript.Invoke(argumentArray1, InvokeOptions.Normal);
+			this.WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
 		}
 	}
 }

@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The user id is passed as an in-parameter, so changes the procedure makes are not
             // returned through it.
             args[0] = this.PrimitiveToArgument(SUserId);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 
     // handle event registration
     public event InvokeEventHandler InvokeBeforeOriginal {
-      add { AddEventHandler(value, AttachType.BeforeOriginal); }
+      add { AddEventHandler(value, AttachType.Before); }
       remove { RemoveEventHandler(value); }
     }
 
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     /// remove path serves both events.
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal {
-      add { AddEventHandler(value, AttachType.AfterOriginal); }
+      add { AddEventHandler(value, AttachType.After); }
       remove { RemoveEventHandler(value); }
     }
 

@@ -47,12 +47,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			// The procedure takes no parameters, so handlers can only react to the call; they have
 			// no arguments to read or change.
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 

@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			Argument[] argumentArray = new Argument[1];
 			argumentArray[0] = Table.ToArgument(SySecurityView);
 			Argument[] argumentArray1 = argumentArray;
-			this.WrappedScript.Invoke(argumentArray1, InvokeOptions.Normal);
+			this.WrappedScript.Invoke(argumentArray1, InvokeOptions.None);
 		}
 	}
 }

@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The table is passed by reference, so the procedure reads into the caller's buffer
             // and nothing is copied back afterwards.
             _args[0] = Bridge.Table.ToArgument(SySystemPasswordMstr);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>Invoke Event Arguments</summary>

@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The caller's table buffer must hold the intended values before this call, because
             // the procedure works on that buffer by reference.
             _args[0] = Bridge.Table.ToArgument(SySystemPasswordMstr);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>Invoke Event Arguments</summary>

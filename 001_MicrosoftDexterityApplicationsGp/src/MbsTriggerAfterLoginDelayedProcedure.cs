@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.PreProcIntercept);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.PostProcIntercept);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 		public void Invoke() {
 			// No arguments are passed and any return value is ignored.
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, InvokeOptions.IgnoreReturn);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : ProcedureEventArgs {

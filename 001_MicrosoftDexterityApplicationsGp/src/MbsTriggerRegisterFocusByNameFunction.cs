@@ -17,12 +17,12 @@ public class MbsTriggerRegisterFocusByNameFunction : FunctionBase {
     /// base call for both attach types.
     /// </summary>
     public event InvokeEventHandler InvokeBeforeOriginal {
-        add { base.AddEventHandler(value, AttachType.PreEvent); }
+        add { base.AddEventHandler(value, AttachType.Before); }
         remove { base.RemoveEventHandler(value); }
     }
     
     public event InvokeEventHandler InvokeAfterOriginal {
-        add { base.AddEventHandler(value, AttachType.PostEvent); }
+        add { base.AddEventHandler(value, AttachType.After); }
         remove { base.RemoveEventHandler(value); }
     }
 
@@ -181,7 +181,7 @@ public class MbsTriggerRegisterFocusByNameFunction : FunctionBase {
         arguments[8] = PrimitiveToArgument(OutTag);
         arguments[9] = PrimitiveToArgument(InReadNoLog);
         
-        WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+        WrappedScript.Invoke(arguments, InvokeOptions.None);
         // An anchored field is bound to a live source and is left as it is. Only an unanchored
         // OutTag takes the value the script wrote to slot 8.
         if(!OutTag.IsAnchored) {

@@ -16,12 +16,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     /// Handlers added here are attached as Pre, so they run before the host function body.
     /// </summary>
     public event InvokeEventHandler InvokeBeforeOriginal {
-      add { AddEventHandler(value, AttachType.Pre); }
+      add { AddEventHandler(value, AttachType.Before); }
       remove { RemoveEventHandler(value); }
     }
     
     public event InvokeEventHandler InvokeAfterOriginal {
-      add { AddEventHandler(value, AttachType.Post); }
+      add { AddEventHandler(value, AttachType.After); }
       remove { RemoveEventHandler(value); }
     }
     

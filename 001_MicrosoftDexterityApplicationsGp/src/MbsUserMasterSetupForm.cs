@@ -766,7 +766,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			arguments[2] = this.PrimitiveToArgument(WindowId);
 			arguments[3] = this.PrimitiveToArgument(WindowType);
 			arguments[4] = this.PrimitiveToArgument(RibbonTag);
-			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The script's new RibbonTag is copied from slot 4 into the caller's field only when
 			// that field is not anchored.
 			if (!RibbonTag.IsAnchored)
@@ -971,7 +971,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			Microsoft.Dexterity.Bridge.Field<string> __returnValue = ((string)(null));
 			arguments[0] = this.PrimitiveToArgument(__returnValue);
 			arguments[1] = this.PrimitiveToArgument(InUser);
-			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the script's result out of slot 0 only when the field is not anchored.
 			if (!__returnValue.IsAnchored)
 			{
@@ -1112,7 +1112,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			Microsoft.Dexterity.Bridge.Field<string> __returnValue = ((string)(null));
 			arguments[0] = this.PrimitiveToArgument(__returnValue);
 			arguments[1] = this.PrimitiveToArgument(InUser);
-			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the script's result out of slot 0 only when the field is not anchored.
 			if (!__returnValue.IsAnchored)
 			{

@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[0] = PrimitiveToArgument(_rtn);
 			args[1] = PrimitiveToArgument(InUser);
 			args[2] = PrimitiveToArgument(InCompany);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is tied to a dictionary field and already holds the result; only
 			// an unanchored one needs the value copied back from slot 0.
 			if (!_rtn.IsAnchored) {

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			args[0] = PrimitiveToArgument(_rtn);
 			args[1] = PrimitiveToArgument(InUser);
 			args[2] = PrimitiveToArgument(InCompany);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Only an unanchored field needs the result copied back; an anchored one already holds
 			// it.
 			if (!_rtn.IsAnchored) {

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument<short>(InDict);
                 args[1] = PrimitiveToArgument<string>(InForm);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[0] = PrimitiveToArgument<bool>(result);
                 args[1] = PrimitiveToArgument<short>(InDict);
                 args[2] = PrimitiveToArgument<string>(InForm);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The result is read back from slot 0 only when the field is not anchored.
                 if (!result.IsAnchored)
                 {
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Field<bool> result = false;
                 args[0] = PrimitiveToArgument<bool>(result);
                 args[1] = PrimitiveToArgument<short>(InTag);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The result is copied back from slot 0 only when the field is not anchored.
                 if (!result.IsAnchored)
                 {
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 args[4] = PrimitiveToArgument<short>(InFieldDict);
                 args[5] = PrimitiveToArgument<string>(InField);
                 args[6] = PrimitiveToArgument<short>(InArray);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The flag is read back from slot 0 only when success is not anchored.
                 if (!success.IsAnchored)
                 {
@@ -849,7 +849,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument<short>(InDict);
                 args[1] = PrimitiveToArgument<string>(InForm);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             /// <summary>

@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				// A before-original handler runs ahead of the script itself, so it sees the inputs
 				// before the script has set its result.
-				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
 				// Removal does not take an attach type, so a handler is detached the same way
 				// whether it was added before or after.
 				remove { RemoveEventHandler(value); }
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			/// <summary>
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			/// <summary>
@@ -707,7 +707,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			/// <summary>
@@ -929,7 +929,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			/// <summary>
@@ -940,7 +940,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			/// <summary>
@@ -1113,7 +1113,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			/// <summary>
@@ -1124,7 +1124,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+				add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			/// <summary>

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[0] = PrimitiveToArgument<bool>(Success_);arguments[1] = PrimitiveToArgument<short>(InDict);arguments[2] = PrimitiveToArgument<string>(InForm);arguments[3] = PrimitiveToArgument<string>(InWindow);arguments[4] = PrimitiveToArgument<short>(InFieldDict);arguments[5] = PrimitiveToArgument<string>(InField);arguments[6] = PrimitiveToArgument<short>(InArray);arguments[7] = PrimitiveToArgument<short>(InFormat);
 				// AttachmentOnly is passed so the call goes through the Bridge attachment path
 				// rather than a plain script call.
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.AttachmentOnly);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The result is copied back from slot 0 only when the field is not anchored; an
 				// anchored field is left as it is and its value is returned directly.
 				if (!Success_.IsAnchored) { Success_.Value = (bool)arguments[0].Value; }
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				// Pre handlers run before the original script, so they see the inputs before it
 				// acts.
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				// Removal takes only the delegate, so a handler added to both events is removed by
 				// the same call path regardless of which event it came from.
 				remove { RemoveEventHandler(value); }
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				// Post handlers run after the original script, so the result they read is the one
 				// it produced.
-				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post); }
+				add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			private System.Collections.Generic.Dictionary<string, string> userProperties = null;
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				arguments[0] = PrimitiveToArgument<bool>(Success_);arguments[1] = PrimitiveToArgument<short>(InDict);arguments[2] = PrimitiveToArgument<string>(InForm);arguments[3] = PrimitiveToArgument<string>(InWindow);arguments[4] = PrimitiveToArgument<short>(InFieldDict);arguments[5] = PrimitiveToArgument<string>(InField);arguments[6] = PrimitiveToArgument<short>(InArray);arguments[7] = PrimitiveToArgument<string>(InPrompt);
 				// AttachmentOnly is passed so the call goes through the Bridge attachment path
 				// rather than a plain script call.
-				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.AttachmentOnly);
+				WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The result is copied back from slot 0 only when the field is not anchored; an
 				// anchored field is left as it is and its value is returned directly.
 				if (!Success_.IsAnchored) { Success_.Value = (bool)arguments[0].Value; }

@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The table is passed by reference, so the procedure can read and change the caller's
             // buffer.
             args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsDexExecuteSetup);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			#region Wrapper
 			// The procedure takes no parameters, so an empty argument array is passed.
 			Argument[] arguments = new Argument[0];
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			#endregion
 		}
 		#endregion

@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 					// Handlers added here run before the script itself; those added through
 					// InvokeAfterOriginal run after it. Removal does not need to know which one
 					// was used.
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -635,7 +635,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -908,7 +908,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -920,7 +920,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1159,7 +1159,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1171,7 +1171,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1363,7 +1363,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1375,7 +1375,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1569,7 +1569,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1581,7 +1581,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1780,7 +1780,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1792,7 +1792,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1969,7 +1969,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1981,7 +1981,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -2144,7 +2144,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2156,7 +2156,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -2318,7 +2318,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2330,7 +2330,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -2555,7 +2555,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2567,7 +2567,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -2758,7 +2758,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2770,7 +2770,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -2967,7 +2967,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2979,7 +2979,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -3174,7 +3174,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -3186,7 +3186,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

@@ -517,7 +517,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[0] = this.PrimitiveToArgument(InSortBy);
                 arguments[1] = this.PrimitiveToArgument(InProfileId);
                 arguments[2] = this.PrimitiveToArgument(InProfileName);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.ProcedureInvokeOptions);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public delegate void InvokeEventHandler(object sender, InitializeProcedure.InvokeEventArgs e);
@@ -651,7 +651,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 arguments[2] = this.PrimitiveToArgument(WindowId);
                 arguments[3] = this.PrimitiveToArgument(WindowType);
                 arguments[4] = this.PrimitiveToArgument(RibbonTag);
-                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.ProcedureInvokeOptions);
+                this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Anchored fields are tied to a live dictionary field and are left alone.
                 // Unanchored ones receive the procedure's final argument-4 value.
                 if ((RibbonTag.IsAnchored == false)) {

@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             public void Invoke()
             {
                 Argument[] args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs
             {
@@ -386,7 +386,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 Argument[] args = new Argument[1];
                 args[0] = PrimitiveToArgument(InMode);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs
             {
@@ -495,7 +495,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument(InCount);
                 args[1] = PrimitiveToArgument(InMax);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -615,7 +615,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument(InDict);
                 args[1] = PrimitiveToArgument(InTable);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs
             {
@@ -730,7 +730,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument(InCount);
                 args[1] = PrimitiveToArgument(InMax);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -843,7 +843,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             public void Invoke()
             {
                 Argument[] args = new Argument[0];
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             public class InvokeEventArgs : ProcedureEventArgs
             {
@@ -946,7 +946,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 // The ref field is passed down as a writable value, so the script can change it;
                 // whatever the script leaves in the argument is read back below.
                 args[4] = PrimitiveToArgument(RibbonTag);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is bound to a live window or table field, so its value is not
                 // overwritten from the argument; only a free-standing field gets the script's
                 // result copied into it.

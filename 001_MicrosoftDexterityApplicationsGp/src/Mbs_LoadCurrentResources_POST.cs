@@ -21,11 +21,11 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     protected override Script WrappedScript { get { return root.Dictionary.Procedures["MBS_LoadCurrentResources_POST"]; } }
     [CLSCompliant(false)] public static MbsLoadCurrentResourcesPostProcedure _Instance { get { if (instance == null) { instance = new MbsLoadCurrentResourcesPostProcedure(); } return instance; } }
 
-    public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Invoke); } remove { RemoveEventHandler(value); } }
+    public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
     /// <summary>
     /// Handlers added here run after the original procedure has finished.
     /// </summary>
-    public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.OriginalInvoke); } remove { RemoveEventHandler(value); } }
+    public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
     private Dictionary<string, string> userProperties;
     public Dictionary<string, string> UserProperties { get { if (userProperties == null) { Dictionary<string, string> t = new Dictionary<string, string>(); userProperties = t; } return userProperties; } }

@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             parameters[3] = this.PrimitiveToArgument(InHandle);
             
             // Attached Before/After handlers run for this call too.
-            this.WrappedScript.Invoke(parameters, InvokeOptions.FireOnUserInvoke);
+            this.WrappedScript.Invoke(parameters, InvokeOptions.None);
             
             // An anchored return Field is not overwritten from the argument array.
             if(!returnValue.IsAnchored)

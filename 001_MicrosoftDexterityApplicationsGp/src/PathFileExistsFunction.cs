@@ -13,12 +13,12 @@ public class PathFileExistsFunction : FunctionBase {
 
     #region latest
     public event InvokeEventHandler InvokeBeforeOriginal {
-        add { base.AddEventHandler(value, AttachType.PreEvent); }
+        add { base.AddEventHandler(value, AttachType.Before); }
         remove { base.RemoveEventHandler(value); }
     }
     
     public event InvokeEventHandler InvokeAfterOriginal {
-        add { base.AddEventHandler(value, AttachType.PostEvent); }
+        add { base.AddEventHandler(value, AttachType.After); }
         remove { base.RemoveEventHandler(value); }
     }
 
@@ -107,7 +107,7 @@ public class PathFileExistsFunction : FunctionBase {
         arguments[0] = PrimitiveToArgument(returnValue);
         arguments[1] = PrimitiveToArgument(InPath);
         
-        WrappedScript.Invoke(arguments, InvokeOptions.Normal);
+        WrappedScript.Invoke(arguments, InvokeOptions.None);
         // Only an unanchored return field takes the script's answer.
         if(!returnValue.IsAnchored) {
             returnValue.Value = ((bool)(arguments[0].Value));

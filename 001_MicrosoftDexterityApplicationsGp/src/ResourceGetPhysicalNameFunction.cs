@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             _arguments[1] = base.PrimitiveToArgument(InDictId);
             _arguments[2] = base.PrimitiveToArgument(InType);
             _arguments[3] = base.PrimitiveToArgument(InResId);
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copied back only when the return field is not anchored.
             if (!_returnValue.IsAnchored) {
                 _returnValue.Value = ((string)(_arguments[0].Value));

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // short.
             args[1] = PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(InDdlMode)));
             // Runs the dictionary function along with any attached Before and After handlers.
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field needs the description copied from slot 0; an anchored one
             // is already bound to it.
             if ((false == OutString.IsAnchored)) {

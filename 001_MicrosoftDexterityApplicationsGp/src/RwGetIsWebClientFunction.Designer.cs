@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[0] = base.PrimitiveToArgument(OutString);
 			args[1] = base.PrimitiveToArgument(InBoolean);
 			global::Microsoft.Dexterity.Bridge.Script script = WrappedScript;
-			script.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			script.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			if (!OutString.IsAnchored) OutString.Value = (string)args[0].Value;
 			return (OutString);
 		}

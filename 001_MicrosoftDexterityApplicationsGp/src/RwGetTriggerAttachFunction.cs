@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             Field<string> _returnValue = ((Field<string>)(default(string)));
             _arguments[0] = PrimitiveToArgument(((FieldReadOnly<string>)(_returnValue)));
             _arguments[1] = PrimitiveToArgument(((FieldReadOnly<short>)(InAttach)));
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
             // Only an unanchored field gets the value copied back from the return slot; an
             // anchored one is left as it is.
             if ((((FieldReadOnly<string>)(_returnValue)).IsAnchored == false)) {

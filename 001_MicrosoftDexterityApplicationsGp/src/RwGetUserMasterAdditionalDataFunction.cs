@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // Handlers added here get the user id and position before the dictionary function
                 // runs.
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			Field<string> _rtn = (string)null;
 			args[0] = PrimitiveToArgument(_rtn);
 			args[1] = PrimitiveToArgument(NLanguageId);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the returned string from slot 0 only when the field is not anchored to a
 			// dictionary field.
 			if (!_rtn.IsAnchored) {

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			// Removal takes no attach type, so the same call detaches a handler from either
 			// timing.
 			remove { RemoveEventHandler(value); }
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			// Removal takes no attach type, so the same call detaches a handler from either
 			// timing.
 			remove { RemoveEventHandler(value); }
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			// Removal takes no attach type, so the same call detaches a handler from either
 			// timing.
 			remove { RemoveEventHandler(value); }
@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -587,7 +587,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			// Removal takes no attach type, so the same call detaches a handler from either
 			// timing.
 			remove { RemoveEventHandler(value); }
@@ -598,7 +598,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 

@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             _argumentArray[3] = PrimitiveToArgument(Itemid);
             _argumentArray[4] = PrimitiveToArgument(InoutAlias);
             _argumentArray[5] = PrimitiveToArgument(BTrackActivity);
-            this.WrappedScript.Invoke(_argumentArray, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+            this.WrappedScript.Invoke(_argumentArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((InoutAlias.IsAnchored == false)) {
                 InoutAlias.Value = ((string)(_argumentArray[4].Value));
             }

@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             add {
                 // Prepend places the handler ahead of the wrapped script, so it can run before the
                 // original logic.
-                base.AddEventHandler(((Delegate)(value)), AttachType.Prepend);
+                base.AddEventHandler(((Delegate)(value)), AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(((Delegate)(value)));
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Append places the handler after the wrapped script.
-                base.AddEventHandler(((Delegate)(value)), AttachType.Append);
+                base.AddEventHandler(((Delegate)(value)), AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(((Delegate)(value)));

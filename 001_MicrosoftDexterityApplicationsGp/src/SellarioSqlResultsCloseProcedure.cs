@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Prepend runs the handler before the wrapped script.
-                base.AddEventHandler(((Delegate)(value)), AttachType.Prepend);
+                base.AddEventHandler(((Delegate)(value)), AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(((Delegate)(value)));
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Append runs the handler after the wrapped script.
-                base.AddEventHandler(((Delegate)(value)), AttachType.Append);
+                base.AddEventHandler(((Delegate)(value)), AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(((Delegate)(value)));

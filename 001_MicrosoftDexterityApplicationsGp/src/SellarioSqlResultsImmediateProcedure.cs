@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             add {
                 // Prepend runs the handler before the wrapped script, with the SQL text visible in
                 // inParam1.
-                base.AddEventHandler(((Delegate)(value)), AttachType.Prepend);
+                base.AddEventHandler(((Delegate)(value)), AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(((Delegate)(value)));
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Append runs the handler after the wrapped script.
-                base.AddEventHandler(((Delegate)(value)), AttachType.Append);
+                base.AddEventHandler(((Delegate)(value)), AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(((Delegate)(value)));

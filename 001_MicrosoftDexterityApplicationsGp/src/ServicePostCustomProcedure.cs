@@ -142,7 +142,7 @@ using Microsoft.Dexterity.Svc.Foundation;
             arguments[2] = PrimitiveToArgument<List<String> >(OutStringList);
             arguments[3] = PrimitiveToArgument<Int16>(Status);
             // Output values are read back from the argument array after the script runs.
-            WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
 						// An anchored field is left as it is and does not take the script's
 						// returned value.
 						if (!Status.IsAnchored)

@@ -122,7 +122,7 @@ using Microsoft.Dexterity.Svc.Foundation;
             arguments[0] = PrimitiveToArgument<String>(ScriptId);
             arguments[1] = PrimitiveToArgument<List<String> >(InStringList);
             arguments[2] = PrimitiveToArgument<Int16>(Status);
-            WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
 						if (!Status.IsAnchored)
 							Status.Value = (Int16)arguments[2].Value;
         }

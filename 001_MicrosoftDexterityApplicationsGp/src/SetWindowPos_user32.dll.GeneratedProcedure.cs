@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             args[5] = this.PrimitiveToArgument(Cx);
             args[6] = this.PrimitiveToArgument(Cy);
             args[7] = this.PrimitiveToArgument(UFlags);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is already bound to the argument, so the result is copied back
             // only when it is not anchored.
             if ((!LRet.IsAnchored)) {

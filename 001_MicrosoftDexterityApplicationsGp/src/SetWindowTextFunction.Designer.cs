@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 			arguments[0] = PrimitiveToArgument(outSuccess);
 			arguments[1] = PrimitiveToArgument(InHandle);
 			arguments[2] = PrimitiveToArgument(InText);
-			WrappedScript.Invoke(arguments, InvokeOptions.Synchronous);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			if ((outSuccess.IsAnchored != true)) {
 				outSuccess.Value = ((bool)(arguments[0].Value));
 			}

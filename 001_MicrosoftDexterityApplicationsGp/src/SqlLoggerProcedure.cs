@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 // Before-original handlers see the requested on or off state but cannot change it,
                 // since inParam1 has no setter.
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[1] = PrimitiveToArgument(InMode);
 			args[2] = PrimitiveToArgument(InPath);
 			args[3] = PrimitiveToArgument(LIgnoreDexini);
-			WrappedScript.Invoke(args, InvokeOptions.Static);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The path is copied from slot 0 only when retVal is unanchored.
 			if ((((FieldReadOnly<string>)(retVal)).IsAnchored == false))
 			{

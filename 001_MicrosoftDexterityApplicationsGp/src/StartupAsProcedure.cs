@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         public void Invoke() {
             // An empty argument array, because the procedure declares no parameters.
             Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>Invoke Event Arguments</summary>

@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			// the parameter order must stay in step with them.
 			Argument[] pArguments = new Argument[1];
 			pArguments[0] = PrimitiveToArgument(LPrefix);
-			WrappedScript.Invoke(pArguments, InvokeOptions.Standard);
+			WrappedScript.Invoke(pArguments, InvokeOptions.None);
 			// The value is copied back only when the field is not anchored. For an anchored field
 			// the copy is skipped, so the caller's field is left untouched by this step.
 			if (!LPrefix.IsAnchored)

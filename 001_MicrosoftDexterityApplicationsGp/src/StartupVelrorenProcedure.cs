@@ -73,7 +73,7 @@ using Microsoft.Dexterity.Bridge;
         {
             // An empty argument array is passed because the script has no parameters.
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(arguments, InvokeOptions.InvokeOnly);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         #endregion
         

@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             // The read-only field is passed as an in-parameter, so the procedure cannot write a
             // value back through it.
             args[0] = this.PrimitiveToArgument(LPrefix);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Invoke);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[0] = PrimitiveToArgument(((FieldReadOnly<int>)(retVal)));
 			args[1] = PrimitiveToArgument(InTag);
 			args[2] = PrimitiveToArgument(InGroup);
-			WrappedScript.Invoke(args, InvokeOptions.Static);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The value is read back from slot 0 only for an unanchored field.
 			if ((((FieldReadOnly<int>)(retVal)).IsAnchored == false))
 			{

@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			args[2] = PrimitiveToArgument(InGroup);
 			args[3] = PrimitiveToArgument(InVerbose);
 			args[4] = PrimitiveToArgument(InSequence);
-			WrappedScript.Invoke(args, InvokeOptions.Static);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The result is copied from slot 0 only when retVal is unanchored.
 			if ((((FieldReadOnly<short>)(retVal)).IsAnchored == false))
 			{

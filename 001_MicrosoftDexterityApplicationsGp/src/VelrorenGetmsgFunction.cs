@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			Field<string> __Dex_RetVal_Local__ = default(string);
 			args[0] = PrimitiveToArgument(__Dex_RetVal_Local__);
 			args[1] = PrimitiveToArgument(InId);
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field keeps its bound value instead of taking the text from args[0].
 			if (!__Dex_RetVal_Local__.IsAnchored)
 				__Dex_RetVal_Local__.Value = (string)args[0].Value;

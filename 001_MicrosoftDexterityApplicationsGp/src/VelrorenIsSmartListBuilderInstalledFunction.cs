@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			// Starts as false, so a call that never assigns a result reads as not installed.
 			Field<bool> __Dex_RetVal_Local__ = false;
 			args[0] = PrimitiveToArgument(__Dex_RetVal_Local__);
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field keeps its bound value instead of taking the result from args[0].
 			if (!__Dex_RetVal_Local__.IsAnchored)
 				__Dex_RetVal_Local__.Value = (bool)args[0].Value;

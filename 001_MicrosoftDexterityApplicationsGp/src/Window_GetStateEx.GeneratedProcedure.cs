@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             args[2] = this.PrimitiveToArgument(LWindowName);
             // The result slot is passed in as well, so the script can read and overwrite it.
             args[3] = this.PrimitiveToArgument(WindowGetStateEx);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is already bound, so the value is copied back only when the field
             // is not anchored.
             if ((!WindowGetStateEx.IsAnchored)) {

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             _argumentArray[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsXmlTableListTemp);
             _argumentArray[2] = PrimitiveToArgument(InFilename);
             _argumentArray[3] = PrimitiveToArgument(InPrimaryElement);
-            this.WrappedScript.Invoke(_argumentArray, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+            this.WrappedScript.Invoke(_argumentArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((_OutTablesRead.IsAnchored == false)) {
                 _OutTablesRead.Value = ((int)(_argumentArray[0].Value));
             }

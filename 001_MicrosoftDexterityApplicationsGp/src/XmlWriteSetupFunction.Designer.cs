@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             Microsoft.Dexterity.Bridge.Field<bool> _OutWritten = false;
             _argumentArray[0] = PrimitiveToArgument(_OutWritten);
             _argumentArray[1] = PrimitiveToArgument(InOverridePath);
-            this.WrappedScript.Invoke(_argumentArray, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+            this.WrappedScript.Invoke(_argumentArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((_OutWritten.IsAnchored == false)) {
                 _OutWritten.Value = ((bool)(_argumentArray[0].Value));
             }

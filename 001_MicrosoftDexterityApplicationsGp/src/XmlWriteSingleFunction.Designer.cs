@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             _argumentArray[3] = PrimitiveToArgument(InWhereClause);
             _argumentArray[4] = PrimitiveToArgument(InFilename);
             _argumentArray[5] = PrimitiveToArgument(InPrimaryElement);
-            this.WrappedScript.Invoke(_argumentArray, Microsoft.Dexterity.Bridge.InvokeOptions.NonTransactional);
+            this.WrappedScript.Invoke(_argumentArray, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((_OutWritten.IsAnchored == false)) {
                 _OutWritten.Value = ((bool)(_argumentArray[0].Value));
             }

@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // Pre handlers run before the original script. This is the point where a setter can
             // change what the script receives.
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             // Removal passes no attach type. The same call detaches a handler whether it was added
             // as Pre or Post.
             remove { RemoveEventHandler(value); }
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // Post handlers run after the original script has run.
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         #endregion
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // Runs the script without docking, and passes the arguments in the order of the
             // script's parameters. A script that takes more or fewer parameters than this array
             // holds will not line up with it.
-            WrappedScript.Invoke(args, InvokeOptions.NonDocking);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // Pre handlers run before the original script, so a handler here can set Success
             // before the script sees it.
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // Post handlers run after the script and can still change Success before Invoke copies
             // it back.
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         #endregion
@@ -454,7 +454,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // The order IDictId, ISecResType, ISecId, Success must match the script's parameters.
             // The event data class and the copy-back below both read Success from index 3.
             Argument[] args = {PrimitiveToArgument(IDictId), PrimitiveToArgument(ISecResType), PrimitiveToArgument(ISecId), PrimitiveToArgument(Success)};
-            WrappedScript.Invoke(args, InvokeOptions.NonDocking);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Only an unanchored field receives the script's result for Success. An anchored field
             // is left as is, so the cast from args[3] is skipped for it.
             if (!Success.IsAnchored)
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // Pre handlers run before the original script, so they can replace InoutText before
             // the script reads it.
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         {
             // Post handlers run after the script and see the values the script left in the
             // argument slots.
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         #endregion
@@ -717,7 +717,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // Index 0 holds InoutText and index 2 holds OutStatus. Both copy-backs below depend on
             // these positions.
             Argument[] args = {PrimitiveToArgument(InoutText), PrimitiveToArgument(InProdId), PrimitiveToArgument(OutStatus)};
-            WrappedScript.Invoke(args, InvokeOptions.NonDocking);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // OutStatus is written back only when the field is unanchored. It is cast straight
             // from args[2], so the script must leave an Int16 in that slot.
             if (!OutStatus.IsAnchored)
@@ -866,7 +866,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -874,7 +874,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         #endregion
@@ -933,7 +933,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         public void Invoke(FieldReadOnly<bool> InActive)
         {
             Argument[] args = {PrimitiveToArgument(InActive)};
-            WrappedScript.Invoke(args, InvokeOptions.NonDocking);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 
@@ -1053,7 +1053,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -1061,7 +1061,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         #endregion
@@ -1107,7 +1107,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // The array is empty because this script takes no parameters. The event data class
             // reads no arguments for the same reason.
             Argument[] args = {};
-            WrappedScript.Invoke(args, InvokeOptions.NonDocking);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 
@@ -1228,7 +1228,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -1236,7 +1236,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         #endregion
@@ -1295,7 +1295,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         public void Invoke(FieldReadOnly<Int32> InSeries)
         {
             Argument[] args = {PrimitiveToArgument(InSeries)};
-            WrappedScript.Invoke(args, InvokeOptions.NonDocking);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 
@@ -1417,7 +1417,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -1425,7 +1425,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         #endregion
@@ -1499,7 +1499,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // LInstall must come first and LRemove second. Swapping them would reverse the meaning
             // the script gives to each flag.
             Argument[] args = {PrimitiveToArgument(LInstall), PrimitiveToArgument(LRemove)};
-            WrappedScript.Invoke(args, InvokeOptions.NonDocking);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 
@@ -1619,7 +1619,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -1627,7 +1627,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         #endregion
@@ -1686,7 +1686,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
         public void Invoke(FieldReadOnly<DateTime> InDate)
         {
             Argument[] args = {PrimitiveToArgument(InDate)};
-            WrappedScript.Invoke(args, InvokeOptions.NonDocking);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 

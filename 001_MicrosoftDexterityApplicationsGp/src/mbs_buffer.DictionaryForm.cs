@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        /// script runs.
 	        /// </summary>
 	        public event InvokeEventHandler InvokeBeforeOriginal {
-	            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+	            add { base.AddEventHandler(value, AttachType.Before); }
 	            // Removal does not take an attach type, so the base class has to find the handler
 	            // by the delegate alone. That works whether the handler was attached before or
 	            // after the original.
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        }
 	        
 	        public event InvokeEventHandler InvokeAfterOriginal {
-	            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+	            add { base.AddEventHandler(value, AttachType.After); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        
@@ -281,12 +281,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        private string documentation;
 	        
 	        public event InvokeEventHandler InvokeBeforeOriginal {
-	            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+	            add { base.AddEventHandler(value, AttachType.Before); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        
 	        public event InvokeEventHandler InvokeAfterOriginal {
-	            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+	            add { base.AddEventHandler(value, AttachType.After); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        
@@ -413,12 +413,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        private string documentation;
 	        
 	        public event InvokeEventHandler InvokeBeforeOriginal {
-	            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+	            add { base.AddEventHandler(value, AttachType.Before); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        
 	        public event InvokeEventHandler InvokeAfterOriginal {
-	            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+	            add { base.AddEventHandler(value, AttachType.After); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        
@@ -545,12 +545,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        private string documentation;
 	        
 	        public event InvokeEventHandler InvokeBeforeOriginal {
-	            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+	            add { base.AddEventHandler(value, AttachType.Before); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        
 	        public event InvokeEventHandler InvokeAfterOriginal {
-	            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+	            add { base.AddEventHandler(value, AttachType.After); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        
@@ -677,12 +677,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        private string documentation;
 	        
 	        public event InvokeEventHandler InvokeBeforeOriginal {
-	            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+	            add { base.AddEventHandler(value, AttachType.Before); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        
 	        public event InvokeEventHandler InvokeAfterOriginal {
-	            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+	            add { base.AddEventHandler(value, AttachType.After); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        
@@ -763,12 +763,12 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	        private string documentation;
 	        
 	        public event InvokeEventHandler InvokeBeforeOriginal {
-	            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+	            add { base.AddEventHandler(value, AttachType.Before); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        
 	        public event InvokeEventHandler InvokeAfterOriginal {
-	            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+	            add { base.AddEventHandler(value, AttachType.After); }
 	            remove { base.RemoveEventHandler(value); }
 	        }
 	        

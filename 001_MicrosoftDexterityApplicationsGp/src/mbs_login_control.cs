@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             {
                 Argument[] arguments = new Argument[1];
                 arguments[0] = base.PrimitiveToArgument<string>(InDataSource);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 arguments[0] = base.PrimitiveToArgument<string>(InUser);
                 arguments[1] = base.PrimitiveToArgument<string>(InDatasource);
                 arguments[2] = base.PrimitiveToArgument<bool>(InPreLogin);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
                 arguments[2] = base.PrimitiveToArgument<string>(LOdbcSource);
                 arguments[3] = base.PrimitiveToArgument<short>(LReturnValue);
                 arguments[4] = base.PrimitiveToArgument<short>(LWarning);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // A field that is anchored is left as it is here; only an unanchored field is
                 // given the value the procedure left in the argument slot. Slot 4 holds the
                 // warning and slot 3 the return value, matching the order the arguments were built
@@ -567,7 +567,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             arguments[0] = base.PrimitiveToArgument<string>(LUserId);
             arguments[1] = base.PrimitiveToArgument<string>(LDataSource);
             arguments[2] = base.PrimitiveToArgument<bool>(OutEnabled);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // The result is copied back from slot 2 only when OutEnabled is not anchored; an
             // anchored field is left untouched by this method.
             if (!((FieldReadOnly<bool>)OutEnabled).IsAnchored)
@@ -739,7 +739,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             arguments[2] = base.PrimitiveToArgument<string>(LOdbcSource);
             arguments[3] = base.PrimitiveToArgument<short>(LReturnValue);
             arguments[4] = base.PrimitiveToArgument<short>(LWarning);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // The same copy-back rule as the single sign-on post procedure: only unanchored fields
             // take the values from slot 4 (warning) and slot 3 (return value).
             if (!((FieldReadOnly<short>)LWarning).IsAnchored)
@@ -945,7 +945,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             Argument[] arguments = new Argument[2];
             arguments[0] = base.PrimitiveToArgument<string>(InDataSource);
             arguments[1] = base.PrimitiveToArgument<string>(OutPath);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.NoOptions);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // OutPath receives the value from slot 1 only when it is not anchored; otherwise this
             // method leaves it as it is.
             if (!((FieldReadOnly<string>)OutPath).IsAnchored)

@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Argument[] L_0 = new Argument[0];
 
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
                 }
 
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Argument[] L_0 = new Argument[0];
 
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
                 }
 
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Argument[] L_0 = new Argument[0];
 
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
                 }
 
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -713,7 +713,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     Argument[] L_0 = new Argument[0];
 
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
                 }
 
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -819,7 +819,7 @@ namespace Microsoft.Dexterity.Applications
                     L_0[1] = PrimitiveToArgument<int>(InMax);
                     L_0[2] = PrimitiveToArgument<bool>(InPercentMode);
 
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
                 }
 
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -952,7 +952,7 @@ namespace Microsoft.Dexterity.Applications
                     L_0[1] = PrimitiveToArgument<int>(InMax);
                     L_0[2] = PrimitiveToArgument<bool>(InPercentMode);
 
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
                 }
 
                 public class InvokeEventArgs : ProcedureEventArgs
@@ -1083,7 +1083,7 @@ namespace Microsoft.Dexterity.Applications
                     L_0[3] = PrimitiveToArgument<short>(WindowType);
                     L_0[4] = PrimitiveToArgument<short>(RibbonTag);
 
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
 
                     if (!RibbonTag.IsAnchored)
                     {
@@ -1326,7 +1326,7 @@ namespace Microsoft.Dexterity.Applications
                     L_0[1] = Table.ToArgument(MbsDatabaseTableNamesTemp);
                     L_0[2] = PrimitiveToArgument<bool>(InLogging);
 
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
 
                     // The result field is a fresh local that is never anchored, so this copy
                     // always runs.
@@ -1502,7 +1502,7 @@ namespace Microsoft.Dexterity.Applications
 
                     // The script may change the inout slots 7 to 9 and slot 0. The blocks below
                     // copy them back into the caller's fields.
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
 
                     // An anchored field is bound to a live window or table field. It is skipped
                     // here, presumably because the script's writes already reach it directly; only
@@ -1799,7 +1799,7 @@ namespace Microsoft.Dexterity.Applications
                     L_0[3] = PrimitiveToArgument<bool>(InCompressionEnabled);
                     L_0[4] = PrimitiveToArgument<short>(InTableMode);
 
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
 
                     if (!L_1.IsAnchored)
                     {
@@ -1970,7 +1970,7 @@ namespace Microsoft.Dexterity.Applications
                     L_0[1] = Table.ToArgument(MbsDatabaseTablesTemp);
                     L_0[2] = PrimitiveToArgument<string>(InDbName);
 
-                    this.WrappedScript.Invoke(L_0, InvokeOptions.Default);
+                    this.WrappedScript.Invoke(L_0, InvokeOptions.None);
 
                     if (!L_1.IsAnchored)
                     {

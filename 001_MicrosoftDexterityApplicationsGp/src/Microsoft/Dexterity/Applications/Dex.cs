@@ -16,13 +16,13 @@ namespace GpPowerToolsDictionary {
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			// Runs before the procedure body; handlers see only the address, which is read-only
 			// here.
-			add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 
 		//Event raised after the original procedure runs.
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 
@@ -122,7 +122,7 @@ namespace GpPowerToolsDictionary {
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			// Registers the handler to run before the procedure body, so it can inspect or change
 			// the inout value and status first.
-			add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 
@@ -130,7 +130,7 @@ namespace GpPowerToolsDictionary {
 		public event InvokeEventHandler InvokeAfterOriginal {
 			// Registers the handler to run after the procedure body, when the returned value and
 			// status are in the arguments.
-			add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 
@@ -316,13 +316,13 @@ namespace GpPowerToolsDictionary {
 
 		//Event raised before the original procedure runs.
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 
 		//Event raised after the original procedure runs.
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 
@@ -475,13 +475,13 @@ namespace GpPowerToolsDictionary {
 
 		//Event raised before the original procedure runs.
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 
 		//Event raised after the original procedure runs.
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 
@@ -633,13 +633,13 @@ namespace GpPowerToolsDictionary {
 
 		//Event raised before the original procedure runs.
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 
 		//Event raised after the original procedure runs.
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 

@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications {
 				args[1] = PrimitiveToArgument<Int16>(InDict);
 				args[2] = PrimitiveToArgument<string>(InResname);
 
-				WrappedScript.Invoke(args, InvokeOptions.ReferenceArguments);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 
 				if (!returnValue.IsAnchored)
 				{

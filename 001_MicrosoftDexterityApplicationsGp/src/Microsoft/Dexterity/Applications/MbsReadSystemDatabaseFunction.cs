@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				// ReferenceArguments lets the script write back into args, which is how
 				// OutSystemDb and the return value come back.
-				WrappedScript.Invoke(args, InvokeOptions.ReferenceArguments);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 
 				// An anchored field is bound to a live value and is left as it is; only an
 				// unanchored field is refreshed from the returned argument.

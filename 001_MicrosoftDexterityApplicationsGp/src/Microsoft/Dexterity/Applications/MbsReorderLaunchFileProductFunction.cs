@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				// Only the return slot is read back afterwards, because both product ids are
 				// read-only.
-				WrappedScript.Invoke(args, InvokeOptions.ReferenceArguments);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 
 				// Anchored return fields keep their bound value and are not overwritten.
 				if (!returnValue.IsAnchored)

@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-               add { AddEventHandler(value, AttachType.BeforeOriginal); }
+               add { AddEventHandler(value, AttachType.Before); }
                remove { RemoveEventHandler(value); }
             }
 
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-               add { AddEventHandler(value, AttachType.AfterOriginal); }
+               add { AddEventHandler(value, AttachType.After); }
                remove { RemoveEventHandler(value); }
             }
 
@@ -505,13 +505,13 @@ namespace Microsoft.Dexterity.Applications
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-               add { AddEventHandler(value, AttachType.BeforeOriginal); }
+               add { AddEventHandler(value, AttachType.Before); }
                remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-               add { AddEventHandler(value, AttachType.AfterOriginal); }
+               add { AddEventHandler(value, AttachType.After); }
                remove { RemoveEventHandler(value); }
             }
 
@@ -631,13 +631,13 @@ namespace Microsoft.Dexterity.Applications
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-               add { AddEventHandler(value, AttachType.BeforeOriginal); }
+               add { AddEventHandler(value, AttachType.Before); }
                remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-               add { AddEventHandler(value, AttachType.AfterOriginal); }
+               add { AddEventHandler(value, AttachType.After); }
                remove { RemoveEventHandler(value); }
             }
 

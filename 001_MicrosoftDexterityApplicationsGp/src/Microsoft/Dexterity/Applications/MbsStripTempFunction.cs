@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications {
 				args[Argument._returnValueIndex] = PrimitiveToArgument<string>(returnValue);
 				args[1] = PrimitiveToArgument<string>(InName);
 
-				WrappedScript.Invoke(args, InvokeOptions.ReferenceArguments);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 
 				// Unless the field is anchored, it is replaced with the script's returned string,
 				// which may still be null.

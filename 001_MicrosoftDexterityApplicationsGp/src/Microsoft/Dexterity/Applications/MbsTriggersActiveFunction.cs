@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications {
 				args[Argument._returnValueIndex] = PrimitiveToArgument<bool>(returnValue);
 				args[1] = PrimitiveToArgument<bool>(InVerbose);
 
-				WrappedScript.Invoke(args, InvokeOptions.ReferenceArguments);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 
 				if (!returnValue.IsAnchored)
 				{

@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications {
 
 				// All inputs are read-only, so only the bool in the return slot is read
 				// afterwards.
-				WrappedScript.Invoke(args, InvokeOptions.ReferenceArguments);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 
 				if (!returnValue.IsAnchored)
 				{

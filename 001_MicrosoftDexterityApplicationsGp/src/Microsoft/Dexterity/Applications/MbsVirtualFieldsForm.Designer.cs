@@ -55,13 +55,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] args = new Argument[2];
                     args[0] = PrimitiveToArgument(InDict);
                     args[1] = PrimitiveToArgument(InForm);
-                    WrappedScript.Invoke(args, InvokeOptions.SynchronousPersistent);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
 
                 // User-defined event argument class for this procedure.
@@ -141,13 +141,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] args = new Argument[2];
                     args[0] = PrimitiveToArgument(InDict);
                     args[1] = PrimitiveToArgument(InForm);
-                    WrappedScript.Invoke(args, InvokeOptions.SynchronousPersistent);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
 
                 // User-defined event argument class for this procedure.
@@ -227,13 +227,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications {
                 public void Invoke(FieldReadOnly<System.Int16> InTag) {
                     Argument[] args = new Argument[1];
                     args[0] = PrimitiveToArgument(InTag);
-                    WrappedScript.Invoke(args, InvokeOptions.SynchronousPersistent);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
 
                 // User-defined event argument class for this procedure.
@@ -306,13 +306,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] args = new Argument[2];
                     args[0] = PrimitiveToArgument(InDict);
                     args[1] = PrimitiveToArgument(InForm);
-                    WrappedScript.Invoke(args, InvokeOptions.SynchronousPersistent);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
 
                 // User-defined event argument class for this procedure.
@@ -392,13 +392,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] args = new Argument[2];
                     args[0] = PrimitiveToArgument(InDict);
                     args[1] = PrimitiveToArgument(InForm);
-                    WrappedScript.Invoke(args, InvokeOptions.SynchronousPersistent);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
 
                 // User-defined event argument class for this procedure.
@@ -478,13 +478,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -531,7 +531,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] args = new Argument[2];
                     args[0] = PrimitiveToArgument(InDict);
                     args[1] = PrimitiveToArgument(InForm);
-                    WrappedScript.Invoke(args, InvokeOptions.SynchronousPersistent);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
 
                 // User-defined event argument class for this procedure.
@@ -564,13 +564,13 @@ namespace Microsoft.Dexterity.Applications {
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeBeforeOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnBeforeOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                     remove { RemoveEventHandler(value); }
                 }
 
                 // User-defined event declaration for this procedure.
                 public event InvokeEventHandler InvokeAfterOriginal {
-                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.OnAfterOriginal); }
+                    add { AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                     remove { RemoveEventHandler(value); }
                 }
 
@@ -617,7 +617,7 @@ namespace Microsoft.Dexterity.Applications {
                     Argument[] args = new Argument[2];
                     args[0] = PrimitiveToArgument(InDict);
                     args[1] = PrimitiveToArgument(InForm);
-                    WrappedScript.Invoke(args, InvokeOptions.SynchronousPersistent);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
             }
         }

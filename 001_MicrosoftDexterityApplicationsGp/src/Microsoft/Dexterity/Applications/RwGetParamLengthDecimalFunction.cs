@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications {
 				args[1] = PrimitiveToArgument<Int16>(InType);
 				args[2] = PrimitiveToArgument<Int16>(InLengthDecimal);
 
-				WrappedScript.Invoke(args, InvokeOptions.ReferenceArguments);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 
 				if (!returnValue.IsAnchored)
 				{
