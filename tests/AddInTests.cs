@@ -16,14 +16,14 @@ namespace Tests
     public class AddInTests
     {
         [Fact]
-        public void V0_HostLoadsTheAddIn()
+        public void HostLoadsTheAddIn()
         {
             IDexterityAddIn addIn = new VC.GPAddIn();
             addIn.Initialize();
         }
 
         [Fact]
-        public void V1_FocusBeforeCancelsOnlyOnNonzeroResult()
+        public void FocusBeforeCancelsOnlyOnNonzeroResult()
         {
             short answer = 0;
             Dict.TriggerHandlerFocusFunction.InvokeEventHandler reply = (s, e) => e.result = answer;
@@ -46,7 +46,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V1_EachFocusHandlerRunsItsScript()
+        public void EachFocusHandlerRunsItsScript()
         {
             var calls = new System.Collections.Generic.List<string>();
             var procs = GpPowerTools.Procedures;
@@ -117,7 +117,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V2_BeforeModalDialogMapsToTheScriptAndWritesBack()
+        public void BeforeModalDialogMapsToTheScriptAndWritesBack()
         {
             var e = new BeforeModalDialogEventArgs { DialogType = DialogType.Ask, Message = "Save?", Button1Text = "OK", Response = DialogResponse.Button2 };
             var script = WithDialogScript(3, s => VC.GPCallbackClass.Trigger_Handler_Before_Modal_Dialog(null, e));
@@ -138,7 +138,7 @@ namespace Tests
         [InlineData(DialogResponse.OK, 1)]
         [InlineData(DialogResponse.Cancel, 2)]
         [InlineData(DialogResponse.None, 0)]
-        public void V2_ResponsesReachTheScriptAsNumbers(DialogResponse response, int expected)
+        public void ResponsesReachTheScriptAsNumbers(DialogResponse response, int expected)
         {
             var e = new BeforeModalDialogEventArgs { DialogType = DialogType.Message, Response = response };
             var script = WithDialogScript(0, s => VC.GPCallbackClass.Trigger_Handler_Before_Modal_Dialog(null, e));
@@ -148,7 +148,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V2_MessageIgnoresAThirdButtonAnswer()
+        public void MessageIgnoresAThirdButtonAnswer()
         {
             var message = new BeforeModalDialogEventArgs { DialogType = DialogType.Message, Response = DialogResponse.OK };
             WithDialogScript(3, s => VC.GPCallbackClass.Trigger_Handler_Before_Modal_Dialog(null, message));
@@ -160,7 +160,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V2_AfterModalDialogReportsAndDiscards()
+        public void AfterModalDialogReportsAndDiscards()
         {
             var e = new AfterModalDialogEventArgs { DialogType = DialogType.Ask, Message = "Done", Response = DialogResponse.Cancel };
             var script = WithDialogScript(1, s => VC.GPCallbackClass.Trigger_Handler_After_Modal_Dialog(null, e));
@@ -172,7 +172,7 @@ namespace Tests
         }
 
         [Fact]
-        public void B1_AnswerIsShiftedAroundTheScript()
+        public void AnswerIsShiftedAroundTheScript()
         {
             int answer = 0;
             string prompt = "p", c1 = "a", c2 = "b", c3 = "c";
@@ -195,7 +195,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V3_ArgumentsAreSerialisedByType()
+        public void ArgumentsAreSerialisedByType()
         {
             var args = new[]
             {
@@ -221,7 +221,7 @@ namespace Tests
         }
 
         [Fact]
-        public void V3_WriteBacksAreStoredAndMalformedValuesLeftAlone()
+        public void WriteBacksAreStoredAndMalformedValuesLeftAlone()
         {
             var args = new[] { new Argument(7), new Argument("old"), new Argument((short)1), new Argument(false) };
             WithParameterScript(t =>

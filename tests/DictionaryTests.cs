@@ -18,7 +18,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D1_ProcedureInOutAndInoutParameters()
+        public void ProcedureInOutAndInoutParameters()
         {
             var proc = GpPowerTools.Procedures.MbsRuntimeExecute;
             var seen = new List<object>();
@@ -48,7 +48,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D1_AnOmittedOptionalParameterStaysOmitted()
+        public void AnOmittedOptionalParameterStaysOmitted()
         {
             var func = GpPowerTools.Functions.MbsAutomaticWindowPosition;
             Dict.MbsAutomaticWindowPositionFunction.InvokeEventHandler h = (s, e) => { e.inoutOptionalParam5 += 1; e.inoutOptionalParam6 = 9; e.result = true; };
@@ -66,7 +66,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D2_FunctionResult()
+        public void FunctionReturnsItsResult()
         {
             var func = GpPowerTools.Functions.MacroLoggingPath;
             Assert.Equal("", func.Invoke((short)1, "c:\\log"));
@@ -77,7 +77,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D3_BeforeAndAfterHandlersShareTheArguments()
+        public void BeforeAndAfterHandlersShareTheArguments()
         {
             var func = GpPowerTools.Functions.DesktopGetSize;
             var order = new List<string>();
@@ -109,7 +109,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D4_FormAndWindowOpenAndClose()
+        public void FormAndWindowOpenAndClose()
         {
             var form = GpPowerTools.Forms.MbsCompanyFilterLookup;
             var window = form.MbsCompanyFilterLookup;
@@ -140,7 +140,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D5_WindowFieldsButtonsAndScrollingWindow()
+        public void WindowFieldsButtonsAndScrollingWindow()
         {
             var window = GpPowerTools.Forms.MbsCompanyFilterLookup.MbsCompanyFilterLookup;
             var log = new List<string>();
@@ -165,7 +165,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D6_FormProceduresFunctionsTablesAndCommands()
+        public void FormProceduresFunctionsTablesAndCommands()
         {
             var form = GpPowerTools.Forms.MbsSecurityDeny;
             var colors = GpPowerTools.Forms.MbsAdminSettings.Functions.CompanyColorRead;
@@ -204,7 +204,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D7_TableRecords()
+        public void TableRecords()
         {
             var table = GpPowerTools.Tables.MbsSecurityDeny;
             Action<string, int> save = (id, security) =>
@@ -258,7 +258,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D8_Global()
+        public void GlobalReadsTheHostValue()
         {
             var mode = (FieldReadWrite<short>)Host.Globals["MBS SQL Tracing Mode"];
             mode.Value = 3;
@@ -271,7 +271,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D9_CompositeParts()
+        public void CompositeParts()
         {
             // The parts are named apart from the composite's components (UllTotalPhysLow, "ullTotalPhys_low").
             var proc = GpPowerTools.Procedures.GlobalMemoryStatusExKernel32Dll;

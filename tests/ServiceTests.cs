@@ -11,7 +11,7 @@ namespace Tests
     public class ServiceTests
     {
         [Fact]
-        public void M1_FiveServiceProceduresWithTheirRoutesAndParameters()
+        public void FiveServiceProceduresWithTheirRoutesAndParameters()
         {
             List<ServiceProcedureMetadata> procs = new DictionaryProperties().DictionaryMetadata.ServiceProcedures;
             string[] actions = { "Create", "Delete", "Get", "Post", "Update" };
@@ -34,7 +34,7 @@ namespace Tests
         }
 
         [Fact]
-        public void M1_MetadataMatchesTheProceduresOwnMetadata()
+        public void MetadataMatchesTheProceduresOwnMetadata()
         {
             var fromService = new DictionaryProperties().DictionaryMetadata.ServiceProcedures;
             var fromProcedures = GpPowerTools.Procedures.ServiceProcedures.Select(p => p.Metadata).ToList();
@@ -43,7 +43,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D10_ARequestRunsTheScriptAndWritesStatusAndOutList()
+        public void ARequestRunsTheScriptAndWritesStatusAndOutList()
         {
             string scriptSeen = null;
             List<string> payloadSeen = null;
@@ -72,7 +72,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D10_AnUnansweredScriptStillReportsStatus()
+        public void AnUnansweredScriptStillReportsStatus()
         {
             var response = new ResponseBuilder();
             ((IServiceProcedure)GpPowerTools.Procedures.ServiceDeleteCustom).Invoke(
