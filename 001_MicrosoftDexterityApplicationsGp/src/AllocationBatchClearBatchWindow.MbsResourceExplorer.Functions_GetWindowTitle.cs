@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	using System;
 	using System.Collections.Generic;
-	using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 	using Microsoft.Dexterity.Bridge;
 	
 	

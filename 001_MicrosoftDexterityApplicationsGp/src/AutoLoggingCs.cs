@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

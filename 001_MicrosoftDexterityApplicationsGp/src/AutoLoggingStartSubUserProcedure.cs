@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DataDictionary;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

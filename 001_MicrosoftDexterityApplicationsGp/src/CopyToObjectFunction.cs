@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Dynamics;
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     public partial class MbsParameterMaintenanceForm : FormProxy, System.IDisposable {
         

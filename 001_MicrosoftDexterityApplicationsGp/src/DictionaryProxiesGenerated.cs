@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Dexterity.Bridge.Core;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
 using System.ComponentModel.Design;

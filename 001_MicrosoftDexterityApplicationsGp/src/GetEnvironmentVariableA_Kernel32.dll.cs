@@ -1,8 +1,6 @@
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     using System;
-    using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
     
     
     /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using DictionaryAttribute = Microsoft.Dexterity.Applications.DynamicsDictionary.DictionaryAttribute;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using DexUtility = Microsoft.Dexterity.Applications.DynamicsDictionary.DEXUTILITY;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

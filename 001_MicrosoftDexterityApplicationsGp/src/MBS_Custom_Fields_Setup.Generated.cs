@@ -1,4 +1,3 @@
-using Application.Dynamics;
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;

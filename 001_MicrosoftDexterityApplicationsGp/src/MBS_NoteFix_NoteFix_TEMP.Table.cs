@@ -3,8 +3,6 @@ using Microsoft.VisualBasic;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 // WARNING !!!! DO NOT CHANGE THIS FILE. This file can be overwritten by the Modifier."
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary

@@ -3,10 +3,6 @@ using Microsoft.VisualBasic;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SmartList;
-using Microsoft.Dexterity.Bridge.SmartList.Lookup;
-using Microsoft.Dexterity.Bridge.SmartList.MultiLookup;
-using Microsoft.Dexterity.Bridge.SmartList.Edit;
 
 // Disable warnings C0162 (unreachable code), C0168 (exception never thrown), C0618 (references to deprecated methods), C0219 (assigned but never used), C0414 (assignment to self) for generated code
 #pragma warning disable 0162, 0168, 0618, 0219, 0414

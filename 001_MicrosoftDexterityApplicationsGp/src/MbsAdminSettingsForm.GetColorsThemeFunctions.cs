@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Dd=Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Shell;
-using Microsoft.Dexterity.Tools.WinForms;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     public partial class MbsAdminSettingsForm : FormProxy, System.IDisposable {

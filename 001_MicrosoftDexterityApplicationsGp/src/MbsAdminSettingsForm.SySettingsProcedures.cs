@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     using System.Runtime.InteropServices;
     using Dex = Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
-    using MbsText = Microsoft.Dexterity.Bridge.LocalizableString;
     
     
     /// <summary>The "Admin Settings" form can be used to grant access to a user, delete user or edit user access.</summary>

@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
-	using Dynamics;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;

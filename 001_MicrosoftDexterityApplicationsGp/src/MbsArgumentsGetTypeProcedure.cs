@@ -1,4 +1,3 @@
-using Dict = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	using System;
 	using Microsoft.Dexterity.Bridge;

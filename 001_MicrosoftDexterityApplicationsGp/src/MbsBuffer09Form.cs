@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 using Dict = Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
 using FrameworkDict = Microsoft.Dexterity.Applications.DynamicsDictionary;
 

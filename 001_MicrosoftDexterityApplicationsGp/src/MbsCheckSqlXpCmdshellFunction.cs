@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

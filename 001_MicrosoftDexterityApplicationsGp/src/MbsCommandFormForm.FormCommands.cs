@@ -5,7 +5,6 @@
 
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SmartListBuilders;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     /// <remarks>

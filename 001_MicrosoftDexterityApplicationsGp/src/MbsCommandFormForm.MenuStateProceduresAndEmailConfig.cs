@@ -1,6 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SmartListLib;
-using Microsoft.Dexterity.Bridge.SqlServerTypes;
 using System.Collections.Generic;
 using System;
 

@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     using System;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shared;
 
     [OriginalNameAttribute(@"MBS_Command_Form")]
     public partial class MbsCommandFormForm : FormProxy, System.IDisposable

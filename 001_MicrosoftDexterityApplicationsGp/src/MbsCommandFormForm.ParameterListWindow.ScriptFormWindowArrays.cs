@@ -1,4 +1,3 @@
-using Application.Dynamics;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {

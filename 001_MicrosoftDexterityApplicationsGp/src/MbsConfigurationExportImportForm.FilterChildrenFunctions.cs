@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     using System.Collections.Generic;
     using Microsoft.VisualBasic;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
     

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Shared.DefaultDex;
-using Microsoft.Dexterity.Shared.DefaultDexDictionary;
 
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {

@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
-    using Microsoft.Dexterity.Bridge.SanscriptIntrinsics;
     using Microsoft.Dexterity.Applications;
     
     

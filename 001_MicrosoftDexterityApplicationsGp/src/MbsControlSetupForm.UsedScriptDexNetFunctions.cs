@@ -2,11 +2,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
     using System;
     using System.CodeDom;
-    using Microsoft.Dexterity.Shell;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.DexterityDictionary;
-    using Microsoft.Dexterity.Utilities;
     using System.Collections.Generic;
 
     // --------------

@@ -1,9 +1,5 @@
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
-using DefaultDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary.DefaultDictionary;
-using DictionaryFunctions = Microsoft.Dexterity.Applications.DynamicsDictionary.DictionaryFunctions;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics.Globals;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 #pragma warning disable CS1591 // disable check for missing XML comment

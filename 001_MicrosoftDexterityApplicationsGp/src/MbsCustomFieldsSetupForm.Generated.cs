@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DexDataProvider;
 using SysMath = System.Math;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary

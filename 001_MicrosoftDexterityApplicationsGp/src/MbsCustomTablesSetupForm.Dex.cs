@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	using Microsoft.Dexterity.Applications;
 	using Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
 	using Microsoft.Dexterity.Bridge;
-	using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 	
 	/// <origin file="MBS_Custom_Tables_Setup" part="true" />
 	public partial class MbsCustomTablesSetupForm : FormProxy, IDisposable {

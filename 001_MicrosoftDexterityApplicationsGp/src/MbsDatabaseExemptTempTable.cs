@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 using Application = Microsoft.Dexterity.Applications;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using GpPowerToolsDictionary = Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary

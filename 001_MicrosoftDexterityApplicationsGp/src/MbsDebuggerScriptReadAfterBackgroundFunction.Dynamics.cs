@@ -1,4 +1,3 @@
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     
     

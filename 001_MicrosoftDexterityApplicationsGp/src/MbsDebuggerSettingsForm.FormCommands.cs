@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications.GpPowerToolsDictionary;

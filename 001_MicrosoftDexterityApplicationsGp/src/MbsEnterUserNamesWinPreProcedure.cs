@@ -2,7 +2,6 @@ using System;
 using System.CodeDom;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dialogs=Microsoft.Dexterity.Bridge.Dialogs;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

@@ -1,5 +1,4 @@
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
-    using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary.Dynamics;
     
     
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DexCollections;
 using Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary

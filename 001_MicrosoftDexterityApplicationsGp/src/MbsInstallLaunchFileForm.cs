@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.Dynamics.Globals;
-using ConstantsNamespace = Microsoft.Dexterity.Applications.Dynamics.Constants;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

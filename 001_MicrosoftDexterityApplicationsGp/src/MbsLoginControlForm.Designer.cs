@@ -1,7 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 using Dict = Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
-using Util = Microsoft.Dexterity.Applications.DynamicsDictionary.Functions;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

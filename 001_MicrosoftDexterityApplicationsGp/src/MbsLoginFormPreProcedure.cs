@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

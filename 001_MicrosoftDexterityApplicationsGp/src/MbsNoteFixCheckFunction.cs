@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 using Microsoft.Dexterity.Bridge;
 

@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
-    using Microsoft.Dexterity.Applications.SystemDictionary;
 
     ///<summary>
     ///MBS_Note_Fix (Form)

@@ -1,7 +1,6 @@
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	/// <summary>

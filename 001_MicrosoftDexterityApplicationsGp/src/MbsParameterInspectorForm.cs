@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using Dynamics;
 	
 	
 	[OriginalName("MBS_Parameter_Inspector")]

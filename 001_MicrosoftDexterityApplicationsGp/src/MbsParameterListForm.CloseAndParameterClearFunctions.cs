@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 	using System.Collections.Generic; // for Dictionary<K,V>
 	using System.Runtime.InteropServices; // for [Out], [Optional]
 	using Microsoft.Dexterity.Bridge;
-	using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 	#region Form MBS_Parameter_List class
 

@@ -2,8 +2,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Bridge.MetaData;
-    using Microsoft.Dexterity.Shell;
     using Microsoft.VisualBasic;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Applications;

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DexScript;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

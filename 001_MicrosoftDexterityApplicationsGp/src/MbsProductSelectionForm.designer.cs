@@ -1,22 +1,6 @@
 using Dynamics = Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
-	using Application.Dynamics.Operations;
 	using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Applications.BaseDictionary;
-    using Microsoft.Dexterity.Applications.BaseDictionary.SanScriptGlobals;
-	using Microsoft.Dexterity.Applications.Dynamics.Functions;
-	using Microsoft.Dexterity.Applications.BaseDictionary.Functions;
-    using Microsoft.Dexterity.Applications.BaseDictionary.Tables;
-	using Microsoft.Dexterity.Applications.Dynamics.Tables;
-	using Microsoft.Dexterity.Applications.BaseDictionary.Constants;
-	using Microsoft.Dexterity.Applications.Dynamics.Constants;
-	using Microsoft.Dexterity.Applications.BaseDictionary.ModifierFunctions;
-	using Microsoft.Dexterity.Applications.BaseDictionary.Events;
-	using Microsoft.Dexterity.Applications.Dynamics.Events;
-	using Microsoft.Dexterity.Applications.BaseDictionary.Enums;
-	using Microsoft.Dexterity.Applications.Dynamics.Enums;
-	using Microsoft.Dexterity.Applications.Dynamics;
-	using Microsoft.Dexterity.Applications.Dynamics.SanScriptGlobals;
 	using Microsoft.Dexterity.Applications;
 
         public partial class MbsProductSelectionForm {

@@ -2,7 +2,6 @@ using System;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.SystemDictionary;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	/// <summary>

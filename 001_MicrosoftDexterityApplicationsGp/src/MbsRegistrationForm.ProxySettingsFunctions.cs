@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SourceCode;
 
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.GpPowerToolsDictionary;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {

@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using Microsoft.Dexterity.Bridge;
-    using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
     

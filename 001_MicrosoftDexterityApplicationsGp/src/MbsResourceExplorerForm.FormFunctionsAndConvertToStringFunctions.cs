@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
-	using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 	using Microsoft.Dexterity.Applications;
 	using Microsoft.Dexterity.Bridge;
 	

@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
     
     
     [OriginalNameAttribute("MBS_Runtime_Execute_Lookup")]

@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 using System;
 using System.Collections.Generic;
 

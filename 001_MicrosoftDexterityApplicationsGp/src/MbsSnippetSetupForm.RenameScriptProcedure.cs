@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary

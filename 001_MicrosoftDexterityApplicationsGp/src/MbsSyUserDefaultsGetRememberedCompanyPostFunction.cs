@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Adapters;
 using Dict1 = Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary

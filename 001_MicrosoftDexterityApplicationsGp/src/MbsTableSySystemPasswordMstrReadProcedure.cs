@@ -1,8 +1,6 @@
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
-    using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
     
     /// <summary>
     /// Wraps the procedure that reads a row of the system password table into a table buffer passed

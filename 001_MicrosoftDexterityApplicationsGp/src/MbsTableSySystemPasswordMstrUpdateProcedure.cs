@@ -1,8 +1,6 @@
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Shell;
-    using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
     
     /// <summary>
     /// Wraps the procedure that updates the system password table from the field values in the

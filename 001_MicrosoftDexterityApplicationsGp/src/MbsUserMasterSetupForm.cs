@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DynamicsGp;
-using Microsoft.Dexterity.Applications.DynamicsGp;
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {
 	[OriginalName("MBS_User_Master_Setup")]

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 	using System;
 	using Microsoft.Dexterity.Bridge;
 	using Dex = Microsoft.Dexterity.Applications;
-	using DexRuntime = Microsoft.Dexterity.Applications.Runtime;
 	
 	
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dynamics;
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     public partial class MbsParameterMaintenanceForm : FormProxy, System.IDisposable {
         

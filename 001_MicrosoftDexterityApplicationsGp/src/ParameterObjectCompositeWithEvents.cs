@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 {

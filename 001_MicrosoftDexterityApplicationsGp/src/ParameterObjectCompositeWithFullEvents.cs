@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
-	using Microsoft.Dexterity.Shell.Runtime.Dynamics;
 	
 	
 	/// <summary>

@@ -11,7 +11,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
     ////////////////////////////////////////////////////////////////////////
 
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Bridge;
 
     public partial class MbsSnippetSetupForm : FormProxy, System.IDisposable

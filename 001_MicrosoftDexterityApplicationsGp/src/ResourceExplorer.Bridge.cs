@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using Microsoft.Dexterity.Bridge;
-	using ExpressionEvaluator = Microsoft.Dexterity.Bridge.ExpressionEvaluator;
 	
 	public partial class MbsResourceExplorerForm : FormProxy, IDisposable {
 		public partial class MenuExplorerWindow : WindowProxy {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Adapters;
 using Dict1 = Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary

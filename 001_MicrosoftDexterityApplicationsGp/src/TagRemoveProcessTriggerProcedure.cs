@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary.TaskSystemData;
 	
 	
 	/// <summary>

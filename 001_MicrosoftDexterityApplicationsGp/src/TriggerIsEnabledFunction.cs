@@ -1,5 +1,4 @@
 using System;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 using Microsoft.Dexterity.Bridge;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DictionaryScript;
 
 namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 	public partial class MbsBufferForm : FormProxy {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.Extended;
 using Microsoft.Dexterity.Applications;
 
 namespace SolvoTro.GpPowerToolsVC {

@@ -60,14 +60,4 @@ namespace Microsoft.Dexterity.Bridge
             return string.Format(format, args);
         }
     }
-
-
-    // Named by the project's using aliases; nothing on them is called.
-    public static partial class LocalizableString
-    {
-    }
-
-    public static partial class ExpressionEvaluator
-    {
-    }
 }

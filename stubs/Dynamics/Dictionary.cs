@@ -1,4 +1,4 @@
-// Stand-in for the host runtime: the core application dictionary's root and the names part 001 imports from it.
+// Stand-in for the host runtime: the core application dictionary's root.
 using System;
 using Microsoft.Dexterity.Bridge;
 
@@ -21,37 +21,5 @@ namespace Microsoft.Dexterity.Applications
             Dictionary = new DictionaryRoot(0, false);
             Dictionary.ValidateVersion(typeof(root).Assembly);
         }
-    }
-}
-
-namespace Microsoft.Dexterity.Applications.DynamicsDictionary
-{
-    // Named by part 001 only in using aliases; no member of them is called.
-    public partial class Dynamics
-    {
-    }
-
-    public partial class TaskSystemData
-    {
-    }
-
-    public partial class DEXUTILITY
-    {
-    }
-
-    public partial class Functions
-    {
-    }
-
-    public partial class DictionaryFunctions
-    {
-    }
-
-    public partial class DictionaryAttribute
-    {
-    }
-
-    public partial class DefaultDictionary
-    {
     }
 }

@@ -1,6 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using DexUtility = Microsoft.Dexterity.Applications.DynamicsDictionary.DEXUTILITY;
 
 namespace Microsoft.Dexterity.Applications
 {

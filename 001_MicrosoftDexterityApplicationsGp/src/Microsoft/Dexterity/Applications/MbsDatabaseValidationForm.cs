@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Microsoft.Dexterity.Bridge;
-    using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 namespace GpPowerToolsDictionary
 {

@@ -1,10 +1,8 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
-using Microsoft.Dexterity.Applications.SystemDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {

@@ -2,7 +2,6 @@ using System;
 using Dex = Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.SysMenuDictionary;
 using Microsoft.Dexterity.Bridge;
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Dynamics;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
