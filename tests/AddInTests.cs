@@ -11,7 +11,7 @@ using Dict = Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
 
 namespace Tests
 {
-    // Parts 003 and 004: the handlers the host's events call, answered by handlers on the
+    // The two add-ins (SolvoTro.GpPowerToolsVC and VB): the handlers the host's events call, answered by handlers on the
     // dictionary scripts' proxies, as the scripts themselves would answer.
     public class AddInTests
     {

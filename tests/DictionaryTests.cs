@@ -7,7 +7,7 @@ using Dict = Microsoft.Dexterity.Applications.GpPowerToolsDictionary;
 
 namespace Tests
 {
-    // Part 001: the dictionary's proxies, each job through real proxies of this dictionary;
+    // The dictionary library: its proxies, each job through real proxies of this dictionary;
     // the scripts answer through handlers on their proxies, as the scripts themselves would.
     public class DictionaryTests
     {

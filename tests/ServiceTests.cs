@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Part 002's metadata and part 001's service procedures, as the service host uses them.
+    // The service metadata and the dictionary library's service procedures, as the service host uses them.
     public class ServiceTests
     {
         [Fact]

@@ -65,13 +65,13 @@ namespace Host
             ScriptInvoked(null, new ScriptEventArgs(arguments));
             Console.WriteLine("script arguments now: {0}, \"{1}\"", arguments[0].Value, arguments[1].Value);
 
-            // The 004 add-in: the host creates its class and calls it.
+            // The SolvoTro.GpPowerToolsVB add-in: the host creates its class and calls it.
             var vb = new VB.GPCallbackClass();
             vb.Trigger_Handler_Focus();
             string prompt = "Delete?", c1 = "Yes", c2 = "No", c3 = "";
             int answer = 0;
             vb.Trigger_Handler_Modal_Dialog(0, ref prompt, ref c1, ref c2, ref c3, ref answer);
-            Console.WriteLine("004 modal dialog: prompt \"{0}\", answer {1}", prompt, answer);
+            Console.WriteLine("VB modal dialog: prompt \"{0}\", answer {1}", prompt, answer);
 
             return ServiceHost.Run(args);
         }

@@ -1,4 +1,4 @@
-// Stand-in for the host runtime: composite proxies of the core application dictionary that part 001 names (written from their callers).
+// Stand-in for the host runtime: composite proxies of the core application dictionary that the dictionary library names (written from their callers).
 using System;
 using Microsoft.Dexterity.Bridge;
 

@@ -6,7 +6,7 @@ namespace Microsoft.Dexterity.Applications
 {
     /// <summary>
     /// The core dictionary (product 0) that the proxies in this assembly resolve through
-    /// <c>root.Dictionary</c>, the same way part 001's proxies reach product 5261.
+    /// <c>root.Dictionary</c>, the same way the dictionary library's proxies reach product 5261.
     /// </summary>
     internal class root
     {

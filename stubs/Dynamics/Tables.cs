@@ -1,4 +1,4 @@
-// Stand-in for the host runtime: table proxies of the core application dictionary that part 001 names there (written from their callers).
+// Stand-in for the host runtime: table proxies of the core application dictionary that the dictionary library names there (written from their callers).
 using System;
 using Microsoft.Dexterity.Bridge;
 
