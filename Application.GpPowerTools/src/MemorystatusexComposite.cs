@@ -608,8 +608,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				// collection. In that case it is kept equal to the struct so both views agree.
 				if (_ComponentCollection != null)
 				{
-					// The collection key here is the property name, not the dictionary name used
-					// by FromResult.
+					// The collection key is the dictionary name, the one FromResult reads.
 					_ComponentCollection["dwLength"] = value;
 				}
 				// The parent always receives the full struct, not just the changed field.
