@@ -81,10 +81,10 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// the InvokeStatus property in the event arguments to false.</para>
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
-                // Combining Original with Pre runs the handler before the procedure. A handler can
+                // Before runs the handler before the procedure. A handler can
                 // set InvokeStatus to false to stop the procedure from running.
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -99,9 +99,9 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// Attaching code to this event uses the Attach After Original method.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
-                // Combining Original with Post runs the handler after the procedure has finished.
+                // After runs the handler after the procedure has finished.
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -285,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -636,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -652,7 +652,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -781,7 +781,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -797,7 +797,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -935,7 +935,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -951,7 +951,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1089,7 +1089,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </remarks>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.Before);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1105,7 +1105,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Before | AttachType.After);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // PreFix runs the handler before the script; with no parameters the event args
+                // Before runs the handler before the script; with no parameters the event args
                 // carry no values.
                 this.AddEventHandler(value, AttachType.Before);
             }

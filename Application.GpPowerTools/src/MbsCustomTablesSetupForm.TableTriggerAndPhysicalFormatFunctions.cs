@@ -168,8 +168,6 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 				args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(MbsCustomTableIndexTemp);
 				args[2] = this.PrimitiveToArgument(InTableId);
 				args[3] = this.PrimitiveToArgument(OutIndexName);
-				// MarkModifiedParamsDirty asks the bridge to mark parameters the script changed as
-				// modified.
 				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The output name is copied back before the return value. The two copies do not
 				// depend on each other.

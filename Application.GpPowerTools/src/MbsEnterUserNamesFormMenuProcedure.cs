@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 			// anything.
 			add { AddEventHandler(value, AttachType.Before); }
 			// Removal passes only the delegate and no attach type, so the same delegate is matched
-			// whether it was added as Pre or Post.
+			// whether it was added as Before or After.
 			remove { RemoveEventHandler(value); }
 		}
 		

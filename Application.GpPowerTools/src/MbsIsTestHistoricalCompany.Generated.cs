@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 
             parameters[3] = this.PrimitiveToArgument(OutCompanyName);
             
-            // FireOnUserInvoke lets the Before/After handlers on this wrapper run for this call as
+            // The Before/After handlers on this wrapper run for this call as
             // well, not only when the script is called from inside the application.
             this.WrappedScript.Invoke(parameters, InvokeOptions.None);
             
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
             // default.
             parameters[1] = this.PrimitiveToArgument(InAddSpace);
             
-            // FireOnUserInvoke makes attached Before/After handlers run for this call too.
+            // Attached Before/After handlers run for this call too.
             this.WrappedScript.Invoke(parameters, InvokeOptions.None);
             
             // No copy-back when the return Field is anchored.

@@ -601,8 +601,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 args[2] = PrimitiveToArgument(InProfileName);
                 args[3] = PrimitiveToArgument(HPos);
                 args[4] = PrimitiveToArgument(VPos);
-                // InvokeFromUI runs the script as if it were started from the user interface, so
-                // before and after handlers attached to this procedure fire around it.
+                // Before and after handlers attached to this procedure fire around the script.
                 this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             

@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary
 				args[10] = PrimitiveToArgument(InField);
 				args[11] = PrimitiveToArgument(InWhere);
 
-				// ThrowOnException turns a script failure into a .NET exception. In that case none
+				// A script failure comes back as a .NET exception. In that case none
 				// of the copy-back steps below run.
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				// An anchored field is bound to a field on a window, so its value is left alone.

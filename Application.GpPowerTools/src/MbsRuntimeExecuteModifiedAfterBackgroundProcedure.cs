@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // PreFix runs the handler before the dictionary script, so a handler can change
+                // Before runs the handler before the dictionary script, so a handler can change
                 // the inout text before the script sees it.
                 this.AddEventHandler(value, AttachType.Before);
             }

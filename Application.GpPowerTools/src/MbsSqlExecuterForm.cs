@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
                 }
                 remove {
                     // One remove accessor serves both events, so removing a handler detaches it
-                    // whether it was attached as Pre or as Post.
+                    // whether it was attached as Before or as After.
                     this.RemoveEventHandler(value);
                 }
             }

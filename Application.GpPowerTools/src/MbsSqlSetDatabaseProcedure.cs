@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // PreFix runs the handler before the script, with the database name readable.
+                // Before runs the handler before the script, with the database name readable.
                 this.AddEventHandler(value, AttachType.Before);
             }
             remove {

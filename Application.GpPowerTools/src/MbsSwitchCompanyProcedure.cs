@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // PreFix runs the handler before the script, with the company name and exit flag
+                // Before runs the handler before the script, with the company name and exit flag
                 // already readable.
                 this.AddEventHandler(value, AttachType.Before);
             }

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // PreFix runs the handler before the script, with the page tag and insights flag
+                // Before runs the handler before the script, with the page tag and insights flag
                 // readable.
                 this.AddEventHandler(value, AttachType.Before);
             }

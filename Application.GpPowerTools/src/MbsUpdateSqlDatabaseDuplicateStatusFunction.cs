@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
     private string documentation;
     
     /// <summary>
-    /// Handlers added here are attached as Pre, so they run before the host function body.
+    /// Handlers added here are attached as Before, so they run before the host function body.
     /// </summary>
     public event InvokeEventHandler InvokeBeforeOriginal {
       add { AddEventHandler(value, AttachType.Before); }

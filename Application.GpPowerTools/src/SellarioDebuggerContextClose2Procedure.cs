@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // Prepend runs the handler before the wrapped script.
+                // Before runs the handler before the wrapped script.
                 base.AddEventHandler(((Delegate)(value)), AttachType.Before);
             }
             remove {
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                // Append runs the handler after the wrapped script.
+                // After runs the handler after the wrapped script.
                 base.AddEventHandler(((Delegate)(value)), AttachType.After);
             }
             remove {

@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // Prepend places the handler ahead of the wrapped script, so it can run before the
+                // Before places the handler ahead of the wrapped script, so it can run before the
                 // original logic.
                 base.AddEventHandler(((Delegate)(value)), AttachType.Before);
             }
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                // Append places the handler after the wrapped script.
+                // After places the handler after the wrapped script.
                 base.AddEventHandler(((Delegate)(value)), AttachType.After);
             }
             remove {

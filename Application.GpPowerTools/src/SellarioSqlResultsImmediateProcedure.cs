@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // Prepend runs the handler before the wrapped script, with the SQL text visible in
+                // Before runs the handler before the wrapped script, with the SQL text visible in
                 // inParam1.
                 base.AddEventHandler(((Delegate)(value)), AttachType.Before);
             }
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                // Append runs the handler after the wrapped script.
+                // After runs the handler after the wrapped script.
                 base.AddEventHandler(((Delegate)(value)), AttachType.After);
             }
             remove {

@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications {
 				args[1] = PrimitiveToArgument<string>(InDbName);
 				args[2] = PrimitiveToArgument<string>(OutSystemDb);
 
-				// ReferenceArguments lets the script write back into args, which is how
+				// The script writes back into args, which is how
 				// OutSystemDb and the return value come back.
 				WrappedScript.Invoke(args, InvokeOptions.None);
 
