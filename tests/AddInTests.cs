@@ -230,6 +230,11 @@ namespace Tests
             Assert.Equal("new \"one\"", args[1].Value);
             Assert.Equal((short)1, args[2].Value);
             Assert.Equal(false, args[3].Value);
+
+            // A reply whose lines end in CR LF reads as one whose lines end in CR.
+            var crlf = new[] { new Argument("old") };
+            WithParameterScript(t => "1\r\n[(1)]*: string: \"new\"\r\n[(End)]\r\n", crlf);
+            Assert.Equal("new", crlf[0].Value);
         }
     }
 }

@@ -173,8 +173,8 @@ namespace Microsoft.Dexterity.Applications.GpPowerToolsDictionary {
 Field<int> OutCount_out = default(int);
 FieldReadOnly<bool> InTimed_fr = (InTimed.HasValue ? (FieldReadOnly<bool>) InTimed.GetValueOrDefault() : null);
 FieldReadOnly<string> InCrlf_fr = (FieldReadOnly<string>) InCrlf;
-// OutCount_out begins as null and is filled by the ref overload; the cast below relies on that
-// overload having assigned it.
+// OutCount_out begins as an empty field and takes the count the ref overload copies back; the
+// cast below reads it.
 string result = Invoke(ref OutCount_out, InTimed_fr, InCrlf_fr);
 OutCount = (int) OutCount_out;
 return result;

@@ -136,7 +136,7 @@ namespace SolvoTro.GpPowerToolsVC {
             // which is parsed for write-backs.
             GpPowerTools.Procedures.TriggerHandlerProcedureFunctionParameters.Invoke(ref parameters);
 
-            var processArgs = ProcessArguments(e.Arguments, parameters);
+            var processArgs = ProcessArguments(e.Arguments, GPAddIn.DexText(parameters));
         }
 
         /// summary
